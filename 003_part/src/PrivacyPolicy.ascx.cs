@@ -1,0 +1,13 @@
+using System;
+
+using SpineCommon;
+
+public partial class PrivacyPolicy : System.Web.UI.UserControl
+{
+    #region "Properties"
+
+    #endregion "Properties"
+    protected void Page_Load(object sender, System.EventArgs e)
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+using SpineCommon;
+
+public partial class UserAgreement : System.Web.UI.UserControl
+{
+    #region "Properties"
+   
+    #endregion Properties
+    protected void Page_Load(object sender, System.EventArgs e)
+    {
+        lblAgreement.Text = GlobalFunctions.GetUserAgretement();
+        lblAgreement.DataBind();
+    }
+}

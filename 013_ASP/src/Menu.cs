@@ -1,0 +1,27 @@
+public class Menu : System.Web.UI.UserControl
+{
+  /// <summary>
+  /// This field is assigned while the control tree is built, so it is null until
+  /// FrameworkInitialize has run.
+  /// </summary>
+  protected System.Web.UI.WebControls.TreeView TreeView1;
+  protected System.Web.Profile.DefaultProfile Profile
+  {
+    get
+    {
+      // The cast throws if the profile object is not a DefaultProfile.
+      return (System.Web.Profile.DefaultProfile)this.Context.Profile;
+    }
+  }
+  protected ASP.global_asax ApplicationInstance
+  {
+    get
+    {
+      // The cast throws if the running application is not of the global_asax type.
+      return (ASP.global_asax)this.Context.ApplicationInstance;
+    }
+  }
+  protected void Page_Load(object sender, System.EventArgs e)
+  {
+  }
+}

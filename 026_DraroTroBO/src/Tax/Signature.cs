@@ -1,0 +1,44 @@
+namespace DraroTro.BO.Tax
+{
+    /// <summary>
+    /// Signatory and authorised person details shown on certificates and returns; none of the
+    /// fields has a default, so all start as null.
+    /// </summary>
+    public class Signature
+    {
+        #region Properties
+        /// <summary>
+        /// Form16.SignId and Form24Q.SignId point to this value.
+        /// </summary>
+        public int SignId { get; set; }
+        public string SignName { get; set; }
+        public string SignFatherName { get; set; }
+        public string SignRelation { get; set; }
+        public string AuthoName { get; set; }
+        public string SignDesig { get; set; }
+        public string AuthoPlace { get; set; }
+        public string AuthoDesig { get; set; }
+        public string AuthoTDS1 { get; set; }
+        public string AuthoTDS2 { get; set; }
+        public string AuthoSign { get; set; }
+        public string FlatNo { get; set; }
+        public string Building { get; set; }
+        public string Road { get; set; }
+        public string Area { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        /// <summary>
+        /// Pincode, STDCode and the phone fields are kept as strings, so leading zeros are
+        /// preserved.
+        /// </summary>
+        public string Pincode { get; set; }
+        public string STDCode { get; set; }
+        public string Email { get; set; }
+        public string Phone { get; set; }
+        public string Mobile { get; set; }
+        public string Branch { get; set; }
+        public string PanNo { get; set; }
+        public string SignImage { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+public partial class UserControls_UserAgreement : System.Web.UI.UserControl
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        // Fills the organisation name from settings and the year from the server clock on each
+        // load.
+        string cout = SettingsData.OrgnName;
+
+
+        ltrOrgName.Text = cout;
+        ltrYear.Text = DateTime.Now.Year.ToString();
+
+    }
+}

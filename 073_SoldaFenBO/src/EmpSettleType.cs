@@ -1,0 +1,16 @@
+namespace SoldaFen.BO
+{
+    /// <summary>
+    /// Members are numbered from zero in order, so inserting one shifts every stored value after
+    /// it.
+    /// </summary>
+    public enum EmpSettleType
+    {
+        All,
+        Current,
+        Left,
+        IncludeUnSettled,
+        ExcludeUnSettled,
+        UnSettledOnly,
+    }
+}

@@ -1,0 +1,18 @@
+#region NameSpace
+
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient ;
+using Common;
+
+    #endregion
+
+public partial class vacancyMast : System.Web.UI.Page
+{
+   
+
+}

@@ -1,0 +1,30 @@
+using System.ComponentModel.DataAnnotations;
+using System.Web;
+using System.Web.Mvc;
+using CustomHelpers;
+using FarPoint.Web.Spread.Enumerations;
+using SpineCommonLib;
+using SoldaFen.BLL;
+using SoldaFen.BO;
+using DraroTro.BLL;
+using AlreRex.Models;
+using SoldaFen.BO.PayMaster;
+
+namespace AlreRex.Areas.PayMaster.Controllers
+{
+    /// <summary>
+    /// Values begin at 1, so an uninitialized value of 0 names neither source.
+    /// </summary>
+    public enum LetterSourceType
+    {
+        /// <summary>
+        /// Letter Writing
+        /// </summary>
+        LetterWriting = 1,
+
+        /// <summary>
+        /// DocxBuilder
+        /// </summary>
+        DocxBuilder = 2,
+    }
+}

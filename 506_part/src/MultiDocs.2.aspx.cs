@@ -1,0 +1,6 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+public partial class MultiDocs : CspPage
+{
+}

@@ -1,0 +1,16 @@
+<%@ Page Language="C#" theme="theme" EnableSessionState="true" AutoEventWireup="true" Inherits="AdminMain" viewStateEncryptionMode="Always"  MaintainScrollPositionOnPostback="true" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head runat="server">
+    <title>Administrator</title>
+</head>
+<body bgcolor="#d5efff">
+    <form id="form1" runat="server">
+    <div>
+    
+    </div>
+    </form>
+</body>
+</html>
