@@ -1,5 +1,4 @@
 using System;
-using ZallaZa.ErpCommon;
 using System.ComponentModel.DataAnnotations;
 
 namespace DraroTro.BO

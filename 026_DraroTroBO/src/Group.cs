@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using ZallaZa.ErpCommon;
 
 namespace DraroTro.BO
 {

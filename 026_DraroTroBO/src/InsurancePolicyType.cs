@@ -1,4 +1,3 @@
-using ZallaZa.ErpCommon;
 using System;
 using System.ComponentModel.DataAnnotations;
 

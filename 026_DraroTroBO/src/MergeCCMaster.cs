@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ZallaZa.ErpCommon;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,5 +1,4 @@
 using SpineCommonLib;
-using DraroTro.BO.Common;
 
 
 

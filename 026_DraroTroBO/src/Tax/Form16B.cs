@@ -1,4 +1,4 @@
-using SylaTec;
+using SpineCommonLib;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;

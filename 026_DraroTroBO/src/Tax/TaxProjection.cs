@@ -129,7 +129,7 @@ namespace DraroTro.BO.Tax
         /// These are built eagerly, so each new projection allocates an Employee, a TaxInfo and an
         /// IncomeTaxComp even when they are replaced straight away.
         /// </summary>
-        public EmployeeInfo.Employee objEmployee { get; set; } = new EmployeeInfo.Employee();
+        public Employee objEmployee { get; set; } = new Employee();
         public TaxInfo objTaxInfo { get; set; } = new TaxInfo();
         public IncomeTaxComp objIncomeTaxComp { get; set; } = new IncomeTaxComp();
         /// <summary>

@@ -1,0 +1,7 @@
+namespace PribeFenCommon
+{
+    /// <summary>The shared command helpers under the name some data classes use; every member is SpineDBCommon.DBCommon's.</summary>
+    public class DBCommon : SpineDBCommon.DBCommon
+    {
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlreRex.MvcApplication" Language="C#" %>
