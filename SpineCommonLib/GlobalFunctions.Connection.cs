@@ -3,7 +3,7 @@ using SpineDBCommon;
 namespace SpineCommonLib
 {
     /// <summary>Connection-string handling of GlobalFunctions: the database type of a provider and the form in which a connection string reaches the data factories.</summary>
-    public static partial class GlobalFunctions
+    public partial class GlobalFunctions
     {
         /// <summary>Database types by number, as SetDatabaseType returns them.</summary>
         public enum GetDatabaseType

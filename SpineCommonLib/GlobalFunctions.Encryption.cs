@@ -11,9 +11,10 @@ namespace SpineCommonLib
     /// SpineEncrypt is deterministic: the same key and text always give the same Base64 value, so a stored password
     /// can be compared with a freshly encrypted one. AES-256-CBC, key = SHA-256 of the key string, IV = the first 16
     /// bytes of HMAC-SHA256(key, text); the value is Base64(IV + cipher text). SpineDecrypt reverses it and gives ""
-    /// for a value that does not decrypt.
+    /// for a value that does not decrypt. (GlobalFunctions is not static, so that other namespaces can name the same
+    /// class by deriving from it.)
     /// </summary>
-    public static partial class GlobalFunctions
+    public partial class GlobalFunctions
     {
         /// <summary>The seed of the application's key: getHashKey(_DOTNETCOSNT) gives the key SpineEncrypt/SpineDecrypt use.</summary>
         public const string _DOTNETCOSNT = "SpineCommonLib.GlobalFunctions.DataKey";

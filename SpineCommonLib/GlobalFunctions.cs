@@ -8,7 +8,7 @@ namespace SpineCommonLib
     /// Shared helper functions used across the application. Declared partial so the members each
     /// library calls can stand in their own files (GlobalFunctions.*.cs).
     /// </summary>
-    public static partial class GlobalFunctions
+    public partial class GlobalFunctions
     {
         /// <summary>
         /// The first IPv4 address of this server (sent as X-Forwarded-For to bank APIs);

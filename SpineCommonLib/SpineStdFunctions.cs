@@ -22,17 +22,27 @@ namespace SpineCommonLib
             Dec_Nov = 5,
             Jan_Sep = 6,
             Apr_Jun = 7,
-            SinglePeriod = 9
+            SinglePeriod = 9,
+            /// <summary>The financial year, April to March.</summary>
+            FinancialYear = Apr_Mar,
+            /// <summary>The calendar year, January to December.</summary>
+            CalendarYear = Jan_Dec
         }
 
         /// <summary>The value rounded to the given number of decimals (halves away from zero).</summary>
-        public static double RoundOff(double value, int decimals)
+        public static double RoundOff(double value, int decimals = 0)
+        {
+            return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>The decimal value rounded to the given number of decimals (halves away from zero).</summary>
+        public static decimal RoundOff(decimal value, int decimals = 0)
         {
             return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
         }
 
         /// <summary>The date as text in the given format; an empty format gives dd/MM/yyyy.</summary>
-        public static string FormatDate(DateTime date, string format)
+        public static string FormatDate(DateTime date, string format = "")
         {
             return date.ToString(string.IsNullOrEmpty(format) ? "dd/MM/yyyy" : format, CultureInfo.InvariantCulture);
         }

@@ -32,6 +32,30 @@ namespace SpineDBCommon
             }
         }
 
+        /// <summary>The next id of a table read through the caller's database (inside its transaction when one is open).</summary>
+        public static int GetMaxID(string tableName, string columnName, string mProvider, IDatabase objDB)
+        {
+            if (objDB == null)
+                return GetMaxID(tableName, columnName, mProvider);
+            DbDataReader dr = objDB.TransReader("Select Max(" + columnName + ") as MaxId from " + tableName, null);
+            try
+            {
+                if (dr.Read() && !dr.IsDBNull(0))
+                    return Convert.ToInt32(dr.GetValue(0)) + 1;
+                return 1;
+            }
+            finally
+            {
+                dr.Close();
+            }
+        }
+
+        /// <summary>Whether a row of the table holds the value (of type T) in the column.</summary>
+        public static bool IsRecordExist<T>(string tableName, string columnName, string mProvider, T value, OleDbType valueType)
+        {
+            return IsRecordExist(tableName, columnName, mProvider, (object)value, valueType);
+        }
+
         /// <summary>Whether a row of the table holds the value in the column.</summary>
         public static bool IsRecordExist(string tableName, string columnName, string mProvider, object value, OleDbType valueType)
         {

@@ -169,6 +169,11 @@ namespace SpineDBCommon
             sqlDataSource.ProviderName = providerName;
         }
 
+        public void GetCommand(ref System.Data.OleDb.OleDbCommand cmd)
+        {
+            DBCommon.GetCommand(ref cmd);
+        }
+
         private DbConnection OpenConnection()
         {
             DbConnection con = factory.CreateConnection();

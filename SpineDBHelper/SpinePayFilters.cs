@@ -23,7 +23,15 @@ namespace SpineDBHelper
             None,
             Current,
             Settled,
-            Both
+            Both,
+            /// <summary>Other names callers give: Active, ActiveEmp and empactive are Current; FNF is Settled; All, AllEmployees and AllEmployee are Both.</summary>
+            Active = Current,
+            empactive = Current,
+            All = Both,
+            AllEmployees = Both,
+            AllEmployee = Both,
+            ActiveEmp = Current,
+            FNF = Settled
         }
 
         /// <summary>Id of the built-in super user; no such user is known here, so it equals no user id.</summary>

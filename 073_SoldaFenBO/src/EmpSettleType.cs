@@ -12,5 +12,7 @@ namespace SoldaFen.BO
         IncludeUnSettled,
         ExcludeUnSettled,
         UnSettledOnly,
+        // Other names callers give: Both, None and Nothing put no condition (as All); Unsettle is UnSettledOnly.
+        Both = All, None = All, Nothing = All, Unsettle = UnSettledOnly,
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SoldaFen.BO;
-using SoldaFen.BO.Result;
 using SoldaFen.DAL;
 using SpineCommonLib;
 

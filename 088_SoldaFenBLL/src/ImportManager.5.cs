@@ -4,17 +4,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SoldaFen.DAL;
-using SpineDBHelper.Common;
 using System.Data.SqlClient;
 using System.Linq;
-using SoldaFen.BLL.Managers;
-using SoldaFen.DAL.Interfaces;
 using DraroTro.DAL;
 using DraroTro.DAL.EmployeeInfo;
 using DraroTro.BO.EmployeeInfo;
 using System.Reflection;
-using SoldaFen.Properties;
-using SoldaFen.BO.Common;
 
 namespace SoldaFen.BLL
 {

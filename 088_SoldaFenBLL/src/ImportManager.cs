@@ -2,14 +2,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SoldaFen.BLL.Calculation;
 using SoldaFen.DAL;
 using SoldaFen.BO;
-using SoldaFen.Utility;
 using SpineCommonLib;
 using DraroTro;
-using reuse = SoldaFen.BLL.ReusefuncCommon;
-using SoldaFen.BLL.Transaction;
 #endregion
 namespace SoldaFen.BLL
 {

@@ -5,8 +5,8 @@ using System.Reflection;
 
 using SoldaFen.DAL;
 using SoldaFen.BO;
-using TorriTixLib;
-using TorriTixLib.Interface;
+using SpineCommonLib;
+using SpineCommonLib.Interface;
 
 namespace SoldaFen.BLL
 {
@@ -77,7 +77,7 @@ namespace SoldaFen.BLL
                     // ErrorMsg is a field set by ValidateData. An empty value means validation
                     // passed and the database save itself returned less than 1.
                     if (ErrorMsg == string.Empty)
-                        return TorriTixLib.Properties.Resources.SaveError;
+                        return SpineCommonLib.Properties.Resources.SaveError;
                     else
                         return ErrorMsg;
                 }
@@ -88,7 +88,7 @@ namespace SoldaFen.BLL
 
                 SpineException.ExceptionLog("Cannot Save Menu Quick Link Master.", ex, myClass, SpineException.SpineExceptionType.ExceptionWithoutForwarding);
 
-                return TorriTixLib.Properties.Resources.SaveError;
+                return SpineCommonLib.Properties.Resources.SaveError;
             }
         }
         #endregion
@@ -110,7 +110,7 @@ namespace SoldaFen.BLL
                     return "";
                 }
                 else
-                    return TorriTixLib.Properties.Resources.DeleteError;
+                    return SpineCommonLib.Properties.Resources.DeleteError;
             }
             catch (Exception ex)
             {
@@ -118,7 +118,7 @@ namespace SoldaFen.BLL
 
                 SpineException.ExceptionLog("Cannot Delete Menu Quick Link Master.", ex, myClass, SpineException.SpineExceptionType.ExceptionWithoutForwarding);
 
-                return TorriTixLib.Properties.Resources.DeleteError;
+                return SpineCommonLib.Properties.Resources.DeleteError;
             }
         }
         #endregion

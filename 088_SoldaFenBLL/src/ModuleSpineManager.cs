@@ -5,7 +5,6 @@ using SoldaFen.DAL;
 using SpineCommonLib;
 using System.Data.SqlClient;
 using SoldaFen.BLL;
-using SpineCommonLib.Enumeration;
 
 namespace SoldaFen.BLL
 {

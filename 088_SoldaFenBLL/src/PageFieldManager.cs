@@ -8,11 +8,11 @@ using SoldaFen.DAL;
 using SpineCommonLib;
 using SpineCommonLib.Interface;
 using SpineCommonLib.Properties;
-using SpineCommonLib.SpineException;
+using static SpineCommonLib.SpineException;
 using SoldaFen.BO;
 using SoldaFen.BO.ListView;
 using SoldaFen.BLL;
-using SpineDBHelper.CalriLorFilters;
+using static SpineDBHelper.SpinePayFilters;
 
 #endregion Import Namespace
 

@@ -12,7 +12,6 @@ using SoldaFen.DAL;
 using DraroTro.BO;
 using DraroTro.DAL.EmployeeInfo;
 using SoldaFen.BO;
-using DraroTro.DAL.BankDetail;
 
 namespace DraroTro.DAL
 {

@@ -4,6 +4,7 @@ using SpineDBCommon;
 using SoldaFen.DAL;
 using DraroTro.BO.Helper.DataUpgrade;
 using SpineDBHelper;
+using Util = SpineCommonLib.Util;
 
 namespace DraroTro.DAL
 {

@@ -1,6 +1,4 @@
 using SpineCommonLib.Util;
-using SoldaFen.Glob;
-using DraroTro.BO.CommonBO;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,8 +1,5 @@
-using SylaTec.DatabaseLayer;
 using DraroTro.BO;
 using DraroTro.BO.Helper.DataUpgrade;
-using DraroTro.DAL.Helper.DataUpgradation;
-using DraroTro.DAL.MigrationConversionDB;
 using LanteVo;
 using System;
 using System.Collections.Generic;

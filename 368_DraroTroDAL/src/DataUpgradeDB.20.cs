@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 
-using DBHelpers;
-using Cn = DBHelpers.ConnectionString;
 using DraroTro.BO;
 using DraroTro.BO.Helper;
 using SoldaFen.BO;

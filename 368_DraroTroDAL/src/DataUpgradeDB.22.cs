@@ -1,4 +1,3 @@
-using SpineCommonLib.Database;
 using SpineCommonLib.Util;
 using SoldaFen.DAL;
 using SpineDBHelper;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using SpineCommonLib.Util;
-using SpineDBCommon.Data;
 using SpineDBHelper;
 
 using DraroTro.BO.Helper.DataUpgrade;

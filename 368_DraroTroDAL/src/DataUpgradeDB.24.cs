@@ -5,7 +5,6 @@ using System.Data;
 
 #region Spine Utilities
 using SpineDBHelper;
-using SpineDBCommon.DBPermission;
 #endregion Spine Utilities
 
 using SpineCommonLib.Util;

@@ -1,11 +1,8 @@
 using System;
 using System.Text;
 using Microsoft.VisualBasic;
-using SpineCommonLib.DBCommon;
-using SpineCommonLib.Helper;
 using SpineCommonLib.Util;
 using SpineDBHelper;
-using SpineDBHelper.Common;
 using System.Linq;
 
 namespace DraroTro.DAL

@@ -2,15 +2,12 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Data;
-using clsPayMaster = DraroTro.BO.clsPayMaster;
 using DraroTro.BO;
 using SylaTec.Util;
 using System.Data.SqlClient;
-using SylaTec.App;
 using DraroTro.BO.Helper;
 using DraroTro.DAL;
 using PribeFenHelper;
-using DraroTro.BO.Bonus;
 
 namespace DraroTro.DAL
 {

@@ -8,8 +8,6 @@ using SpineDBCommon;
 using SpineDBHelper;
 using SpineCommonLib.Util;
 using SoldaFen.BO;
-using SoldaFen.DAL.Helper;
-using SoldaFen.DAL.Util;
 using DraroTro.BO.Helper.DataUpgrade;
 
 namespace DraroTro.DAL

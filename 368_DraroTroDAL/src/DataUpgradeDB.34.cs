@@ -7,8 +7,6 @@ using DraroTro.BO;
 using LanteVo;
 using PelriZa;
 using SoldaFen.BO;
-using SoldaFen.BO.Helper;
-using SylaTec.BO;
 using SoldaFen.DAL;
 
 using SylaTec.Util;

@@ -6,11 +6,9 @@ using System.Text;
 
 using System.IO;
 
-using DraroTro.BO.Setup;
 using DraroTro.BO.Helper.DataUpgrade;
 
 using SpineDBHelper;
-using DraroTro.DAL.ProductValidation;
 using System.Runtime.CompilerServices;
 
 namespace DraroTro.DAL

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using SpineDBHelper;
-using SpineDBHelper.Factory;
 using System.Reflection;
 using SpineCommonLib.Util;
 using SpineDBCommon;

@@ -11,7 +11,6 @@ using DraroTro.DAL;
 using DraroTro.BO;
 using System.Xml.Serialization;
 using SoldaFen.BO;
-using SoldaFen.Helper;
 using System.Windows.Forms;
 using System.Data.OleDb;
 

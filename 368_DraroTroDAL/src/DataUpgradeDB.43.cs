@@ -6,12 +6,9 @@ using System.Linq;
 using System.Text;
 using SpineCommonLib;
 using SpineCommonLib.Util;
-using SpineCommonLib.BO;
 using SpineDBHelper;
 using DraroTro.BO;
 using DraroTro.BO.Helper.DataUpgrade;
-using DraroTro.BO.Helper.HealthCheckUp;
-using DraroTro.BO.Helper.HealthCheckUp.HealthCheckUp;
 
 
 namespace DraroTro.DAL

@@ -1,4 +1,3 @@
-using SylaTec.BO;
 using SylaTec.Util;
 using PelriZa;
 using LanteVo;

@@ -8,6 +8,7 @@ using TorriTixLib.Util;
 using PribeFenHelper;
 using DraroTro.BO;
 using DraroTro.BO.Helper.DataUpgrade;
+using MelnoTec = SylaTec.MelnoTec;
 
 namespace DraroTro.DAL
 {

@@ -6,7 +6,6 @@ using System.Text;
 using SpineCommonLib;
 using SpineCommonLib.Util;
 using SpineDBCommon.Factory;
-using SpineDBCommon.IDatabase;
 using DraroTro.BO.Helper.DataUpgrade;
 
 namespace DraroTro.DAL

@@ -1,4 +1,3 @@
-using SpineCommonLib.Encryption;
 using SpineCommonLib.Util;
 using SpineDBHelper;
 using System;

@@ -11,9 +11,7 @@ using System.Collections.Concurrent;
 using DraroTro.DAL.Loan;
 using DraroTro.BO;
 using DraroTro.BO.Loan;
-using SpineCommonLib.Common;
 using DraroTro.BO.Helper.DataUpgrade;
-using SpineCommonLib.Fields.BO;
 using SoldaFen.DAL;
 using SoldaFen.BO;
 using Microsoft.VisualBasic;
@@ -284,6 +282,15 @@ namespace DraroTro.DAL
             return isSuccess;
         }
 
+        /// <summary>Runs one non-query statement with SQL Server parameters (see execQuery above).</summary>
+        public bool execQuery(string query, System.Collections.Generic.IEnumerable<System.Data.SqlClient.SqlParameter> paraList)
+        {
+            System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
+            foreach (System.Data.SqlClient.SqlParameter p in paraList)
+                cmd.Parameters.Add(p);
+            return execQuery(query, cmd.Parameters);
+        }
+
         private string GetProgressText(string versionNo, int progressCount, int totalItems)
         {
             string progressMessage = "Upgrading for " + versionNo + ", ";
@@ -437,7 +444,7 @@ namespace DraroTro.DAL
                             {
                                 // Balances are recomputed only for loans collected before the
                                 // delete. IsScheduled is always true here.
-                                objLoanMasterDB.UpdateLoanBalance(LoanMasterList, out loanTransId, out Id, IsScheduled);
+                                objLoanMasterDB.UpdateLoanBalance(LoanMasterList, ref loanTransId, ref Id, IsScheduled);
                             }
                         }
 

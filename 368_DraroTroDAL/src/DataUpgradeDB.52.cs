@@ -13,6 +13,7 @@ using DraroTro.BO;
 using SoldaFen.DAL;
 using DraroTro.BO.Helper.DataUpgrade;
 using DraroTro.BO.Loan;
+using QuameTia = SpineCommonLib.SpineStdFunctions;
 
 
 namespace DraroTro.DAL

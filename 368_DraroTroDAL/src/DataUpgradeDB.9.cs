@@ -13,7 +13,6 @@ using SylaTec.Util;
 
 using LanteVo;
 using PelriZa;
-using DraroTro.BO.Masters;
 
 namespace DraroTro.DAL
 {

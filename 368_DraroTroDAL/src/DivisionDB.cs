@@ -1127,8 +1127,8 @@ namespace DraroTro.DAL
                                 TotalRows = dr["TotalRows"],
                                 Edit = "<a href='#' class='aEdit' onclick='transferManager.FillDivTransListNew(this)'" +
                                 " data-emptcode='" + objDivTrans.objEmployee.emp_t_code + "' data-ec='" + objDivTrans.objEmployee.emp_code + "'" +
-                                " data-empname='" + objDivTrans.objEmployee.emp_name + "' data-doresign='" + SylaTec.SpineStdFunctions.FormatDate(objDivTrans.objEmployee.do_resign.Value, string.Empty) + "' data-joindt='" + SylaTec.SpineStdFunctions.FormatDate(objDivTrans.objEmployee.do_join.Value, string.Empty) + "'" +
-                                " data-transdt='" + SylaTec.SpineStdFunctions.FormatDate(objDivTrans.TransferDate, string.Empty) + "'" +
+                                " data-empname='" + objDivTrans.objEmployee.emp_name + "' data-doresign='" + SpineCommonLib.SpineStdFunctions.FormatDate(objDivTrans.objEmployee.do_resign.Value, string.Empty) + "' data-joindt='" + SpineCommonLib.SpineStdFunctions.FormatDate(objDivTrans.objEmployee.do_join.Value, string.Empty) + "'" +
+                                " data-transdt='" + SpineCommonLib.SpineStdFunctions.FormatDate(objDivTrans.TransferDate, string.Empty) + "'" +
                                 " data-transid='" + objDivTrans.TransferId + "' data-divisionid='" + objDivTrans.DivisionID + "' data-divisionname='" + objDivTrans.DivisionName + "' " +
                                 " data-prevdivisionid='" + objDivTrans.PrevDivisionID + "' data-prevdivision='" + objDivTrans.PrevDivision + "' data-Remarks='" + objDivTrans.Remarks + "'>Edit</a>"
                             });

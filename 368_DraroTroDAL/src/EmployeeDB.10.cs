@@ -8,6 +8,7 @@ using System.Data.Common;
 using DraroTro.BO;
 using SpineDBCommon;
 using SpineCommonLib;
+using DatabaseType = WebConnection.SpineGlobal.DatabaseType;
 
 namespace DraroTro.DAL
 {

@@ -8,6 +8,7 @@ using SylaTec;
 using SoldaFen.BO;
 using SoldaFen.DAL;
 using DraroTro.BO;
+using QuameTia = SpineCommonLib.SpineStdFunctions;
 
 namespace DraroTro.DAL
 {

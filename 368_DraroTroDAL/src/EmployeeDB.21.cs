@@ -26,7 +26,7 @@ namespace DraroTro.DAL
         /// <param name="Field"></param>
         /// <param name="empSettleType"></param>
         /// <returns></returns>  
-        public List<DraroTro.BO.Employee> DuplicateFieldValueList(string TabName, string FieldName, string FieldValue, int emp_code, string Field = "empinfo.emp_code", LanteVo.AllaTor.EmpSettleType empSettleType = LanteVo.AllaTor.EmpSettleType.AllEmp)
+        public List<DraroTro.BO.Employee> DuplicateFieldValueList(string TabName, string FieldName, string FieldValue, int emp_code, string Field = "empinfo.emp_code", LanteVo.AllaTor.EmpSettleType empSettleType = LanteVo.AllaTor.EmpSettleType.None)
         {
             try
             {
@@ -69,7 +69,7 @@ namespace DraroTro.DAL
 
                     // The settlement filter applies only when TabName is exactly "empinfo" and the
                     // type is not AllEmp, with both dates set to now.
-                    if (TabName == "empinfo" && empSettleType != LanteVo.AllaTor.EmpSettleType.AllEmp)
+                    if (TabName == "empinfo" && empSettleType != LanteVo.AllaTor.EmpSettleType.None)
                     {
                         sb.Append(LanteVo.AllaTor.BuildCurrentEmpCond(ref mCmd1, DateTime.Now, DateTime.Now, empSettleType));
                     }

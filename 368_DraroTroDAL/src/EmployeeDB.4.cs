@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Data.OleDb;
 using DraroTro.BO;
-using DraroTro.BO.SalaryOperation;
 using SpineCommonLib;
 using System.Dynamic;
 using SoldaFen.BO;

@@ -13,7 +13,6 @@ using SpineCommonLib;
 using SpineCommonLib.Interface;
 using DraroTro.BO;
 using DraroTro.BO.EmployeeInfo;
-using DraroTro.BO.Enum;
 using SoldaFen.BO;
 using DraroTro.DAL.EmployeeInfo;
 #endregion

@@ -13,10 +13,8 @@ using SpineCommonLib;
 using DraroTro.BO;
 using SpineCommonLib.Interface;
 
-using SpineCommonLib.Helper;
 using Microsoft.VisualBasic;
 using System.Timers;
-using SpineDBHelper.Function;
 
 namespace DraroTro.DAL
 {

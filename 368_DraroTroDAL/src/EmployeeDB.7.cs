@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Text;
 using SpineCommonLib;
 using static SpineCommonLib.SpineException;
-using SpineCommonLib.Validation.DataValidation;
 using SpineCommonLib.Interface;
 
 using SpineDBCommon.Interface;
@@ -27,7 +26,7 @@ namespace DraroTro.DAL
             {
                 sb = new StringBuilder();
 
-                DBCommon.GetCommand(out mCmd1);
+                DBCommon.GetCommand(ref mCmd1);
 
                 sb.Append(" Update Empinfo Set ");
                 sb.Append(" Group1=?, Group2=?, Group3=?, Group4=?, Group5=?, Group6=?, Group7=?, Group8=?, ");
@@ -361,7 +360,7 @@ namespace DraroTro.DAL
             {
                 sb = new StringBuilder();
 
-                DBCommon.GetCommand(out mCmd1);
+                DBCommon.GetCommand(ref mCmd1);
 
                 sb.Append(" UPDATE empinfo SET Checker = 'Y'");
                 mCmd1.Parameters.Clear();
@@ -388,7 +387,7 @@ namespace DraroTro.DAL
                 DataSet ds = null;
                 
 
-                DBCommon.GetCommand(out mCmd1);              
+                DBCommon.GetCommand(ref mCmd1);              
 
                 mCmd1.CommandText = mQuery;
                 mCmd1.Parameters.Clear();               
@@ -463,7 +462,7 @@ namespace DraroTro.DAL
                 {
                     StringBuilder sb = new StringBuilder();
 
-                    DBCommon.GetCommand(out mCmd1);
+                    DBCommon.GetCommand(ref mCmd1);
 
                     sb.Append("Select ");
                     sb.Append(mMasterColumn);
@@ -722,7 +721,7 @@ namespace DraroTro.DAL
                 List<Company> objList = null;
                 Company objCompany = null;
 
-                DBCommon.GetCommand(out mCmd1);
+                DBCommon.GetCommand(ref mCmd1);
                 sb = new StringBuilder();
                 sb.Append(" SELECT Com_name,CompId,IsDefault,CompAlias FROM user_info  ");
                 sb.Append(" Where 1=1");

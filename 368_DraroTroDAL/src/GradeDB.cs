@@ -19,7 +19,6 @@ using DraroTro.DAL.Leave;
 using System.Configuration;
 using SoldaFen.BO;
 
-using DraroTro.DAL.Common;
 using SpineDBHelper;
 
 namespace DraroTro.DAL

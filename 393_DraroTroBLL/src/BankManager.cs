@@ -82,7 +82,7 @@ namespace DraroTro.BLL
                 if (retVal >0)
                 {
                     UserLogManager objUserLogMgr = new UserLogManager(objDalriTra);
-                    objUserLogMgr.CompareData(obj, previousObj, lstPageField, IsImport==true?UserLog.UserLogMode.Import:(iBankId==0?UserLog.UserLogMode.Save:UserLog.UserLogMode.Update), obj.BankName, "bankmaster", "BankMaster", iBankId, compareExclude);
+                    objUserLogMgr.CompareData(obj, previousObj, lstPageField, IsImport==true?SoldaFen.BO.UserLog.UserLogMode.Import:(iBankId==0?SoldaFen.BO.UserLog.UserLogMode.Save:SoldaFen.BO.UserLog.UserLogMode.Update), obj.BankName, "bankmaster", "BankMaster", iBankId, compareExclude);
 
                     // The gateway flag is only pushed here during import; the screen flow calls
                     // UpdateICICIInternalRecords directly. The check on Bankid relies on Save
@@ -135,7 +135,7 @@ namespace DraroTro.BLL
                 retVal = objBankDB.Delete(obj);
                 if (retVal > 0)
                 {
-                    AddLog(UserLog.UserLogMode.Delet, obj.BankName + " is deleted.");
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delet, obj.BankName + " is deleted.");
                     return "";
 
                 }
@@ -448,11 +448,11 @@ namespace DraroTro.BLL
         /// UserId is cast to a byte, so Convert.ToByte throws for ids above 255. The log entry
         /// counts as written only when UserLogManager.Save returns an empty string.
         /// </summary>
-        private bool AddLog(UserLog.UserLogMode pAction, string remarks)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string remarks)
         {
             SoldaFen.DAL.UserPageDB objUserpageDB = new SoldaFen.DAL.UserPageDB(mCompanyCode);
             string ModuleHeader = objUserpageDB.GetPageHeader("BankMaster");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId); ;
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = ModuleHeader;

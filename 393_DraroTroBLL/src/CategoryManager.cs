@@ -417,7 +417,7 @@ namespace DraroTro.BLL
         {
             UserPageDB objDB = new UserPageDB(mCompanyCode);
             string pCaption = objDB.GetPageHeader("EmpCategory");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws for user IDs above 255. Delete's catch then turns that into a
             // delete error, even though the row is already removed.
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);

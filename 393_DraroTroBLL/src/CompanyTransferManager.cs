@@ -8,7 +8,6 @@ using SoldaFen.BO;
 using SoldaFen.DAL;
 using System.Data;
 using SpineCommonLib;
-using DraroTro.BizCls;
 using SpineSalary.DAL;
 using SoldaFen.BLL;
 using DraroTro.BO.Salary;
@@ -233,7 +232,7 @@ namespace DraroTro.BLL
             try
             {
                 //write log
-                UserLog log = new UserLog();
+                SoldaFen.BO.UserLog log = new SoldaFen.BO.UserLog();
                 // The user id must fit in a byte. Convert.ToByte throws above 255, which the empty
                 // catch hides.
                 log.UserId =Convert.ToByte(objDalriTra.UserId);

@@ -220,7 +220,7 @@ namespace DraroTro.BLL
                 if (retVal >= 1)
                 {
                     UserLogManager objLog = new UserLogManager(objDalriTra);
-                    objLog.CompareData(obj, myCurr, lstPageField, id == 0 ? UserLog.UserLogMode.Add : UserLog.UserLogMode.Edit,
+                    objLog.CompareData(obj, myCurr, lstPageField, id == 0 ? SoldaFen.BO.UserLog.UserLogMode.Add : SoldaFen.BO.UserLog.UserLogMode.Edit,
                         obj.CurrencyName, "CurrencyMast", "CurrencyMast", id,
                         excludedFields);
 
@@ -280,7 +280,7 @@ namespace DraroTro.BLL
                 if (retVal >= 1)
                 {
                     remark = " record deleted : " + obj.CurrencyName;
-                    AddLog(UserLog.UserLogMode.Delete, remark);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, remark);
                     return "";
                 }
                 else if (retVal == -2)
@@ -336,7 +336,7 @@ namespace DraroTro.BLL
                     {
                         remark = string.Format("{0} {1} changed from {2} to {3}", myCurrency.CurrencyName,
                         FieldCaption(lstPageField, "ConvRate" ), oldConvRate, obj.ConvRate);
-                        AddLog(UserLog.UserLogMode.Edit, remark);
+                        AddLog(SoldaFen.BO.UserLog.UserLogMode.Edit, remark);
                     }
                     else
                         break;
@@ -365,12 +365,12 @@ namespace DraroTro.BLL
             return PageFieldManager.FieldCaption(lstPageField, fieldName, "");
         }
 
-        private bool AddLog(UserLog.UserLogMode pAction, string pRemark)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string pRemark)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
             string modId = objUserPageDB.GetPageHeader("CurrencyMast");
 
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws OverflowException for user ids outside 0–255. AddLog has no
             // catch, so the exception reaches the caller's handler, which logs it after the delete
             // or save has already happened.
@@ -380,11 +380,11 @@ namespace DraroTro.BLL
             objUserLog.ActionId = (byte)pAction;
             // Add, Verify, Edit and Delete all build the remark as "<module header> <remark>". Any
             // other mode leaves Remarks unset.
-            if ((pAction == UserLog.UserLogMode.Add) || (pAction == UserLog.UserLogMode.Verify))
+            if ((pAction == SoldaFen.BO.UserLog.UserLogMode.Add) || (pAction == SoldaFen.BO.UserLog.UserLogMode.Verify))
                 objUserLog.Remarks = objUserLog.ModuleId + " " + pRemark;
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
                 objUserLog.Remarks = objUserLog.ModuleId + " " + pRemark;
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
                 objUserLog.Remarks = objUserLog.ModuleId + " " + pRemark;
 
             UserLogManager objLog = new UserLogManager(objDalriTra);

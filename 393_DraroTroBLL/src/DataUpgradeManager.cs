@@ -11,7 +11,7 @@ using SoldaFen.BLL;
 using DraroTro.BO;
 using SpineCommonLib;
 using static SpineCommonLib.GlobalFunctions;
-using SoldaFen.BO.UserLog;
+using static SoldaFen.BO.UserLog;
 using DraroTro.BO.Helper.DataUpgrade;
 using SpineEssData;
 using SpineDBHelper;
@@ -233,7 +233,7 @@ namespace DraroTro.BLL
         /// <returns>Status</returns>
         public bool AddLog(UserLogMode pAction)
         {
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
 
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;

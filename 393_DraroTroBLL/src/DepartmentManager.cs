@@ -116,7 +116,7 @@ namespace DraroTro.BLL
                     UserLogManager objUserLogManager = new UserLogManager(objDalriTra);
                     // In import mode the log mode is always Import, whether the record was
                     // inserted or updated.
-                    objUserLogManager.CompareData(obj, oldObj, lstPageField, IsImport ? UserLog.UserLogMode.Import : (_deptId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Update),
+                    objUserLogManager.CompareData(obj, oldObj, lstPageField, IsImport ? SoldaFen.BO.UserLog.UserLogMode.Import : (_deptId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Update),
                                                         obj.dept, "empdept", "empdept", _deptId, exceptionalCols);
                     return "";
                 }
@@ -153,7 +153,7 @@ namespace DraroTro.BLL
                 retVal = objDepartmentDB.Delete(obj);
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj.dept + " is deleted.");
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj.dept + " is deleted.");
                     return "";
                 }
                 return SpineCommonLib.Properties.Resources.DeleteRefError;
@@ -375,13 +375,13 @@ namespace DraroTro.BLL
             return lstPageField.Where(a => a.FieldName == FieldName)?.FirstOrDefault()?.FieldCaption;
         }
 
-        private bool AddLog(UserLog.UserLogMode pAction, string remarks)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string remarks)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
             // The log entry's module is the "empdept" page header rather than MODULENAME.
             string pageName = objUserPageDB.GetPageHeader("empdept");
 
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = System.DateTime.Now;
             objUserLog.ModuleId = pageName;

@@ -92,7 +92,7 @@ namespace DraroTro.BLL
                     SoldaFen.BLL.UserLogManager objLog = new SoldaFen.BLL.UserLogManager(objDalriTra);
                     // The log mode follows a fixed order: import wins over everything, otherwise
                     // an id of 0 before saving means Add and any other id means Edit.
-                    objLog.CompareData(obj, preObj, lstPageField, IsImport ? UserLog.UserLogMode.Import : preId == 0 ? UserLog.UserLogMode.Add : UserLog.UserLogMode.Edit, obj.DesigName, "desigmaster", "DesigMaster", preId,
+                    objLog.CompareData(obj, preObj, lstPageField, IsImport ? SoldaFen.BO.UserLog.UserLogMode.Import : preId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Add : SoldaFen.BO.UserLog.UserLogMode.Edit, obj.DesigName, "desigmaster", "DesigMaster", preId,
                                        exceptCompareFields);
                     return "";
                 }
@@ -130,7 +130,7 @@ namespace DraroTro.BLL
 
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj.DesigName + " is deleted.");
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj.DesigName + " is deleted.");
                     return "";
                 }
                 else
@@ -352,11 +352,11 @@ namespace DraroTro.BLL
             return lstPageField.Where(a => a.FieldName == FieldName).FirstOrDefault()?.FieldCaption;
         }
 
-        private Boolean AddLog(UserLog.UserLogMode pAction, string remarks)
+        private Boolean AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string remarks)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
             string mPageHeader = objUserPageDB.GetPageHeader("DesigMaster");
-            UserLog objLog = new UserLog();
+            SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws for user codes above 255. Delete's catch then reports a delete
             // error even though the row was already deleted.
             objLog.UserId = Convert.ToByte(objDalriTra.UserCode);

@@ -110,7 +110,7 @@ namespace DraroTro.BLL
                     UserLogManager objUserLogManager = new UserLogManager( objDalriTra);
                     // An import is logged as IMPORTED no matter whether it adds or edits a record.
                     // For an insert, OldMS is the blank Division built above.
-                    objUserLogManager.CompareData(obj, OldMS, lstPageField, IsImport ? UserLog.UserLogMode.IMPORTED : (DivisionId == 0 ? UserLog.UserLogMode.ADDED : UserLog.UserLogMode.EDITED),
+                    objUserLogManager.CompareData(obj, OldMS, lstPageField, IsImport ? SoldaFen.BO.UserLog.UserLogMode.IMPORTED : (DivisionId == 0 ? SoldaFen.BO.UserLog.UserLogMode.ADDED : SoldaFen.BO.UserLog.UserLogMode.EDITED),
                                 obj.DivisionName, "divisionmaster",
                                 "DivisionMaster", DivisionId, skipProperties);
                     return "";
@@ -145,7 +145,7 @@ namespace DraroTro.BLL
 
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.DELETED, obj.DivisionName + " is deleted.");
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.DELETED, obj.DivisionName + " is deleted.");
                     return "";
                 }
                 else
@@ -407,7 +407,7 @@ namespace DraroTro.BLL
             UserPageDB userPageDB = new UserPageDB(mCompanyCode);
 
             string moduleId =  userPageDB.GetPageHeader("DivisionMaster");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws when UserId is above 255.
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;

@@ -8,7 +8,6 @@ using System.Linq;
 using SpineDBHelper;
 using FarPoint.Web.Spread;
 using SpineCommonLib;
-using DraroTro.DAL.FormatDB;
 using Microsoft.VisualBasic;
 using System.Text;
 

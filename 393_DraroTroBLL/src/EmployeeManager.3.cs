@@ -11,7 +11,6 @@ using SoldaFen.BO;
 using SoldaFen.BLL;
 using System.Data.OleDb;
 using Microsoft.SqlServer.Server;
-using EssData;
 using FarPoint.Web.Spread;
 using SoldaFen.DAL;
 

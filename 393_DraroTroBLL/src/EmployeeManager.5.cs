@@ -9,8 +9,6 @@ using SpineCommonLib;
 using SoldaFen.BLL;
 using SoldaFen.BO;
 using SoldaFen.DAL;
-using static SpineCommonLib.SpineCommonFunction;
-using static SoldaFen.BO.CommonEnum;
 using static SoldaFen.DAL.AppSetUpDB;
 using SpineSalary.DAL;
 using static SpineDBHelper.SpinePayFilters;
@@ -975,7 +973,7 @@ namespace DraroTro.BLL
                             {
                                 if (AppSetUpDB.GetSetupValue(lstAppSetup, "DntAllwDupPan") == "1")
                                 {
-                                    if (chkDuplicateFieldValue("EmpUserLogin", "Pan_no_new", Convert.ToString(obj.Pan_no_new??""), obj.emp_code, "emp_code", EmpSettleType.ActiveEmp))
+                                    if (chkDuplicateFieldValue("EmpUserLogin", "Pan_no_new", Convert.ToString(obj.Pan_no_new??""), obj.emp_code, "emp_code", SpinePayFilters.EmpSettleType.ActiveEmp))
                                     {
                                         r = false;
                                         ErrorMsg = FieldCaption(lstPageField, "Pan_no_new") + " already exists";
@@ -990,7 +988,7 @@ namespace DraroTro.BLL
                         {
                             if (AppSetUpDB.GetSetupValue(lstAppSetup, "DntAllwDupAdhr") == "1")
                             {
-                                if (chkDuplicateFieldValue("EmpUserLogin", "AadharNo_new", Convert.ToString(obj.AadharNo_new??""), obj.emp_code, "emp_code", EmpSettleType.ActiveEmp))
+                                if (chkDuplicateFieldValue("EmpUserLogin", "AadharNo_new", Convert.ToString(obj.AadharNo_new??""), obj.emp_code, "emp_code", SpinePayFilters.EmpSettleType.ActiveEmp))
                                 {
                                     r = false;
                                     ErrorMsg = FieldCaption(lstPageField, "AadharNo_new") + " already exists";

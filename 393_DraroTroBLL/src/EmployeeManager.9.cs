@@ -6,8 +6,6 @@ using DraroTro.DAL;
 using SpineCommonLib;
 using SpineCommonLib.Interface;
 using SpineDBHelper;
-using SpineEssData.ESS_Allowance.DAL;
-using SpineEssData.ESS_Employee.DAL;
 using SpineSalary.DAL;
 using Microsoft.VisualBasic;
 using System;

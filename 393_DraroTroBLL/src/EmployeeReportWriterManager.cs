@@ -157,7 +157,7 @@ namespace DraroTro.BLL
 
         private List<Object> GetSalaryStructureFields(List<PageField> lsttablefields, ref int totalRecords)
         {
-            DaldeNix.DAL.SalaryColumnDB objSalaryColumnDB = new DaldeNix.DAL.SalaryColumnDB(mCompanyCode, objDalriTra);
+            SpineSalary.DAL.SalaryColumnDB objSalaryColumnDB = new SpineSalary.DAL.SalaryColumnDB(mCompanyCode, objDalriTra);
             List<DraroTro.BO.Salary.SalaryColumn> lstSalaryColumn = objSalaryColumnDB.GetList();
             // Basic is appended by hand so it is offered alongside the columns returned by
             // GetList; if the list already has an identical basic entry, Distinct below keeps one.

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using SpineCommonLib.Exceptions;
 using System.Data;
 using DraroTro.BO;
 using DraroTro.DAL;
@@ -124,7 +123,7 @@ namespace DraroTro.BLL
                     // Import mode takes priority over the insert or update choice, so imported
                     // rows are always logged as Import.
                     lumanager.CompareData(obj, objGradeOLD, lstPageField,
-                        (IsImport==true) ? UserLog.UserLogMode.Import: (Id == 0) ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Update,
+                        (IsImport==true) ? SoldaFen.BO.UserLog.UserLogMode.Import: (Id == 0) ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Update,
                         obj.grade, "empgrade", "empgrade", Id, strLeaveLogExcMember);
 
 
@@ -196,7 +195,7 @@ namespace DraroTro.BLL
                 if (retVal >= 1)                    
                 {
                     // The audit entry is written only after the row has been removed.
-                    AddLog(UserLog.UserLogMode.Delete, obj.grade + " is deleted.");
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj.grade + " is deleted.");
                     return "";
                 }
                 else
@@ -632,14 +631,14 @@ namespace DraroTro.BLL
         /// error; any exception, including a user id that does not fit in a byte, makes it return
         /// false.
         /// </summary>
-        private bool AddLog(UserLog.UserLogMode pAction, string remarks)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string remarks)
         {
             try
             {
                 UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
                 string PageId = objUserPageDB.GetPageHeader("empgrade");
 
-                UserLog objUserLog = new UserLog();
+                SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
                 objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
                 objUserLog.EntryTime = System.DateTime.Now;
                 objUserLog.ModuleId = PageId;

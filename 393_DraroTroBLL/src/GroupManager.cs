@@ -98,7 +98,7 @@ namespace DraroTro.BLL
                 {
                     UserLogManager objUserLogManager = new UserLogManager(objDalriTra);
                     // Import mode takes precedence over add or modify in the logged action.
-                    objUserLogManager.CompareData(obj, objOLD, lstPageField, IsImport ? UserLog.UserLogMode.ImportFromExcel : (GroupID == 0 ? UserLog.UserLogMode.AddRow : UserLog.UserLogMode.ModifyRow), obj.GroupName, "empgroup", "empgroup", GroupID, commonColumn);//T30165
+                    objUserLogManager.CompareData(obj, objOLD, lstPageField, IsImport ? SoldaFen.BO.UserLog.UserLogMode.ImportFromExcel : (GroupID == 0 ? SoldaFen.BO.UserLog.UserLogMode.AddRow : SoldaFen.BO.UserLog.UserLogMode.ModifyRow), obj.GroupName, "empgroup", "empgroup", GroupID, commonColumn);//T30165
                     return "";
                 }
                 else
@@ -133,7 +133,7 @@ namespace DraroTro.BLL
                 //T13424::Start
                 if (this.retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.DeleteRow, obj.GroupName);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.DeleteRow, obj.GroupName);
                     return "";
                 }
                 else
@@ -340,13 +340,13 @@ namespace DraroTro.BLL
         #endregion
         #region "USER LOG"
 
-        private Boolean AddLog(UserLog.UserLogMode pAction, string remarks)
+        private Boolean AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string remarks)
         {
             // Getting the Page Id From USERPAGE table
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);//T13162
             // The page header for "empgroup" is used as the module ID of the log entry.
             string strModuleID = objUserPageDB.GetPageHeader("empgroup");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = strModuleID;

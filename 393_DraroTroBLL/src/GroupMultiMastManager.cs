@@ -138,7 +138,7 @@ namespace DraroTro.BLL
                     UserLogManager objManager = new UserLogManager(objDalriTra);
                     // Import mode takes precedence over new or modified when choosing the log
                     // mode.
-                    objManager.CompareData(obj, objOldGroupMultiMast, lstPageField, (IsImport) ? UserLog.UserLogMode.Import : (oldId == 0 ? UserLog.UserLogMode.New : UserLog.UserLogMode.Modified), obj.GroupMultiName, "GroupMultiMast", "GroupMultiMast", oldId, skip);
+                    objManager.CompareData(obj, objOldGroupMultiMast, lstPageField, (IsImport) ? SoldaFen.BO.UserLog.UserLogMode.Import : (oldId == 0 ? SoldaFen.BO.UserLog.UserLogMode.New : SoldaFen.BO.UserLog.UserLogMode.Modified), obj.GroupMultiName, "GroupMultiMast", "GroupMultiMast", oldId, skip);
                     return string.Empty;
                 }
                 // ErrorMsg carries the first validation message. When it is empty, a generic save
@@ -507,25 +507,25 @@ namespace DraroTro.BLL
         /// <param name="pAction">action to be perform</param>
         /// <param name="objGroupMultiMast">object of GroupMulti Master</param>
         /// <returns> if log added successfully then true else false</returns>
-        private bool AddLog(UserLog.UserLogMode pAction, GroupMultiMast objGroupMultiMast)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, GroupMultiMast objGroupMultiMast)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
             string pageHeader = objUserPageDB.GetPageHeader("GroupMultiMast");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // The user id is stored as a byte, so Convert.ToByte throws for ids above 255.
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = pageHeader;
             objUserLog.ActionId = (byte)pAction;
-            if (pAction == UserLog.UserLogMode.New || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.New || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " new record added : " + objGroupMultiMast.GroupMultiTypeName;
             }
-            else if (pAction == UserLog.UserLogMode.Modified)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Modified)
                 objUserLog.Remarks = objUserLog.ModuleId + " record edited : " + objGroupMultiMast.GroupMultiTypeName;
-            else if (pAction == UserLog.UserLogMode.Deleted)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Deleted)
                 objUserLog.Remarks = objUserLog.ModuleId + " record deleted : " + objGroupMultiMast.GroupMultiTypeName;
-            else if (pAction == UserLog.UserLogMode.Viewed)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Viewed)
                 objUserLog.Remarks = objUserLog.ModuleId + " record viewed : " + objGroupMultiMast.GroupMultiTypeName;
             UserLogManager objUserLogManager = new UserLogManager(objDalriTra);
             if (objUserLogManager.Save(objUserLog) == String.Empty)
@@ -540,11 +540,11 @@ namespace DraroTro.BLL
         /// <returns> if log added successfully then true else false</returns>
         private bool AddLog(MultiGroupTypeMaster objGroupMultiMast)
         {
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = "Group Field Caption";
-            objUserLog.ActionId = (byte)UserLog.UserLogMode.Modified;
+            objUserLog.ActionId = (byte)SoldaFen.BO.UserLog.UserLogMode.Modified;
             objUserLog.Remarks = objUserLog.ModuleId + " record edited : " + objGroupMultiMast.GroupName;
             UserLogManager objUserLogManager = new UserLogManager(objDalriTra);
             if (objUserLogManager.Save(objUserLog) == String.Empty)

@@ -5,7 +5,6 @@ using SpineCommonLib;
 using SpineCommonLib.Util;
 using DraroTro.BO;
 using DraroTro.DAL;
-using DraroTro.DAL.Common;
 using System.Data.Common;
 using SpineSalary.DAL;
 using DraroTro.BO.Salary;

@@ -123,7 +123,7 @@ namespace DraroTro.BLL
                     string pageName = objUserPageDB.GetPageHeader("MILESTONEMAST");
                     // Import mode takes precedence over add/edit in the audit entry. On an add,
                     // old_MileStone is a blank object, so every compared field shows as new.
-                    objUserLogManager.CompareData(obj, old_MileStone, lstPageField, IsImport ? UserLog.UserLogMode.Import : iMM_ID == 0 ? UserLog.UserLogMode.Add : UserLog.UserLogMode.Edit, obj.MM_NAME,
+                    objUserLogManager.CompareData(obj, old_MileStone, lstPageField, IsImport ? SoldaFen.BO.UserLog.UserLogMode.Import : iMM_ID == 0 ? SoldaFen.BO.UserLog.UserLogMode.Add : SoldaFen.BO.UserLog.UserLogMode.Edit, obj.MM_NAME,
                                                     "MILESTONEMAST",
                                                     "MILESTONEMAST", iMM_ID, string_array_exclude);
 
@@ -171,7 +171,7 @@ namespace DraroTro.BLL
                 retVal = objMileStoneDB.Delete(obj);
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
                     return "";
                 }
                 else if (retVal == -2) { return SpineCommonLib.Properties.Resources.DeleteRefError; }
@@ -288,7 +288,7 @@ namespace DraroTro.BLL
 
                     if (retVal >= 1)
                     {
-                        AddLogCustomeField_Multi(UserLog.UserLogMode.Edit, item);
+                        AddLogCustomeField_Multi(SoldaFen.BO.UserLog.UserLogMode.Edit, item);
                         }
                     }
                 }
@@ -450,7 +450,7 @@ namespace DraroTro.BLL
             retVal = objMileStoneDB.DeleteMultipleEmpMileStone(obj);
             if (retVal >= 1)
             {
-                AddLogCustomeField_Multi(UserLog.UserLogMode.Delete, obj);
+                AddLogCustomeField_Multi(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
                 return "";
             }
             else if (ErrorMsg == string.Empty) { return SpineCommonLib.Properties.Resources.DeleteError; }
@@ -574,24 +574,24 @@ namespace DraroTro.BLL
         /// Writes one audit entry per employee row under the fixed module name plus " - Multiple"
         /// instead of the page header.
         /// </summary>
-        private bool AddLogCustomeField_Multi(UserLog.UserLogMode pAction, DraroTro.BO.ListView.MileStoneListView objMileStone)
+        private bool AddLogCustomeField_Multi(SoldaFen.BO.UserLog.UserLogMode pAction, DraroTro.BO.ListView.MileStoneListView objMileStone)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
             String pageName = MODULENAME + " - Multiple";
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = pageName;
             objUserLog.ActionId = (Byte)pAction;
-            if (pAction == UserLog.UserLogMode.Add)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " new record added : " + objMileStone.MM_NAME + " for " + objMileStone.emp_name + "," + objMileStone.emp_t_code;
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " new record edited : " + objMileStone.MM_NAME + " for " + objMileStone.emp_name + "," + objMileStone.emp_t_code;
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " new record deleted : " + objMileStone.MM_NAME + " for " + objMileStone.emp_name + "," + objMileStone.emp_t_code;
             }
@@ -613,28 +613,28 @@ namespace DraroTro.BLL
         /// <param name="pAction"></param>
         /// <param name="objMileStone"></param>
         /// <returns></returns>
-        private bool AddLog(UserLog.UserLogMode pAction, DraroTro.BO.MileStone objMileStone)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, DraroTro.BO.MileStone objMileStone)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
             string pageName = objUserPageDB.GetPageHeader("MILESTONEMAST");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = pageName;
             objUserLog.ActionId = (Byte)pAction;
-            if (pAction == UserLog.UserLogMode.Add)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " new record added : " + objMileStone.MM_NAME;
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " record edited : " + objMileStone.MM_NAME;
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " record deleted : " + objMileStone.MM_NAME;
             }
-            else if (pAction == UserLog.UserLogMode.View)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.View)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " record viewed : " + objMileStone.MM_NAME;
             }

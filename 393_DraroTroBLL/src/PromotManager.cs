@@ -429,7 +429,7 @@ namespace DraroTro.BLL
                             masterNameFieldCaptn = FieldCaption(lstPageField, "grade");
                             // IsEdited 0 marks a new grade transfer and logs a Save; anything else
                             // logs an Edit. On import, AddLog turns either one into Import.
-                            AddLog(objGradeTrans.IsEdited == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objGradeTrans.objEmployee.emp_name, objGradeTrans.objEmployee.emp_t_code, objGradeTrans.old_grade, objGradeTrans.new_grade), masterNameFieldCaptn ?? "");
+                            AddLog(objGradeTrans.IsEdited == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objGradeTrans.objEmployee.emp_name, objGradeTrans.objEmployee.emp_t_code, objGradeTrans.old_grade, objGradeTrans.new_grade), masterNameFieldCaptn ?? "");
                             Msg = objGradeTrans.objEmployee.emp_name + " - " + objGradeTrans.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objGradeTrans.old_grade + " To " + masterNameFieldCaptn + " " + objGradeTrans.new_grade;
                             // One alert is raised for each saved row, titled with the upper-cased
                             // grade caption.
@@ -485,7 +485,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "branch");
-                            AddLog(TransferId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objBranchTransfer.objEmployee.emp_name, objBranchTransfer.objEmployee.emp_t_code, objBranchTransfer.PrevBranch, objBranchTransfer.Branch), masterNameFieldCaptn ?? "");
+                            AddLog(TransferId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objBranchTransfer.objEmployee.emp_name, objBranchTransfer.objEmployee.emp_t_code, objBranchTransfer.PrevBranch, objBranchTransfer.Branch), masterNameFieldCaptn ?? "");
                             Msg = objBranchTransfer.objEmployee.emp_name + " - " + objBranchTransfer.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objBranchTransfer.PrevBranch + " To " + masterNameFieldCaptn + " " + objBranchTransfer.Branch;
                             objEmployeeDB.AddWebAlert("branch", masterNameFieldCaptn.ToUpper() + " TRANSFER", Msg, objBranchTransfer.objEmployee.emp_code, 0, true);
                         }
@@ -537,7 +537,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "dept");
-                            AddLog(TransferId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objDeptTransfer.objEmployee.emp_name, objDeptTransfer.objEmployee.emp_t_code, objDeptTransfer.PrevDept, objDeptTransfer.Dept), masterNameFieldCaptn ?? "");
+                            AddLog(TransferId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objDeptTransfer.objEmployee.emp_name, objDeptTransfer.objEmployee.emp_t_code, objDeptTransfer.PrevDept, objDeptTransfer.Dept), masterNameFieldCaptn ?? "");
                             Msg = objDeptTransfer.objEmployee.emp_name + " - " + objDeptTransfer.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objDeptTransfer.PrevDept + " To " + masterNameFieldCaptn + " " + objDeptTransfer.Dept;
                             objEmployeeDB.AddWebAlert("dept", masterNameFieldCaptn.ToUpper() + " TRANSFER", Msg, objDeptTransfer.objEmployee.emp_code, 0, true);
                         }
@@ -594,7 +594,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "DesigName");
-                            AddLog(TransferId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objDesigTransfer.objEmployee.emp_name, objDesigTransfer.objEmployee.emp_t_code, objDesigTransfer.PrevDesigName, objDesigTransfer.DesigName), masterNameFieldCaptn ?? "");
+                            AddLog(TransferId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objDesigTransfer.objEmployee.emp_name, objDesigTransfer.objEmployee.emp_t_code, objDesigTransfer.PrevDesigName, objDesigTransfer.DesigName), masterNameFieldCaptn ?? "");
                             Msg = objDesigTransfer.objEmployee.emp_name + " - " + objDesigTransfer.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objDesigTransfer.PrevDesigName + " To " + masterNameFieldCaptn + " " + objDesigTransfer.DesigName;
                             objEmployeeDB.AddWebAlert("DesigName", masterNameFieldCaptn.ToUpper() + " TRANSFER", Msg, objDesigTransfer.objEmployee.emp_code, 0, true);
                         }
@@ -647,7 +647,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "DivisionName");
-                            AddLog(TransferId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objDivisionTransfer.objEmployee.emp_name, objDivisionTransfer.objEmployee.emp_t_code, objDivisionTransfer.PrevDivision, objDivisionTransfer.Division), masterNameFieldCaptn ?? "");
+                            AddLog(TransferId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objDivisionTransfer.objEmployee.emp_name, objDivisionTransfer.objEmployee.emp_t_code, objDivisionTransfer.PrevDivision, objDivisionTransfer.Division), masterNameFieldCaptn ?? "");
                             Msg = objDivisionTransfer.objEmployee.emp_name + " - " + objDivisionTransfer.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objDivisionTransfer.PrevDivision + " To " + masterNameFieldCaptn + " " + objDivisionTransfer.Division;
                             objEmployeeDB.AddWebAlert("DivisionName", masterNameFieldCaptn.ToUpper() + " TRANSFER", Msg, objDivisionTransfer.objEmployee.emp_code, 0, true);
                         }
@@ -700,7 +700,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "UnitName");
-                            AddLog(TransferId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objUnitTransfer.objEmployee.emp_name, objUnitTransfer.objEmployee.emp_t_code, objUnitTransfer.PrevUnit, objUnitTransfer.Unit), masterNameFieldCaptn ?? "");
+                            AddLog(TransferId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objUnitTransfer.objEmployee.emp_name, objUnitTransfer.objEmployee.emp_t_code, objUnitTransfer.PrevUnit, objUnitTransfer.Unit), masterNameFieldCaptn ?? "");
                             Msg = objUnitTransfer.objEmployee.emp_name + " - " + objUnitTransfer.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objUnitTransfer.PrevUnit + " To " + masterNameFieldCaptn + " " + objUnitTransfer.Unit;
                             objEmployeeDB.AddWebAlert("UnitName", masterNameFieldCaptn.ToUpper() + " TRANSFER", Msg, objUnitTransfer.objEmployee.emp_code, 0, true);
                         }
@@ -747,7 +747,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "GroupName");
-                            AddLog(TransferId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objGroupTransfer.objEmployee.emp_name, objGroupTransfer.objEmployee.emp_t_code, objGroupTransfer.PrevGroup, objGroupTransfer.Group), masterNameFieldCaptn ?? "");
+                            AddLog(TransferId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objGroupTransfer.objEmployee.emp_name, objGroupTransfer.objEmployee.emp_t_code, objGroupTransfer.PrevGroup, objGroupTransfer.Group), masterNameFieldCaptn ?? "");
                             Msg = objGroupTransfer.objEmployee.emp_name + " - " + objGroupTransfer.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objGroupTransfer.PrevGroup + " To " + masterNameFieldCaptn + " " + objGroupTransfer.Group;
                             objEmployeeDB.AddWebAlert("GroupName", masterNameFieldCaptn.ToUpper() + " TRANSFER", Msg, objGroupTransfer.objEmployee.emp_code, 0, true);
                         }
@@ -798,7 +798,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "CategoryName");
-                            AddLog(TransferId == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit, AddLogRemark(objCategoryTransfer.objEmployee.emp_name, objCategoryTransfer.objEmployee.emp_t_code, objCategoryTransfer.PrevCategory, objCategoryTransfer.Category), masterNameFieldCaptn ?? "");
+                            AddLog(TransferId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit, AddLogRemark(objCategoryTransfer.objEmployee.emp_name, objCategoryTransfer.objEmployee.emp_t_code, objCategoryTransfer.PrevCategory, objCategoryTransfer.Category), masterNameFieldCaptn ?? "");
                             Msg = objCategoryTransfer.objEmployee.emp_name + " - " + objCategoryTransfer.objEmployee.emp_t_code + " has been transferred From " + masterNameFieldCaptn + " " + objCategoryTransfer.PrevCategory + " To " + masterNameFieldCaptn + " " + objCategoryTransfer.Category;
                             objEmployeeDB.AddWebAlert("CategoryName", masterNameFieldCaptn.ToUpper() + " TRANSFER", Msg, objCategoryTransfer.objEmployee.emp_code, 0, true);
                         }
@@ -1962,10 +1962,10 @@ namespace DraroTro.BLL
         /// <param name="pAction"></param>
         /// <param name="remark"></param>
         /// <param name="MasterName"></param>
-        private bool AddLog(UserLog.UserLogMode pAction, string remark, string MasterName)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string remark, string MasterName)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // The module shown in the log is the EmpTransfer page header plus the caption of the
             // master that changed, so all transfer kinds share one page name in the log.
             objUserLog.ModuleId = objUserPageDB.GetPageHeader("EmpTransfer") + " - " + MasterName;
@@ -1974,15 +1974,15 @@ namespace DraroTro.BLL
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ActionId = (byte)pAction;
-            if (pAction == UserLog.UserLogMode.Save)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Save)
             {
                 objUserLog.Remarks =  MasterName + ": " +  remark;
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objUserLog.Remarks = MasterName + ": " + remark;
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objUserLog.Remarks = MasterName + ": " + remark;
             }
@@ -1990,7 +1990,7 @@ namespace DraroTro.BLL
             // import is recorded as Import, whether it was a save, an edit or a delete.
             if (IsImport)
             {
-                objUserLog.ActionId = (byte)UserLog.UserLogMode.Import;
+                objUserLog.ActionId = (byte)SoldaFen.BO.UserLog.UserLogMode.Import;
             }
             UserLogManager objUserLogManager = new UserLogManager(objDalriTra);
             // An empty string from the log save means success. The bool result is not read by any
@@ -2135,7 +2135,7 @@ namespace DraroTro.BLL
                             masterNameFieldCaptn = FieldCaption(lstPageField, "grade");
                             // One Delete log entry is written per removed row, using the stored
                             // old and new names.
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objGradeTrans.objEmployee.emp_name, objGradeTrans.objEmployee.emp_t_code, objGradeTrans.old_grade, objGradeTrans.new_grade), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objGradeTrans.objEmployee.emp_name, objGradeTrans.objEmployee.emp_t_code, objGradeTrans.old_grade, objGradeTrans.new_grade), masterNameFieldCaptn);
                         }
                     }
                 }
@@ -2190,7 +2190,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "branch");
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objBranchTransfer.objEmployee.emp_name, objBranchTransfer.objEmployee.emp_t_code, objBranchTransfer.PrevBranch, objBranchTransfer.Branch), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objBranchTransfer.objEmployee.emp_name, objBranchTransfer.objEmployee.emp_t_code, objBranchTransfer.PrevBranch, objBranchTransfer.Branch), masterNameFieldCaptn);
                         }
                     }
                 }
@@ -2238,7 +2238,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "dept");
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objDeptTrans.objEmployee.emp_name, objDeptTrans.objEmployee.emp_t_code, objDeptTrans.PrevDept, objDeptTrans.Dept), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objDeptTrans.objEmployee.emp_name, objDeptTrans.objEmployee.emp_t_code, objDeptTrans.PrevDept, objDeptTrans.Dept), masterNameFieldCaptn);
                         }
                     }
                 }
@@ -2286,7 +2286,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "DesigName");
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objDesigTransfer.objEmployee.emp_name, objDesigTransfer.objEmployee.emp_t_code, objDesigTransfer.PrevDesigName, objDesigTransfer.DesigName), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objDesigTransfer.objEmployee.emp_name, objDesigTransfer.objEmployee.emp_t_code, objDesigTransfer.PrevDesigName, objDesigTransfer.DesigName), masterNameFieldCaptn);
                         }
                     }
                 }
@@ -2331,7 +2331,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "DivisionName");
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objDivisionTransfer.objEmployee.emp_name, objDivisionTransfer.objEmployee.emp_t_code, objDivisionTransfer.PrevDivision, objDivisionTransfer.Division), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objDivisionTransfer.objEmployee.emp_name, objDivisionTransfer.objEmployee.emp_t_code, objDivisionTransfer.PrevDivision, objDivisionTransfer.Division), masterNameFieldCaptn);
                         }
                     }
                 }
@@ -2373,7 +2373,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "UnitName");
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objUnitTransfer.objEmployee.emp_name, objUnitTransfer.objEmployee.emp_t_code, objUnitTransfer.PrevUnit, objUnitTransfer.Unit), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objUnitTransfer.objEmployee.emp_name, objUnitTransfer.objEmployee.emp_t_code, objUnitTransfer.PrevUnit, objUnitTransfer.Unit), masterNameFieldCaptn);
                         }
                     }
                 }
@@ -2415,7 +2415,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "GroupName");
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objGroupTransfer.objEmployee.emp_name, objGroupTransfer.objEmployee.emp_t_code, objGroupTransfer.PrevGroup, objGroupTransfer.Group), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objGroupTransfer.objEmployee.emp_name, objGroupTransfer.objEmployee.emp_t_code, objGroupTransfer.PrevGroup, objGroupTransfer.Group), masterNameFieldCaptn);
                         }
                     }
                 }
@@ -2457,7 +2457,7 @@ namespace DraroTro.BLL
                         else
                         {
                             masterNameFieldCaptn = FieldCaption(lstPageField, "CategoryName");
-                            AddLog(UserLog.UserLogMode.Delete, AddLogRemark(objCategoryTransfer.objEmployee.emp_name, objCategoryTransfer.objEmployee.emp_t_code, objCategoryTransfer.PrevCategory, objCategoryTransfer.Category), masterNameFieldCaptn);
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, AddLogRemark(objCategoryTransfer.objEmployee.emp_name, objCategoryTransfer.objEmployee.emp_t_code, objCategoryTransfer.PrevCategory, objCategoryTransfer.Category), masterNameFieldCaptn);
                         }
                     }
                 }

@@ -119,7 +119,7 @@ namespace DraroTro.BLL
                     // For a new record objSkills is still the empty instance from the start of
                     // Save, so every field is compared against blank values. Import mode overrides
                     // Create/Edit whenever IsImport is set.
-                    objUserLog.CompareData(obj, objSkills, lstPageField, (IsImport == true ? UserLog.UserLogMode.Import : oldRecordId == 0 ? UserLog.UserLogMode.Create : UserLog.UserLogMode.Edit), obj.SkillName, "SkillMast", "SkillMast", oldRecordId, skipColumn);
+                    objUserLog.CompareData(obj, objSkills, lstPageField, (IsImport == true ? SoldaFen.BO.UserLog.UserLogMode.Import : oldRecordId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Create : SoldaFen.BO.UserLog.UserLogMode.Edit), obj.SkillName, "SkillMast", "SkillMast", oldRecordId, skipColumn);
                     return "";
                 }
                 else
@@ -167,7 +167,7 @@ namespace DraroTro.BLL
                 retVal = objSkillsDB.Delete(obj);
                 if (retVal > 0)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
 
                     return "";
                 }
@@ -357,29 +357,29 @@ namespace DraroTro.BLL
         /// <param name="pAction"></param>
         /// <param name="objSkills"></param>
         /// <returns></returns>
-        private bool AddLog(UserLog.UserLogMode pAction, Skills objSkills)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, Skills objSkills)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
-            UserLog UserLog = new UserLog();
+            SoldaFen.BO.UserLog UserLog = new SoldaFen.BO.UserLog();
             UserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             UserLog.EntryTime = DateTime.Now;
 
             UserLog.ModuleId = objUserPageDB.GetPageHeader("SkillMast");
 
             UserLog.ActionId = (byte)pAction;
-            if (pAction == UserLog.UserLogMode.Create || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Create || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 UserLog.Remarks = UserLog.ModuleId + " new record added : " + objSkills.SkillName;
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 UserLog.Remarks = UserLog.ModuleId + " record edited : " + objSkills.SkillName;
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 UserLog.Remarks = UserLog.ModuleId + " record deleted : " + objSkills.SkillName;
             }
-            else if (pAction == UserLog.UserLogMode.View)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.View)
             {
                 UserLog.Remarks = UserLog.ModuleId + " record viewed : " + objSkills.SkillName;
             }

@@ -196,7 +196,7 @@ namespace DraroTro.BLL
                 }
                 if (retVal > 0)
                 {
-                    AddLog((IsImport == true ? UserLog.UserLogMode.Import : oldRecordId == 0 ? UserLog.UserLogMode.Create : UserLog.UserLogMode.Edit), obj);
+                    AddLog((IsImport == true ? SoldaFen.BO.UserLog.UserLogMode.Import : oldRecordId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Create : SoldaFen.BO.UserLog.UserLogMode.Edit), obj);
                     return "";
                 }
                 else
@@ -290,7 +290,7 @@ namespace DraroTro.BLL
                 retVal = objSponsorDB.Delete(obj);
                 if (retVal > 0)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
                     return "";
                 }
                 else
@@ -333,25 +333,25 @@ namespace DraroTro.BLL
         /// <param name="pAction"></param>
         /// <param name="objSponsor"></param>
         /// <returns></returns>
-        private bool AddLog(UserLog.UserLogMode pAction, Sponsor objSponsor)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, Sponsor objSponsor)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
-            UserLog userLog = new UserLog();
+            SoldaFen.BO.UserLog userLog = new SoldaFen.BO.UserLog();
             userLog.UserId = Convert.ToByte(objDalriTra.UserId);
             userLog.EntryTime = DateTime.Now;
 
             userLog.ModuleId = objUserPageDB.GetPageHeader("SponsorMaster");
 
             userLog.ActionId = (byte)pAction;
-            if (pAction == UserLog.UserLogMode.Create || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Create || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 userLog.Remarks = userLog.ModuleId + " new record added : " + objSponsor.SponsorName;
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 userLog.Remarks = userLog.ModuleId + " record edited : " + objSponsor.SponsorName;
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 userLog.Remarks = userLog.ModuleId + " record deleted : " + objSponsor.SponsorName;
             }

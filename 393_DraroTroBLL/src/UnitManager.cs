@@ -96,7 +96,7 @@ namespace DraroTro.BLL
                 if (retVal >= 1)
                 {
                     UserLogManager objLog = new UserLogManager(objDalriTra);
-                    objLog.CompareData(obj, objOldData, lstPageField, IsImport ? UserLog.UserLogMode.Import : isNew == 0 ? UserLog.UserLogMode.New : UserLog.UserLogMode.Modify, obj.UnitName, "empunit", "empunit", isNew,exceptcol);
+                    objLog.CompareData(obj, objOldData, lstPageField, IsImport ? SoldaFen.BO.UserLog.UserLogMode.Import : isNew == 0 ? SoldaFen.BO.UserLog.UserLogMode.New : SoldaFen.BO.UserLog.UserLogMode.Modify, obj.UnitName, "empunit", "empunit", isNew,exceptcol);
 
                     return "";
                 }
@@ -130,7 +130,7 @@ namespace DraroTro.BLL
                 // as still in use elsewhere.
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj.UnitID + " is deleted");
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj.UnitID + " is deleted");
                     return "";
                 }
                 else
@@ -360,11 +360,11 @@ namespace DraroTro.BLL
         }
         #endregion
         #region AddLog
-        private bool AddLog(UserLog.UserLogMode pAction, string remarks)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string remarks)
         {
             UserPageDB objPageDB = new UserPageDB(mCompanyCode);
 
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws for a UserId above 255, and Delete would then report a delete
             // error even though the row is already gone.
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);

@@ -6,7 +6,7 @@ using SpineCommonLib.Interface;
 using System.Data.OleDb;
 using SoldaFen.BO;
 using SpineDBCommon.Interface;
-using SpineCommonLib.SpineException;
+using SpineCommonLib; using static SpineCommonLib.SpineException;
 using System.Data.Common;
 
 namespace SoldaFen.DAL

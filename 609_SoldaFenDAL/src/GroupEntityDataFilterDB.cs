@@ -7,7 +7,7 @@ using System.Data.OleDb;
 using SoldaFen.BO;
 using System.Configuration;
 using SpineDBCommon.Interface;
-using SpineCommonLib.SpineException;
+using SpineCommonLib; using static SpineCommonLib.SpineException;
 using System.Data.Common;
 
 namespace SoldaFen.DAL

@@ -12,7 +12,6 @@ using PribeFenHelper;
 using PribeFenCommon.Factory;
 using PribeFenCommon;
 using PribeFenCommon.Interface;
-using PribeFenCommon.MySql;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using System.Data.SqlTypes;

@@ -43,7 +43,7 @@ namespace SoldaFen.DAL
             mProvider = System.Configuration.ConfigurationManager.ConnectionStrings[mCompanyCode].ConnectionString;
             mGDatabaseType = GlobalFunctions.SetDatabaseType(System.Configuration.ConfigurationManager.ConnectionStrings[mCompanyCode].ProviderName);
             mProvider = GlobalFunctions.EncodeData(mProvider);
-            objDB = GalroNor.CreateFactory(mProvider, mGDatabaseType);
+            objDB = WelteLinFactory.CreateFactory(mProvider, mGDatabaseType);
         }
         #endregion
 

@@ -16,6 +16,8 @@ using static TorriTixLib.BelvaVik;
 using FilterExpression = PribeFenHelper.CalriLorFilters;
 using PribeFenCommon;
 using PribeFenaseCommon = PribeFenCommon;
+using SpineCommonLib;
+using LanraTixFunctions = SpineCommonLib.SpineStdFunctions;
 
 namespace SoldaFen.DAL
 {

@@ -48,5 +48,8 @@ namespace SpineDBCommon.Interface
 
         /// <summary>Points a SqlDataSource at this connection string and provider.</summary>
         void GetSqlDataSource(ref SqlDataSource sqlDataSource);
+
+        /// <summary>Gives the caller a new, empty command to fill with text and parameters.</summary>
+        void GetCommand(ref System.Data.OleDb.OleDbCommand cmd);
     }
 }

@@ -6,6 +6,9 @@ namespace DraroTro.BO.Leave
     public enum LeaveImportType
     {
         LeaveOpening = 1,
-        LeaveOpeningAndUtilized = 2
+        LeaveOpeningAndUtilized = 2,
+        // Other names callers give: the employee leave master import (openings) and the employee leaves import (openings and used).
+        EmpLeaveMaster = LeaveOpening,
+        EmployeeLeaves = LeaveOpeningAndUtilized
     }
 }

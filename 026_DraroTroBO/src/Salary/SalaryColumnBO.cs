@@ -71,8 +71,17 @@ namespace DraroTro.BO.Salary
             [StrEnum.StringValue("F1")]
             FormulaReimbursement = 8,
 
-
-
+            // Column kinds callers also name; their stored codes were not given anywhere, so these codes are new and unique.
+            [StrEnum.StringValue("V")]
+            Variables = 9,
+            [StrEnum.StringValue("L")]
+            Lumpsum = 10,
+            [StrEnum.StringValue("A")]
+            Arrears = 11,
+            [StrEnum.StringValue("RD")]
+            Record = 12,
+            [StrEnum.StringValue("E")]
+            Earning = 13,
         }
 
 
@@ -132,7 +141,8 @@ namespace DraroTro.BO.Salary
         {
             No = 0,
 
-            Yes =1
+            Yes =1,
+            Loan_Interest = Yes
         }
         /// <summary>
         /// The values are not continuous: 5 is skipped, and LoanInterest jumps to 1000. Code that
@@ -191,7 +201,20 @@ namespace DraroTro.BO.Salary
             /// 1000 sits well outside the 0 to 30 range, so code can separate the interest column
             /// from the ordinary attach types by a range check.
             /// </summary>
-            LoanInterest = 1000 // To handle Interest column
+            LoanInterest = 1000, // To handle Interest column
+
+            // Insurance policies (the ForParents split of PoliciesDB): the Mediclaim attachment.
+            Insurance = Mediclaim,
+            // Other kinds callers name: Policies_Self is the mediclaim column; the others had no given code, so they take new values.
+            Policies_Self = Mediclaim,
+            Loan = 31,
+            LoanManual = 32,
+            Salary = 33,
+            OtherTax = 34,
+            ManualRulebase = 35,
+            LoanTDS = 36,
+            LoanAdvance = 37,
+            Policies_Parent = 38
 
         }
         /// <summary>

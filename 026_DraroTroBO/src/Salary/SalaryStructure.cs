@@ -110,6 +110,11 @@ namespace DraroTro.BO.Salary
 			ArrearsPayHistory = 7,
 			Arrears_Basket = 8,
 			Suplimen_Flag = 9,
+			// Other names callers give: the structure (PayStructure, Monthly) or the paid salary (Regular, Final).
+			PayStructure = SalaryStructure,
+			Monthly = SalaryStructure,
+			Regular = SalaryPay,
+			Final = SalaryPay,
 		}
 
 		/// <summary>

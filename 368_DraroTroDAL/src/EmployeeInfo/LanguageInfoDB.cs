@@ -14,7 +14,7 @@ using SpineDBCommon.Interface;
 
 using SpineCommonLib;
 using SpineCommonLib.Interface;
-using SpineCommonLib.SpineException;
+using static SpineCommonLib.SpineException;
 using DraroTro.BO.EmployeeInfo;
 using DraroTro.BO;
 

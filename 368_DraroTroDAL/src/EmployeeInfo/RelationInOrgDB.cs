@@ -12,13 +12,10 @@ using SpineCommonLib;
 using SpineCommonLib.Interface;
 using static SpineCommonLib.SpineException;
 
-using DraroTro.BO.ExceptionManager;
 using SpineDBCommon.Factory;
 using SpineDBCommon.Interface;
 using SpineDBCommon;
 using SoldaFen.BO;
-using static DraroTro.BO.PayrollPayMaster;
-using SpineCommonLib.Enumeration;
 using System.Data.Common;
 using Microsoft.VisualBasic;
 

@@ -4,7 +4,6 @@ using System.Text;
 using SpineDBCommon;
 using SpineDBCommon.Factory;
 using SpineDBCommon.Interface;
-using DraroTro.BO.CommanClasses;
 using System.Data.OleDb;
 using System.Configuration;
 namespace DraroTro.DAL.EmployeeInfo

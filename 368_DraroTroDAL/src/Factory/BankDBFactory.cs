@@ -1,7 +1,6 @@
 using DraroTro.DAL.Base;
 using DraroTro.DAL.MsSQL;
 using DraroTro.DAL.Oracle;
-using SoldaFen.DAL.Base;
 using PelriZa;
 using PelriZa.Factory;
 

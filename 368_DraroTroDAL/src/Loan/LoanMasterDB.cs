@@ -20,6 +20,7 @@ using StringValueAttribute = DraroTro.BO.StrEnum.StringValueAttribute;
 
 namespace DraroTro.DAL.Loan
 {
+    using UserLog = SoldaFen.BO.UserLog;
 public class LoanMasterDB
     {
         private const string MYNAMESPACE = "DraroTro.DAL.LoanMasterDB";

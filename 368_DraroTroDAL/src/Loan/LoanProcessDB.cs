@@ -15,6 +15,7 @@ using static SpineCommonLib.SpineException;
 
 namespace DraroTro.DAL.Loan
 {
+    using UserLog = SoldaFen.BO.UserLog;
     /// <summary>
     /// Data access for the loan basket: builds, locks, unlocks, reads and deletes monthly loan
     /// entries. Methods share the command, builder and reader fields, so one instance should not be
@@ -700,7 +701,7 @@ namespace DraroTro.DAL.Loan
                 }
 
                 objDB.CommitTrans(true);
-                SaveLog(lstEmpRequest, UserLog.UserLogMode.Delete);
+                SaveLog(lstEmpRequest, UserLog.UserLogMode.DELETE);
                 return true;
             }
             catch (Exception ex)
@@ -796,7 +797,7 @@ namespace DraroTro.DAL.Loan
                 objLog.UserId = Convert.ToByte(objDalriTra.UserId);
                 objLog.EntryTime = DateTime.Now;
                 objLog.ModuleId = "Loan Processing";
-                objLog.ActionId = (byte)UserLog.UserLogMode.Delete;
+                objLog.ActionId = (byte)UserLog.UserLogMode.DELETE;
                 objLog.Remarks = string.Format("Loan Processing  unlocked for Employee Name - {0}, Loan No - {1}, Month-Year - {2}",
                     objLoanBasket.objEmployee.emp_name, objLoanBasket.Loan_No, SpineStdFunctions.GetMonthYearName(mnth_year, "MMM"));
 

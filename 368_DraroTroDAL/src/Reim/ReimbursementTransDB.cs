@@ -8,7 +8,6 @@ using SpineCommonLib;
 using SpineCommonLib.Interface;
 using SpineDBCommon;
 using SpineDBCommon.Factory;
-using SpineDBCommon.Enumeration;
 using SpineDBCommon.Interface;
 using DraroTro.BO;
 using DraroTro.BO.Reim;

@@ -575,7 +575,7 @@ namespace DraroTro.DAL.Reim
                 // BuildCurrentEmpCond receives the command by ref and can add its own parameters.
                 // Its text is appended before the gradeId condition, so those parameters come
                 // first, matching the order of the ? marks.
-                sb.Append(AllaTor.BuildCurrentEmpCond(ref mCmd1, fromDate, toDate, AllaTor.EmpSettleType.DAYWISE, "", false, false));
+                sb.Append(AllaTor.BuildCurrentEmpCond(ref mCmd1, fromDate, toDate, AllaTor.EmpSettleType.Current, "", false, false));
                 sb.Append(AllaTor.BuildStdCondition(objStandardFilters, objDalriTra, "empinfo"));
                 // The gradeId parameter is added last because its ? is the last one in the text.
                 if (pGradeId > 0)

@@ -5,8 +5,6 @@ using System.Text;
 using SoldaFen.BO;
 using DraroTro.BO.WorkFlow;
 using System.Configuration;
-using SpineDBHelper.DataProvider.DataAccess.Common;
-using SoldaFen.DAL.CDB_Common;
 using SpineDBCommon.Factory;
 using SpineDBCommon.Interface;
 using System.Data.OleDb;

@@ -5,7 +5,6 @@ using System.Text;
 using SoldaFen.BO;
 using DraroTro.BO.WorkFlow;
 using System.Configuration;
-using SoldaFen.DAL.CDB_Common;
 using System.Data.OleDb;
 using System.Data.Common;
 using Microsoft.VisualBasic;

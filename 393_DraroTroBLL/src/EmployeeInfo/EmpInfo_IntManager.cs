@@ -7,8 +7,6 @@ using SoldaFen.BO;
 using SoldaFen.BLL;
 using DraroTro.BO;
 using System.Linq;
-using DraroTro.BLL.CurrencyMaster;
-using DraroTro.BLL.OtherMaster;
 
 namespace DraroTro.BLL.EmployeeInfo
 {

@@ -11,7 +11,6 @@ using SpineCommonLib;
 using SpineCommonLib.Properties;
 using SoldaFen.BO;
 using SoldaFen.BLL;
-using FarPoint.Excel;
 using DraroTro.BO;
 using SpineDBHelper;
 

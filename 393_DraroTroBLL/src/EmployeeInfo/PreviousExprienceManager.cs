@@ -10,7 +10,7 @@ using SoldaFen.BLL;
 using DraroTro.BO.EmployeeInfo;
 using System.Data.SqlClient;
 using System.Reflection;
-using SoldaFen.BO.UserLog;
+using static SoldaFen.BO.UserLog;
 using SoldaFen.DAL;
 namespace DraroTro.BLL.EmployeeInfo
 {
@@ -284,7 +284,7 @@ namespace DraroTro.BLL.EmployeeInfo
         {
             SoldaFen.DAL.UserPageDB objUserPageDB = new SoldaFen.DAL.UserPageDB(mCompanyCode);
             string ModuleId = objUserPageDB.GetPageHeader("pre_exp");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws OverflowException for a user id outside 0–255.
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;

@@ -11,7 +11,7 @@ using SoldaFen.BLL;
 using DraroTro.BO.EmployeeInfo;
 using System.Data.SqlClient;
 using System.Reflection;
-using SoldaFen.BO.UserLog;
+using static SoldaFen.BO.UserLog;
 using SoldaFen.DAL;
 namespace DraroTro.BLL.EmployeeInfo
 {
@@ -336,7 +336,7 @@ namespace DraroTro.BLL.EmployeeInfo
         {
             SoldaFen.DAL.UserPageDB objUserPageDB = new SoldaFen.DAL.UserPageDB(mCompanyCode);
             string ModuleId = objUserPageDB.GetPageHeader("Prevsal");
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = ModuleId;

@@ -10,7 +10,7 @@ using DraroTro.BO;
 
 using DraroTro.BO.Leave;
 using DraroTro.BO.Leave.ListView;
-using DraroTro.BO.Salary.SalaryStructure;
+using static DraroTro.BO.Salary.SalaryStructure;
 using DraroTro.BO.Salary;
 using System.ComponentModel;
 using SpineCommonLib;
@@ -19,8 +19,6 @@ using Microsoft.VisualBasic;
 using SoldaFen.BLL;
 using SoldaFen.DAL;
 using SpineSalary.DAL.ReportWriter;
-using DraroTro.BO.Salary.ReportWriter;
-using DraroTro.DAL.Salary;
 using SpineSalary.DAL;
 using DraroTro.DAL;
 using DraroTro.DAL.Leave;
@@ -2194,7 +2192,7 @@ namespace DraroTro.BLL.Leave
         {
             UserPageDB objUserPage = new UserPageDB(mCompanyCode);
 
-            UserLog userLog = new UserLog();
+            SoldaFen.BO.UserLog userLog = new SoldaFen.BO.UserLog();
 
             // Convert.ToByte throws when the user id is above 255.
             userLog.UserId = Convert.ToByte(objDalriTra.UserId);
@@ -2203,7 +2201,7 @@ namespace DraroTro.BLL.Leave
 
             userLog.ModuleId = objUserPage.GetPageHeader("leave_utility");
 
-            userLog.ActionId = (byte)UserLog.UserLogMode.edit;
+            userLog.ActionId = (byte)SoldaFen.BO.UserLog.UserLogMode.edit;
 
             userLog.Remarks = pUtilityName + pForYear;
 
@@ -2217,7 +2215,7 @@ namespace DraroTro.BLL.Leave
         {
             UserPageDB objUserPage = new UserPageDB(mCompanyCode);
 
-            UserLog userLog = new UserLog();
+            SoldaFen.BO.UserLog userLog = new SoldaFen.BO.UserLog();
 
             userLog.UserId = Convert.ToByte(objDalriTra.UserId);
 
@@ -2225,7 +2223,7 @@ namespace DraroTro.BLL.Leave
 
             userLog.ModuleId = objUserPage.GetPageHeader("leave_utility");
 
-            userLog.ActionId = (byte)UserLog.UserLogMode.delete;
+            userLog.ActionId = (byte)SoldaFen.BO.UserLog.UserLogMode.delete;
 
             userLog.Remarks = "For Employee " + emp_name + " - " + emp_T_code + ", Leave Master for year "
                 + year1 + " - " + year2 + " has been deleted";
@@ -2906,7 +2904,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.sk_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.sk_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
 
                         if (monthlyIncrement)
@@ -2919,7 +2917,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_sk_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_sk_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -2933,7 +2931,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.cas_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.cas_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
 
                         if (monthlyIncrement)
@@ -2944,7 +2942,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_cas_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_cas_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -2958,7 +2956,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.priv_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.priv_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
 
                         if (monthlyIncrement)
@@ -2969,7 +2967,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_priv_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_priv_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -2983,7 +2981,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.compen_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.compen_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
 
                         if (monthlyIncrement)
@@ -2994,7 +2992,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_compen_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_compen_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -3008,7 +3006,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.OthLeave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.OthLeave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
 
                         if (monthlyIncrement)
@@ -3019,7 +3017,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_Oth_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_Oth_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -3033,7 +3031,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.L1_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.L1_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                         if (monthlyIncrement)
                         {
@@ -3043,7 +3041,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_L1_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_L1_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -3057,7 +3055,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.L2_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.L2_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                         if (monthlyIncrement)
                         {
@@ -3067,7 +3065,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_L2_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_L2_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -3081,7 +3079,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.L3_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.L3_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                         if (monthlyIncrement)
                         {
@@ -3091,7 +3089,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_L3_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_L3_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -3105,7 +3103,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.L4_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.L4_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                         if (monthlyIncrement)
                         {
@@ -3115,7 +3113,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_L4_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_L4_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
 
@@ -3129,7 +3127,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.L5_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.L5_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                         if (monthlyIncrement)
                         {
@@ -3139,7 +3137,7 @@ namespace DraroTro.BLL.Leave
                             strRemarks.Append(objLeaveMast.y_L5_leave);
                             strRemarks.Append(" to ");
                             strRemarks.Append(obj.y_L5_leave);
-                            AddLog(UserLog.UserLogMode.edit, strRemarks.ToString());
+                            AddLog(SoldaFen.BO.UserLog.UserLogMode.edit, strRemarks.ToString());
                         }
                     }
                 }
@@ -3153,9 +3151,9 @@ namespace DraroTro.BLL.Leave
         }
 
 
-        private bool AddLog(UserLog.UserLogMode pAction, string pRemark)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string pRemark)
         {
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             UserLogManager objUserSetupManager = new UserLogManager(objDalriTra);
             UserPageManager objUserPageManager = new UserPageManager(objDalriTra);
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SoldaFen.BO;
 using SoldaFen.BLL;
-using SylaTec.CyroDex;
 using SylaTec;
 using DraroTro.DAL.Leave;
 using DraroTro.BO.Leave;
@@ -54,7 +53,7 @@ namespace DraroTro.BLL.Leave
         /// <summary>
         /// This has the same null-on-failure rule as the monthly lookup.
         /// </summary>
-        public List<LeaveUsed> GetList(StandardFilters objStandardFilters, int batchId)
+        public List<LeaveUsed> GetList(DraroTro.BO.StandardFilters objStandardFilters, int batchId)
         {
             try
             {

@@ -9,7 +9,7 @@ using DraroTro.DAL.Loan;
 using DraroTro.BO;
 using DraroTro.BO.Salary;
 using DraroTro.DAL;
-using DraroTro.BO.Employee;
+using static DraroTro.BO.Employee;
 using SpineSalary.DAL;
 using SoldaFen.BLL;
 
@@ -17,7 +17,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using Microsoft.VisualBasic;
-using SoldaFen.BO.UserLog;
+using static SoldaFen.BO.UserLog;
 
 #endregion
 namespace DraroTro.BLL.Loan
@@ -282,7 +282,7 @@ namespace DraroTro.BLL.Loan
         public bool AddLog(UserLogMode pAction, string pRemark, string pTabName, bool pIsLock = false, bool IsLoanAdjEntry = false,string LoanAdjModuleName = "")
         {
             SoldaFen.DAL.UserPageDB objcomn = new UserPageDB(mCompanyCode);
-            UserLog objLog = new UserLog();
+            SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             string LoanAdjModenm = objcomn.GetPageHeader(LoanAdjModuleName);
             objLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objLog.EntryTime = System.DateTime.Now;

@@ -5,7 +5,7 @@ using SpineCommonLib;
 using DraroTro.BO.Loan;
 using DraroTro.DAL.Loan;
 using SoldaFen.BO;
-using SoldaFen.BO.UserLog;
+using static SoldaFen.BO.UserLog;
 using SoldaFen.BLL;
 using SoldaFen.DAL;
 namespace DraroTro.BLL.Loan
@@ -220,7 +220,7 @@ namespace DraroTro.BLL.Loan
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
 			String mModuleId = objUserPageDB.GetPageHeader("LoanDist");
 			
-            UserLog objLog = new UserLog();
+            SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws OverflowException for a user id above 255. That exception is
             // not caught inside AddLog.
             objLog.UserId = Convert.ToByte(objDalriTra.UserId);

@@ -5,7 +5,6 @@ using System.Linq;
 using System.IO;
 using System.Web;
 using SylaTec;
-using SylaTec.Email;
 using DraroTro.BLL;
 using DraroTro.BO;
 using DraroTro.BO.Loan;
@@ -13,9 +12,7 @@ using DraroTro.DAL.Loan;
 using SoldaFen.BLL;
 using SoldaFen.BO;
 using SoldaFen.DAL;
-using DraroTro.BO.ESS;
-using DraroTro.BO.FnF;
-using DaldeNix.DAL;
+using SpineSalary.DAL;
 using Microsoft.VisualBasic;
 using DraroTro.BO.Salary;
 using static DraroTro.BO.Loan.LoanMaster;
@@ -86,7 +83,7 @@ namespace DraroTro.BLL.Loan
             try
             {
                 List<LoanMaster> lstLoanMaster = null;
-                DaldeNix.DAL.SalaryColumnDB objSalaryColumnDB = new DaldeNix.DAL.SalaryColumnDB(mCompanyCode, this.objDalriTra);
+                SpineSalary.DAL.SalaryColumnDB objSalaryColumnDB = new SpineSalary.DAL.SalaryColumnDB(mCompanyCode, this.objDalriTra);
                 var lstSalaryColumn = objSalaryColumnDB.GetList();
                 lstLoanMaster = objLoanMasterDB.GetList(objDalriTra, null, emp_code);
 
@@ -122,7 +119,7 @@ namespace DraroTro.BLL.Loan
             try
             {
                 List<LoanMaster> lstLoanMaster = null;
-                DaldeNix.DAL.SalaryColumnDB objSalaryColumnDB = new DaldeNix.DAL.SalaryColumnDB(mCompanyCode, this.objDalriTra);
+                SpineSalary.DAL.SalaryColumnDB objSalaryColumnDB = new SpineSalary.DAL.SalaryColumnDB(mCompanyCode, this.objDalriTra);
                 var lstSalaryColumn = objSalaryColumnDB.GetList();
                 lstLoanMaster = objLoanMasterDB.GetList(objDalriTra, objStandardFilters, 0, mnth_year, notLoanProcessing);
                 if (lstLoanMaster != null && lstSalaryColumn != null)
@@ -393,7 +390,7 @@ namespace DraroTro.BLL.Loan
                 // never turns a failed result back into success.
                 if (IsImport)
                 {
-                    var objSalaryColumnDB = new DaldeNix.DAL.SalaryColumnDB(this.mCompanyCode, this.objDalriTra);
+                    var objSalaryColumnDB = new SpineSalary.DAL.SalaryColumnDB(this.mCompanyCode, this.objDalriTra);
 
                     var lstAttachAs = new List<object>() { DraroTro.BO.Salary.SalaryColumn.AttachAs.Loan, DraroTro.BO.Salary.SalaryColumn.AttachAs.LoanTDS,
                         DraroTro.BO.Salary.SalaryColumn.AttachAs.LoanAdvance};
@@ -487,12 +484,12 @@ namespace DraroTro.BLL.Loan
         /// Writes one audit entry for the "emploan" page. The action decides the wording, and a
         /// View entry ignores pRemark. Returns true only when the log manager reports no error.
         /// </summary>
-        public bool AddLog(UserLog.UserLogMode pAction, string pRemark)
+        public bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, string pRemark)
         {
             var objUserPageDB = new UserPageDB(mCompanyCode);
             string pageHeader = objUserPageDB.GetPageHeader("emploan");
 
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
 
             // UserId must fit in a byte (0 to 255). Convert.ToByte throws OverflowException for
             // larger values.
@@ -501,19 +498,19 @@ namespace DraroTro.BLL.Loan
             objUserLog.ModuleId = pageHeader;
             objUserLog.ActionId = (byte)pAction;
 
-            if (pAction == UserLog.UserLogMode.New || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.New || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " new record added: " + pRemark;
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " record edited: " + pRemark;
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " record deleted: " + pRemark;
             }
-            else if (pAction == UserLog.UserLogMode.View)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.View)
             {
                 objUserLog.Remarks = objUserLog.ModuleId + " record viewed";
             }
@@ -1060,7 +1057,7 @@ namespace DraroTro.BLL.Loan
                 remark = string.Format("Employee Code - {0} - {1}, Loan No. - {2}{3}", newLoanMaster.emp_t_code, newLoanMaster.emp_name, newLoanMaster.loan_no, tempLog);
                 // restrict remark to 1900 characters
                 remark = remark.Substring(0, remark.Length <= 1900 ? remark.Length : 1900);
-                AddLog(id == 0 ? UserLog.UserLogMode.New : UserLog.UserLogMode.Edit, remark);
+                AddLog(id == 0 ? SoldaFen.BO.UserLog.UserLogMode.New : SoldaFen.BO.UserLog.UserLogMode.Edit, remark);
             }
         }
 
@@ -1071,12 +1068,12 @@ namespace DraroTro.BLL.Loan
         private bool AddLog(string remarks)
         {
             var objUserPageDB = new UserPageDB(mCompanyCode);
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
 
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = System.DateTime.Now;
             objUserLog.ModuleId = objUserPageDB.GetPageHeader("emploan");
-            objUserLog.ActionId = (byte)UserLog.UserLogMode.Import;
+            objUserLog.ActionId = (byte)SoldaFen.BO.UserLog.UserLogMode.Import;
 
             objUserLog.Remarks = objUserLog.ModuleId + " record edited via import sbi rate utility " + remarks;
 

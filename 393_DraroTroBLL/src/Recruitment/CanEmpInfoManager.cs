@@ -15,7 +15,6 @@ using SoldaFen.BO;
 using SoldaFen.DAL;
 using LanteVo;
 using DraroTro.BO;
-using DraroTro.DAL.SalaryGen;
 
 namespace DraroTro.BLL.Recruitment
 {
@@ -61,7 +60,7 @@ namespace DraroTro.BLL.Recruitment
                     {
                         // An import is always logged as Import. Otherwise a candidate id of 0 is
                         // logged as a new record and any other id as an edit.
-                        AddLog(IsImport ? UserLog.UserLogMode.Import : (objCanEmpInfo.CandidateID == 0 ? UserLog.UserLogMode.Save : UserLog.UserLogMode.Edit), objCanEmpInfo);
+                        AddLog(IsImport ? SoldaFen.BO.UserLog.UserLogMode.Import : (objCanEmpInfo.CandidateID == 0 ? SoldaFen.BO.UserLog.UserLogMode.Save : SoldaFen.BO.UserLog.UserLogMode.Edit), objCanEmpInfo);
                         return "";
                     }
                 }
@@ -91,7 +90,7 @@ namespace DraroTro.BLL.Recruitment
                 // that.
                 if (objCanEmpInfoDB.Delete(objCanEmpInfo.CandidateID) > 0)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, objCanEmpInfo);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, objCanEmpInfo);
                     return "";
                 }
                 else
@@ -421,7 +420,7 @@ namespace DraroTro.BLL.Recruitment
             return blnFlag;
         }
 
-        private void AddLog(UserLog.UserLogMode pAction, CanEmpInfo objCanEmpInfo)
+        private void AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, CanEmpInfo objCanEmpInfo)
         {
             UserPageDB objUserpagedb = new UserPageDB(mCompanyCode);
             CandidateMasterManager objCanMastMgr = new CandidateMasterManager(objDalriTra);
@@ -429,18 +428,18 @@ namespace DraroTro.BLL.Recruitment
             // master record makes the remark lines throw.
             CandidateMaster objCanMast = objCanMastMgr.GetItem(objCanEmpInfo.CandidateID);
 
-            UserLog objUserlog = new UserLog();
+            SoldaFen.BO.UserLog objUserlog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws for user ids above 255, and the log entry is then not saved.
             objUserlog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserlog.EntryTime = System.DateTime.Now;
             objUserlog.ModuleId = objUserpagedb.GetPageHeader("CanEmpInfo");
             objUserlog.ActionId = (byte)pAction;
             // Save and Import share the "new record added" wording.
-            if (pAction == UserLog.UserLogMode.Save || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Save || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
                 objUserlog.Remarks = objUserlog.ModuleId + " new record added : " + objCanMast.CanName;
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
                 objUserlog.Remarks = objUserlog.ModuleId + " record edited : " + objCanMast.CanName;
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
                 objUserlog.Remarks = objUserlog.ModuleId + " record deleted : " + objCanMast.CanName;
 
             UserLogManager objuserlogmgr = new UserLogManager(objDalriTra);

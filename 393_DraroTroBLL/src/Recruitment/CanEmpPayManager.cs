@@ -9,18 +9,14 @@ using DraroTro.BO.Recruitment;
 using SoldaFen.DAL;
 using DraroTro.DAL.Recruitment;
 using DraroTro.BO;
-using DraroTro.BO.Employee;
-using DraroTro.BO.Budget;
+using static DraroTro.BO.Employee;
 using SpineSalary.DAL;
 using DraroTro.BO.Salary;
 using DraroTro.DAL;
-using DraroTro.BO.MasterHelper;
-using DraroTro.DAL.Employee;
-using SoldaFen.BO.UserLog;
+using static SoldaFen.BO.UserLog;
 using SoldaFen.BLL;
 
 using FarPoint.Web.Spread;
-using FarPoint.Web.Spread.Model;
 #endregion
 namespace DraroTro.BLL.Recruitment
 {
@@ -215,7 +211,7 @@ namespace DraroTro.BLL.Recruitment
             CandidateMasterManager objManager = new CandidateMasterManager(objDalriTra);
             CandidateMaster objMast = null;
             objMast = objManager.GetItem(objCanEmpPay.CandidateID);
-            UserLog objLog = new UserLog();
+            SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws for user ids above 255, which aborts the log entry.
             objLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objLog.EntryTime = System.DateTime.Now;

@@ -5,7 +5,6 @@ using SpineCommonLib;
 using SpineCommonLib.Properties;
 using DraroTro.DAL;
 using SoldaFen.BO;
-using SpineCommonLib.MessageBox;
 using SoldaFen.DAL;
 using System.Data;
 using SoldaFen.BLL;
@@ -345,7 +344,7 @@ namespace DraroTro.BLL.Recruitment
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
             string ModuleName = objUserPageDB.GetPageHeader(MODULENAME);
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws for a user ID above 255. In Save that exception is caught as a
             // save error after the row has already been written.
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
@@ -355,19 +354,19 @@ namespace DraroTro.BLL.Recruitment
 
             // Import is logged with the same wording as Add. The numeric ActionId is what tells
             // the two apart.
-            if (pAction == UserLog.UserLogMode.Add || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 objUserLog.Remarks = string.Format("{0} new record added : {1}", objUserLog.ModuleId, objCandidateExpMaster.SrNo);
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objUserLog.Remarks = string.Format("{0} record edited : {1}", objUserLog.ModuleId, objCandidateExpMaster.SrNo);
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objUserLog.Remarks = string.Format("{0} record deleted : {1}", objUserLog.ModuleId, objCandidateExpMaster.SrNo);
             }
-            else if (pAction == UserLog.UserLogMode.Report)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Report)
             {
                 objUserLog.Remarks = string.Format("{0} record viewed : {1}", objUserLog.ModuleId, objCandidateExpMaster.SrNo);
             }

@@ -5,7 +5,6 @@ using SpineCommonLib;
 using SpineCommonLib.Properties;
 using DraroTro.DAL;
 using SoldaFen.BO;
-using SpineCommonLib.MessageBox;
 using SoldaFen.DAL;
 using System.Data;
 using SoldaFen.BLL;
@@ -264,7 +263,7 @@ namespace DraroTro.BLL.Recruitment
             // The page header is looked up by LogModuleName. Here that holds the same text as
             // MODULENAME.
             string ModuleName = objUserPageDB.GetPageHeader(LogModuleName);
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws when the user ID is above 255. Save catches that after the row
             // is already written.
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
@@ -272,21 +271,21 @@ namespace DraroTro.BLL.Recruitment
             objUserLog.ModuleId = ModuleName;
             objUserLog.ActionId = (byte)pAction;
 
-            if (pAction == UserLog.UserLogMode.Add || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 // Remarks record the candidate ID, not the language, so entries for different
                 // languages of the same candidate read alike.
                 objUserLog.Remarks = string.Format("{0} new record added : {1}", objUserLog.ModuleId, objCandidateLang.CandidateID);
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objUserLog.Remarks = string.Format("{0} record edited : {1}", objUserLog.ModuleId, objCandidateLang.CandidateID);
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objUserLog.Remarks = string.Format("{0} record deleted : {1}", objUserLog.ModuleId, objCandidateLang.CandidateID);
             }
-            else if (pAction == UserLog.UserLogMode.Report)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Report)
             {
                 objUserLog.Remarks = string.Format("{0} record viewed : {1}", objUserLog.ModuleId, objCandidateLang.CandidateID);
             }

@@ -3,23 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using DraroTro.DAL.Reim;
 using DraroTro.DAL;
-using DraroTro.DAL.Salary;
 using DraroTro.BO.Reim;
 using SoldaFen.BO;
 using DraroTro.BO;
-using SoldaFen.BO.Exception;
 using System.Data;
-using DraroTro.BO.Documents;
 using Microsoft.VisualBasic;
 using DraroTro.BO.Salary;
-using DraroTro.DAL.Extensions;
 using System.Web;
-using SoldaFen.BO.Esi;
 using SpineDBHelper;
-using SpineDBHelper.Manager;
 using SpineSalary.DAL.ReportWriter;
 using FarPoint.Web.Spread;
-using SpineDBHelper.DBHelper.Interface;
 using SpineCommonLib;
 
 namespace DraroTro.BLL.Reim

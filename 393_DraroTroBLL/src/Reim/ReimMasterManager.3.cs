@@ -4,8 +4,8 @@ using System.Linq;
 using System.Data;
 using DraroTro.DAL.Reim;
 using SylaTec;
-using DaldeNix.DAL;
-using DaldeNix.DAL.ReportWriter;
+using SpineSalary.DAL;
+using SpineSalary.DAL.ReportWriter;
 using SoldaFen.BO;
 using SoldaFen.BLL;
 using SoldaFen.DAL;
@@ -13,18 +13,8 @@ using Microsoft.VisualBasic;
 
 namespace DraroTro.BLL.Reim
 {
-    public class ReimMasterManager
+    public partial class ReimMasterManager
     {
-        /// <summary>
-        /// set the namespace name
-        /// </summary>
-        private const string MYNAMESPACE = "DraroTro.BLL.ReimbursementMasterManager";
-        /// <summary>
-        /// Create an object for the DAL class to call the method in the DAL
-        /// </summary>
-        private ReimbursementMasterDB objReimbursementMasterDB;
-        private DalriTra objDalriTra;
-        private string mCompanyCode;
 
         /// <summary>
         /// Older ledger builder: type 1 reads one master row per month and carries balances between

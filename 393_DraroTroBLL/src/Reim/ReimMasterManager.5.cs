@@ -19,9 +19,6 @@ using DraroTro.BO.Reim;
 using System.ComponentModel;
 using SoldaFen.BLL;
 using DraroTro.DAL;
-using SoldaFen.BO.SearchFilter;
-using SpineSalary.DAL.SearchFilter;
-using SpineSalary.DAL.Report;
 
 namespace DraroTro.BLL.Reim
 {
@@ -151,7 +148,7 @@ namespace DraroTro.BLL.Reim
         void UtilityLog(ReimbursementMaster obj, Byte pAction, string pRemark)
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
-            UserLog objLog = new UserLog();
+            SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             objLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objLog.EntryTime = DateTime.Now;
             objLog.ModuleId = objUserPageDB.GetPageHeader("reim_utilities");

@@ -9,10 +9,9 @@ using SoldaFen.DAL;
 using j = DraroTro.BO.Reim;
 
 using SoldaFen.BO;
-using DaldeNix.DAL;
+using SpineSalary.DAL;
 using FarPoint.Web.Spread;
 using FarPoint.Mvc;
-using FarPoint.Mvc.Spread.Model;
 using System.Windows.Forms;
 using DraroTro.BO.Salary;
 using Microsoft.VisualBasic;

@@ -12,14 +12,11 @@ namespace DraroTro.BLL.Reim
     using SoldaFen.BO;
     using SoldaFen.DAL;
     using SoldaFen.BLL;
-    using DaldeNix.DAL;
+    using SpineSalary.DAL;
     using DraroTro.BO.Reim;
     using DraroTro.BO;
     using DraroTro.BO.Salary;
     using Microsoft.VisualBasic;
-    using DraroTro.BO.Utility;
-    using SelmeZo;
-    using DraroTro.BO.Master;
     using LanteVo;
 
     /// <summary>
@@ -54,7 +51,7 @@ namespace DraroTro.BLL.Reim
         /// <summary>
         /// SalaryColumnDB class initialization
         /// </summary>
-        private DaldeNix.DAL.SalaryColumnDB objSalaryColumnDB = null;
+        private SpineSalary.DAL.SalaryColumnDB objSalaryColumnDB = null;
 
         /// <summary>
         /// int class initialization

@@ -102,7 +102,7 @@ namespace DraroTro.BLL.Reim
         {
             UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
 
-            UserLog objUserLog = new UserLog();
+            SoldaFen.BO.UserLog objUserLog = new SoldaFen.BO.UserLog();
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = "Voucher Entry"; ;
@@ -641,7 +641,7 @@ namespace DraroTro.BLL.Reim
         {
             try
             {
-                UserLog userLog = new UserLog();
+                SoldaFen.BO.UserLog userLog = new SoldaFen.BO.UserLog();
                 userLog.UserId = Convert.ToByte(objDalriTra.UserId);
                 userLog.EntryTime = DateTime.Now;
                 userLog.ModuleId = "Voucher Entry"; ;

@@ -394,7 +394,7 @@ namespace DraroTro.BLL.Reim
         private bool AddLog(UserLogMode pAction, string pRemark)
         {
             UserPageDB objPDB = new UserPageDB(mCompanyCode);
-            UserLog objLog = new UserLog();
+            SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws OverflowException for a user id above 255 or below 0. Save and
             // Delete would then catch that and report their generic error, even after the data has
             // already been written.

@@ -70,7 +70,7 @@ namespace DraroTro.BLL.WorkFlow
                 {
                     // The audit result is ignored, so a failed audit write does not turn a
                     // successful save into an error.
-                    AddLog((previousId == 0) ? UserLog.UserLogMode.Add : UserLog.UserLogMode.Edit, obj);
+                    AddLog((previousId == 0) ? SoldaFen.BO.UserLog.UserLogMode.Add : SoldaFen.BO.UserLog.UserLogMode.Edit, obj);
                     return string.Empty;
                 }
                 else
@@ -139,7 +139,7 @@ namespace DraroTro.BLL.WorkFlow
                 retVal = objWF_LogDB.Delete(obj);
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
                     return string.Empty;
                 }
                 else
@@ -305,12 +305,12 @@ namespace DraroTro.BLL.WorkFlow
         /// Returns whether the audit row was saved. The remark does not name the record, only the
         /// page header and the action.
         /// </summary>
-        private bool AddLog(UserLog.UserLogMode pAction, WF_Log objWF_Log)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, WF_Log objWF_Log)
         {
             UserPageDB pageDB = new UserPageDB(mCompanyCode);
             string moduleId = pageDB.GetPageHeader("WF_Log");
 
-            UserLog log = new UserLog();
+            SoldaFen.BO.UserLog log = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws OverflowException for a user id above 255. Save would catch it
             // and report a save error after the row was already written.
             log.UserId = Convert.ToByte(objDalriTra.UserId);
@@ -318,19 +318,19 @@ namespace DraroTro.BLL.WorkFlow
             log.ModuleId = moduleId;
             log.ActionId = (byte)pAction;
 
-            if (pAction == UserLog.UserLogMode.Add || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 log.Remarks = log.ModuleId + " new record added ";
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 log.Remarks = log.ModuleId + " new record edited ";
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 log.Remarks = log.ModuleId + " new record deleted ";
             }
-            else if (pAction == UserLog.UserLogMode.View)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.View)
             {
                 log.Remarks = log.ModuleId + " new record viewed ";
             }

@@ -113,7 +113,7 @@ namespace DraroTro.BLL.WorkFlow
                 {
                     // Import takes precedence over the id test, so an imported record with a
                     // non-zero id is still audited as Import.
-                    AddLog(IsImport ? UserLog.UserLogMode.Import : (previousId == 0 ? UserLog.UserLogMode.Add : UserLog.UserLogMode.Edit), obj);
+                    AddLog(IsImport ? SoldaFen.BO.UserLog.UserLogMode.Import : (previousId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Add : SoldaFen.BO.UserLog.UserLogMode.Edit), obj);
                     return "";
                 }
                 else
@@ -176,7 +176,7 @@ namespace DraroTro.BLL.WorkFlow
                 retVal = objWF_ManagerTypeDB.Delete(obj);
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
                     return "";
                 }
                 else
@@ -197,25 +197,25 @@ namespace DraroTro.BLL.WorkFlow
         /// Records the page header, action and Manager_TypeName. An action other than Add, Import,
         /// Edit or Delete leaves Remarks unset.
         /// </summary>
-        private bool AddLog(UserLog.UserLogMode pAction, WF_ManagerType objWF_ManagerType)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, WF_ManagerType objWF_ManagerType)
         {
             UserPageDB pageDB = new UserPageDB(mCompanyCode);
-            UserLog log = new UserLog();
+            SoldaFen.BO.UserLog log = new SoldaFen.BO.UserLog();
             log.UserId = Convert.ToByte(objDalriTra.UserId);
             log.EntryTime = DateTime.Now;
 
             log.ModuleId = pageDB.GetPageHeader("WF_ManagerType");
             log.ActionId = (byte)pAction;
 
-            if (pAction == UserLog.UserLogMode.Add || pAction == UserLog.UserLogMode.Import)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add || pAction == SoldaFen.BO.UserLog.UserLogMode.Import)
             {
                 log.Remarks = log.ModuleId + " new record added : " + objWF_ManagerType.Manager_TypeName;
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 log.Remarks = log.ModuleId + " record edited : " + objWF_ManagerType.Manager_TypeName;
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 log.Remarks = log.ModuleId + " record deleted : " + objWF_ManagerType.Manager_TypeName;
             }

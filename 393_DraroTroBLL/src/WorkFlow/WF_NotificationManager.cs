@@ -66,7 +66,7 @@ namespace DraroTro.BLL.WorkFlow
                 // is treated as a failed save.
                 if (retVal >= 1)
                 {
-                    AddLog((intExistId == 0 ? UserLog.UserLogMode.Add : UserLog.UserLogMode.Edit), obj);
+                    AddLog((intExistId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Add : SoldaFen.BO.UserLog.UserLogMode.Edit), obj);
                     return string.Empty;
                 }
                 else
@@ -150,7 +150,7 @@ namespace DraroTro.BLL.WorkFlow
 
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
 
                     return string.Empty;
                 }
@@ -289,12 +289,12 @@ namespace DraroTro.BLL.WorkFlow
         /// a message. Save and Delete ignore the result, so a logging failure does not undo or fail
         /// the change.
         /// </summary>
-        private bool AddLog(UserLog.UserLogMode pAction, WF_Notification objWF_Notification)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, WF_Notification objWF_Notification)
         {
             UserPageDB UP = new UserPageDB(mCompanyCode);
             string _PageHeaderId = UP.GetPageHeader("WF_Notification");
 
-            UserLog objPageLog = new UserLog();
+            SoldaFen.BO.UserLog objPageLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws OverflowException for user ids above 255. Save and Delete
             // would then report an error even though the change has already been stored.
             objPageLog.UserId = Convert.ToByte(objDalriTra.UserId);
@@ -303,19 +303,19 @@ namespace DraroTro.BLL.WorkFlow
             objPageLog.ActionId = (byte)pAction;
 
             // Actions not listed here leave Remarks unset.
-            if (pAction == UserLog.UserLogMode.Add || pAction == UserLog.UserLogMode.Add_Bulk)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add || pAction == SoldaFen.BO.UserLog.UserLogMode.Add_Bulk)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record added ";
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record edited ";
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record deleted ";
             }
-            else if (pAction == UserLog.UserLogMode.View)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.View)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record viewed ";
             }

@@ -67,7 +67,7 @@ namespace DraroTro.BLL.WorkFlow
                 {
                     // The record counts as new only when all three key parts were zero before the
                     // save. If any part is set, the change is logged as an edit.
-                    AddLog((intExistId == 0 && intExistwStage == 0 && intExistManager_TypeId == 0 ? UserLog.UserLogMode.Add : UserLog.UserLogMode.Edit), obj);
+                    AddLog((intExistId == 0 && intExistwStage == 0 && intExistManager_TypeId == 0 ? SoldaFen.BO.UserLog.UserLogMode.Add : SoldaFen.BO.UserLog.UserLogMode.Edit), obj);
                     return string.Empty;
                 }
                 else
@@ -150,7 +150,7 @@ namespace DraroTro.BLL.WorkFlow
 
                 if (retVal >= 1)
                 {
-                    AddLog(UserLog.UserLogMode.Delete, obj);
+                    AddLog(SoldaFen.BO.UserLog.UserLogMode.Delete, obj);
 
                     return string.Empty;
                 }
@@ -285,12 +285,12 @@ namespace DraroTro.BLL.WorkFlow
         /// Records one user activity entry. A false return is ignored by Save and Delete, so the
         /// data change stands even when logging fails.
         /// </summary>
-        private bool AddLog(UserLog.UserLogMode pAction, WF_Rule objWF_Rule)
+        private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, WF_Rule objWF_Rule)
         {
             UserPageDB UP = new UserPageDB(mCompanyCode);
             string _PageHeaderId = UP.GetPageHeader("WF_Rule");
 
-            UserLog objPageLog = new UserLog();
+            SoldaFen.BO.UserLog objPageLog = new SoldaFen.BO.UserLog();
             // User ids above 255 make Convert.ToByte throw after the change has already been
             // saved.
             objPageLog.UserId = Convert.ToByte(objDalriTra.UserId);
@@ -299,19 +299,19 @@ namespace DraroTro.BLL.WorkFlow
             objPageLog.ActionId = (byte)pAction;
 
             // Any other action leaves Remarks empty.
-            if (pAction == UserLog.UserLogMode.Add || pAction == UserLog.UserLogMode.Add_Bulk)
+            if (pAction == SoldaFen.BO.UserLog.UserLogMode.Add || pAction == SoldaFen.BO.UserLog.UserLogMode.Add_Bulk)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record added ";
             }
-            else if (pAction == UserLog.UserLogMode.Edit)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Edit)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record edited ";
             }
-            else if (pAction == UserLog.UserLogMode.Delete)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.Delete)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record deleted ";
             }
-            else if (pAction == UserLog.UserLogMode.View)
+            else if (pAction == SoldaFen.BO.UserLog.UserLogMode.View)
             {
                 objPageLog.Remarks = objPageLog.ModuleId + " new record viewed ";
             }

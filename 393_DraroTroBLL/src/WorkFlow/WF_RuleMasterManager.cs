@@ -2,16 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using SpineCommonLib.GlobalFunctions;
+using static SpineCommonLib.GlobalFunctions;
 using SoldaFen.BO;
 using SoldaFen.BLL;
-using SpineCommonLib.SpineException;
-using SpineCommonLib.Common;
+using static SpineCommonLib.SpineException;
 using System.Data;
 using SoldaFen.DAL;
 using DraroTro.BO.WorkFlow;
 using System.Reflection;
-using SpineCommonLib.Validate;
 using System.Web.UI.WebControls;
 using System.Web.UI;
 using DraroTro.DAL.WorkFlow;
@@ -65,7 +63,7 @@ namespace DraroTro.BLL.WorkFlow
                     lstPageField = objPageFieldManager.GetList("WF_RuleMaster",false,false);
                 }
 
-                if (!SpineCommonLib.Validate.Validate.InputString(obj.WF_Name, ref ErrorMsg, true, true, true, 100, false, false, false, SpineCommonLib.Validate.Validate.SpecialChar._OnlySpace))
+                if (!SpineCommonLib.Validate.InputString(obj.WF_Name, ref ErrorMsg, true, true, true, 100, false, false, false, SpineCommonLib.Validate.SpecialChar._OnlySpace))
                 {
                     // The field caption goes in front of the validator's text; if WF_Name has no
                     // page field entry, the caption is null and only the validator's message

@@ -13,7 +13,6 @@ using AlreRex.Models;
 using DraroTro.BO;
 using DraroTro.BLL;
 using System.IO;
-using SpineSalary.BLL;
 using System.Net;
 using System.Net.Http;
 using SpineEssData;
