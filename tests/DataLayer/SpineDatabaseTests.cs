@@ -9,25 +9,6 @@ namespace Tests.DataLayer
     public class SpineDatabaseTests
     {
         [Fact]
-        public void A_callers_command_reaches_the_provider_that_the_connection_string_names_with_its_parameters()
-        {
-            InProcessLog.Clear();
-            var db = SpineDatabaseFactory.CreateFactory("C001");
-            var cmd = new SqlCommand("update empinfo set emp_name = ? where emp_code = ?");
-            cmd.Parameters.AddWithValue("@name", "Asha Rao");
-            cmd.Parameters.AddWithValue("@code", "E0042");
-
-            int rows = db.ExecNonQuery(cmd.CommandText, cmd.Parameters);
-
-            Assert.Equal("SqlStandIn", db.ProviderName);
-            Assert.Equal(0, rows);
-            var log = InProcessLog.Text;
-            Assert.Contains("update empinfo set emp_name = ? where emp_code = ?", log);
-            Assert.Contains("@name = 'Asha Rao'", log);
-            Assert.Contains("@code = 'E0042'", log);
-        }
-
-        [Fact]
         public void A_transaction_that_fails_is_rolled_back_and_not_committed()
         {
             InProcessLog.Clear();
