@@ -54,6 +54,10 @@ namespace SpineDBHelper
         public static bool UAE_Version = false;
         public static bool International_version = false;
         public static string CountryCode = string.Empty;
+        /// <summary>Set at sign-in from the licence data: several groups of companies.</summary>
+        public static bool IsMultiGroup = false;
+        /// <summary>Set at sign-in: amounts carry a currency (international or UAE version).</summary>
+        public static bool currencyRequired = false;
 
         /// <summary>The upgrade steps: one per VerN_N.. method of DraroTro.DAL.DataUpgradeDB, in version order.</summary>
         public static List<DataBaseVersion> lstDataBaseVersion = BuildDataBaseVersions();
@@ -109,9 +113,10 @@ namespace SpineDBHelper
 
         /// <summary>
         /// Condition on EmpInfo for current or left employees over a period; the dates go in as
-        /// parameters added to the command in the order of their markers.
+        /// parameters added to the command in the order of their markers. The undo-resignation flags and
+        /// setQueryType, which some callers pass, change nothing in the condition.
         /// </summary>
-        public static string BuildCurrentEmpCond(ref OleDbCommand cmd, DateTime fromDate, DateTime toDate, EmpSettleType settleType, string paramSuffix = "", bool unused1 = false, bool unused2 = false)
+        public static string BuildCurrentEmpCond(ref OleDbCommand cmd, DateTime fromDate, DateTime toDate, EmpSettleType settleType, string paramSuffix = "", bool mUndoResigFromDate = false, bool mUndoResigToDate = false, string setQueryType = "")
         {
             StringBuilder sb = new StringBuilder();
             if (settleType == EmpSettleType.Current)
@@ -129,7 +134,7 @@ namespace SpineDBHelper
         }
 
         /// <summary>Condition for the filter panel's employee status over the panel's dates.</summary>
-        public static string BuildCurrentEmpCond(ref OleDbCommand cmd, StandardFilters objStandardFilters, string paramSuffix)
+        public static string BuildCurrentEmpCond(ref OleDbCommand cmd, StandardFilters objStandardFilters, string paramSuffix = "")
         {
             if (objStandardFilters == null)
                 return string.Empty;
@@ -142,26 +147,26 @@ namespace SpineDBHelper
         /// The standard filter panel's choices and the user's grade, branch and company rights as a
         /// condition on the table (alias) given. Id lists are taken as integers only.
         /// </summary>
-        public static string BuildStdCondition(StandardFilters f, DalriTra objDalriTra, string table)
+        public static string BuildStdCondition(StandardFilters objStandardFilters, DalriTra mUserIdentity, string mEmpAliace)
         {
             StringBuilder sb = new StringBuilder();
-            if (f != null)
+            if (objStandardFilters != null)
             {
-                AppendIn(sb, table, "GradeId", f.GradeID, true);
-                AppendIn(sb, table, "BranchId", f.BranchID, true);
-                AppendIn(sb, table, "DeptId", f.DepartmentID, true);
-                AppendIn(sb, table, "DesigId", f.DesignationID, true);
-                AppendIn(sb, table, "DivisionId", f.DivisionID, true);
-                AppendIn(sb, table, "UnitId", f.UnitID, true);
-                AppendIn(sb, table, "CategoryId", f.CategoryID, true);
-                AppendIn(sb, table, "GroupId", f.GroupID, true);
-                AppendIn(sb, table, "emp_code", f.EmployeeID, true);
-                AppendIn(sb, table, "BankId", f.BankID, true);
-                AppendIn(sb, table, "CompId", f.CompId, true);
+                AppendIn(sb, mEmpAliace, "GradeId", objStandardFilters.GradeID, true);
+                AppendIn(sb, mEmpAliace, "BranchId", objStandardFilters.BranchID, true);
+                AppendIn(sb, mEmpAliace, "DeptId", objStandardFilters.DepartmentID, true);
+                AppendIn(sb, mEmpAliace, "DesigId", objStandardFilters.DesignationID, true);
+                AppendIn(sb, mEmpAliace, "DivisionId", objStandardFilters.DivisionID, true);
+                AppendIn(sb, mEmpAliace, "UnitId", objStandardFilters.UnitID, true);
+                AppendIn(sb, mEmpAliace, "CategoryId", objStandardFilters.CategoryID, true);
+                AppendIn(sb, mEmpAliace, "GroupId", objStandardFilters.GroupID, true);
+                AppendIn(sb, mEmpAliace, "emp_code", objStandardFilters.EmployeeID, true);
+                AppendIn(sb, mEmpAliace, "BankId", objStandardFilters.BankID, true);
+                AppendIn(sb, mEmpAliace, "CompId", objStandardFilters.CompId, true);
             }
-            sb.Append(GetGradeFilter(objDalriTra, table));
-            sb.Append(GetBranchFilter(objDalriTra, table));
-            sb.Append(GetCompanyFilter(objDalriTra, table));
+            sb.Append(GetGradeFilter(mUserIdentity, mEmpAliace));
+            sb.Append(GetBranchFilter(mUserIdentity, mEmpAliace));
+            sb.Append(GetCompanyFilter(mUserIdentity, mEmpAliace));
             return sb.ToString();
         }
 

@@ -6,7 +6,7 @@ using SpineDBCommon.Interface;
 namespace WebConnection
 {
     /// <summary>Id and lookup helpers of the older data classes.</summary>
-    public class DbCommon
+    public partial class DbCommon
     {
         /// <summary>The next id of a table: the column's highest value plus one, 1 for an empty table.</summary>
         public static int GetMaxID(string tableName, string columnName, string mProvider)

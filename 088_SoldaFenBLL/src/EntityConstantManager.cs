@@ -178,7 +178,7 @@ namespace SoldaFen.BLL
         ///  Used to Get records of the given tabs and field from the EntityConstant table
         /// </summary>
         /// <returns>Returns a list of EntityConstant object</returns>
-        public List<EntityConstant> GetList(List<String> lstTabName, string mTabName, string mFieldName)
+        public List<EntityConstant> GetList(List<String> lstTabName, string mTabName = null, string mFieldName = null)
         {
 
             try

@@ -749,7 +749,7 @@ namespace SoldaFen.BLL
                 if (isValid)
                 {
                     objUserSpineDB = new SoldaFen.DAL.UserSpineDB(mCompanyCode);
-                    isValid = objUserSpineDB.IsUserExist(obj, out ErrorMsg) == false;
+                    isValid = objUserSpineDB.IsUserExist(obj, ref ErrorMsg) == false;
                 }
 
                 return isValid;

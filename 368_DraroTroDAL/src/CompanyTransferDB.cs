@@ -326,15 +326,15 @@ namespace DraroTro.DAL
 
                     //change 30.11.2023
                     //update nominee
-                    NomineeDB objNomineeDB = new NomineeDB(mCompanyCode, objDB);
-                    List<DraroTro.BO.Nominee> objNomineeList = objNomineeDB.GetList(objTransfer.emp_code);
+                    NomineeInfoDB objNomineeDB = new NomineeInfoDB(mCompanyCode, objDB);
+                    List<DraroTro.BO.EmployeeInfo.NomineeInfo> objNomineeList = objNomineeDB.GetList(objTransfer.emp_code, null, null);
                     if (objNomineeList != null && objNomineeList.Count > 0)
                     {
-                        foreach (DraroTro.BO.Nominee bo in objNomineeList)
+                        foreach (DraroTro.BO.EmployeeInfo.NomineeInfo bo in objNomineeList)
                         {
                             bo.objEmployee = new Employee();
                             bo.objEmployee.emp_code = objEmployee.emp_code;
-                            bo.srno = 0;
+                            bo.SrNo = 0;
                             int saveResult = objNomineeDB.Save(bo, ref mCmd1);
                             if (saveResult <= 0)
                             {

@@ -327,7 +327,7 @@ namespace DraroTro.DAL
             sbForm12B_SQL.Append(" UPDATE user_info SET PayNxNo = @PayNxNo ");
             // If the version is null, DBNull is passed instead. A null value cannot be sent as a
             // parameter value in ADO.NET, so this keeps the column set to SQL NULL.
-            execQuery(sbForm12B_SQL.ToString(), new SqlParameter[] { new SqlParameter("@PayNxNo", (object)upgradedNo ?? DBNull.Value) });
+            execQuery(sbForm12B_SQL.ToString(), SqlParams(new SqlParameter[] { new SqlParameter("@PayNxNo", (object)upgradedNo ?? DBNull.Value) }));
 
             // The message uses CalriLorFilters.UpgradedNo rather than the local upgradedNo value,
             // so it shows whatever that property holds when this line runs.

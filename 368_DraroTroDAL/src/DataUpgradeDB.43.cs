@@ -3049,7 +3049,7 @@ namespace DraroTro.DAL
             // as an empty string.
             sb.Clear();
             sb.Append(" UPDATE user_info SET PayNxNo = @PayNxNo ");
-            execQuery(sb.ToString(), new List<SqlParameter> { new SqlParameter("@PayNxNo", strVersionNo ?? string.Empty) });
+            execQuery(sb.ToString(), SqlParams(new List<SqlParameter> { new SqlParameter("@PayNxNo", strVersionNo ?? string.Empty) }));
 
             // This is the final progress message at step 10 of 10. It is sent only after every
             // statement above has run.

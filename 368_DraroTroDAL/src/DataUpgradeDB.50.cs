@@ -282,13 +282,13 @@ namespace DraroTro.DAL
             return isSuccess;
         }
 
-        /// <summary>Runs one non-query statement with SQL Server parameters (see execQuery above).</summary>
-        public bool execQuery(string query, System.Collections.Generic.IEnumerable<System.Data.SqlClient.SqlParameter> paraList)
+        /// <summary>SQL Server parameters as the parameter collection execQuery takes.</summary>
+        private static DbParameterCollection SqlParams(System.Collections.Generic.IEnumerable<System.Data.SqlClient.SqlParameter> paraList)
         {
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
             foreach (System.Data.SqlClient.SqlParameter p in paraList)
                 cmd.Parameters.Add(p);
-            return execQuery(query, cmd.Parameters);
+            return cmd.Parameters;
         }
 
         private string GetProgressText(string versionNo, int progressCount, int totalItems)

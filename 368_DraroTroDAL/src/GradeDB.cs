@@ -10,6 +10,7 @@ using System.Text;
 
 using Microsoft.VisualBasic;
 using SpineCommonLib;
+using LeaveInfoDB = DraroTro.DAL.Leave.LeaveInfoDB;
 using SpineCommonLib.Interface;
 using SpineDBCommon;
 using SpineDBCommon.Factory;

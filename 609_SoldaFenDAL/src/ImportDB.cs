@@ -43,7 +43,7 @@ namespace SoldaFen.DAL
             // entry makes the indexer return null and the constructor throws.
             this.mGDatabaseType = GlobalFunctions.SetDatabaseType(System.Configuration.ConfigurationManager.ConnectionStrings[mCompanyCode].ProviderName);
             this.mProvider = GlobalFunctions.EncodeData(mProvider);
-            objDB = SpineDatabaseFactory.CreateFactory(mProvider,mGDatabaseType);
+            objDB = WelteLinFactory.CreateFactory(mProvider,mGDatabaseType);
         }
 
         public string  GetItemVal(PageField userPageField , string FieldNameValue)

@@ -22,6 +22,9 @@ namespace SpineCommonLib.Properties
         public static string ImportFailed { get { return "Import failed."; } }
         public static string NoEmployeeFound { get { return "No employee found."; } }
         public static string CannotBeBlank { get { return "cannot be blank."; } }
+
+        /// <summary>The message for a drop-down left unselected; the caller passes the field caption.</summary>
+        public static string Dropdown(string fieldName) { return "Please select" + fieldName + "."; }
         public static string ShouldNotContainSpecialChar_MasterName { get { return " should not contain special characters."; } }
         public static string ShouldNotContainSpecialChar_Default { get { return "The value should not contain special characters."; } }
 

@@ -57,6 +57,16 @@ namespace DraroTro.DAL.EmployeeInfo
             mProvider = GlobalFunctions.EncodeData(mProvider);
             objDB = SpineDatabaseFactory.CreateFactory(mProvider, mGDatabaseType);
         }
+
+        /// <summary>Works on the caller's database object (and its open transaction), as the company transfer does.</summary>
+        public NomineeInfoDB(string mCompanyCode, IDatabase objDB)
+        {
+            this.mCompanyCode = mCompanyCode;
+            mProvider = System.Configuration.ConfigurationManager.ConnectionStrings[mCompanyCode].ConnectionString;
+            mGDatabaseType = GlobalFunctions.SetDatabaseType(System.Configuration.ConfigurationManager.ConnectionStrings[mCompanyCode].ProviderName);
+            mProvider = GlobalFunctions.EncodeData(mProvider);
+            this.objDB = objDB;
+        }
         #endregion
 
         #region Save Methods

@@ -51,7 +51,7 @@ namespace DraroTro.DAL.EmployeeInfo
             // The connection string is passed through EncodeData before the factory receives it,
             // so the factory expects the encoded form.
             mProvider = GlobalFunctions.EncodeData(mProvider);
-            objDB = Factory.SpineDatabaseFactory.CreateFactory(mProvider, mGDatabaseType);
+            objDB = SpineDBCommon.Factory.SpineDatabaseFactory.CreateFactory(mProvider, mGDatabaseType);
             this.objDalriTra = objDalriTra;
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace DraroTro.DAL.EmployeeInfo
         /// </summary>
         public PreviousJobSalaryDB(String mProvider, DalriTra objDalriTra, int dbType)
         {
-            objDB = Factory.SpineDatabaseFactory.CreateFactory(mProvider, dbType);
+            objDB = SpineDBCommon.Factory.SpineDatabaseFactory.CreateFactory(mProvider, dbType);
             this.objDalriTra = objDalriTra;
         }
         #endregion
