@@ -26,7 +26,14 @@ namespace SpineCommonLib
             /// <summary>The financial year, April to March.</summary>
             FinancialYear = Apr_Mar,
             /// <summary>The calendar year, January to December.</summary>
-            CalendarYear = Jan_Dec
+            CalendarYear = Jan_Dec,
+            /// <summary>Further names callers use: Financial and Spaned (spanning two years) for April to March,
+            /// Calendar and Normal for January to December, YearNovtoOct for November to October.</summary>
+            Financial = Apr_Mar,
+            Spaned = Apr_Mar,
+            Calendar = Jan_Dec,
+            Normal = Jan_Dec,
+            YearNovtoOct = Nov_Oct
         }
 
         /// <summary>The value rounded to the given number of decimals (halves away from zero).</summary>
@@ -60,13 +67,13 @@ namespace SpineCommonLib
         }
 
         /// <summary>The year of a pay month.</summary>
-        public static int GetYearFromMnthYear(int mnthYear)
+        public static int GetYearFromMnthYear(this int mnthYear)
         {
             return mnthYear / 100;
         }
 
         /// <summary>The month (1-12) of a pay month.</summary>
-        public static int GetMnthFromMnthYear(int mnthYear)
+        public static int GetMnthFromMnthYear(this int mnthYear)
         {
             return mnthYear % 100;
         }

@@ -6,9 +6,9 @@ namespace TorriTixLib
     /// <summary>
     /// Exception logging as the classes under TorriTixLib name it (the same job as SpineCommonLib.SpineException):
     /// ExceptionLog writes the message, the class that caught the exception, the kind of error and the exception
-    /// to the trace log; the caller carries on.
+    /// to the trace log; the caller carries on. It derives from SpineException for the members both names share (LogErrorInFile).
     /// </summary>
-    public class BelvaVik
+    public class BelvaVik : SpineCommonLib.SpineException
     {
         /// <summary>The kind of error, as the callers name it (it is written with the entry only).</summary>
         public enum BelvaVikType

@@ -26,6 +26,22 @@ namespace WebConnection
                 : SpineDBCommon.ConnectionSettings.DatabaseTypeOf(entry.ProviderName);
         }
 
+        /// <summary>The control (admin) database, of the database type given (1 Access, 2 SQL Server, 3 Oracle, 4 MySQL).</summary>
+        public SpineOLEDB(int pDatabaseType)
+        {
+            Provider = SpineGlobal.GAdminProvider ?? "";
+            ComapnyName = "";
+            DatabaseType = pDatabaseType;
+        }
+
+        /// <summary>
+        /// A company's database as SpineOLEDB(pCompCode); pAdminProvider names the control database whose company
+        /// list the code comes from (each company's connection is its own connectionStrings entry, so it is not read).
+        /// </summary>
+        public SpineOLEDB(string pCompCode, string pAdminProvider) : this(pCompCode)
+        {
+        }
+
         /// <summary>The connection (a connectionStrings entry name) the data classes are given.</summary>
         public string Provider { get; set; }
 

@@ -12,7 +12,7 @@ using SoldaFen.BO;
 
 namespace DraroTro.BLL
 {
-    public class BudgetManager
+    public partial class BudgetManager
     {
         public static string MODULENAME = "Budget Master";
         private const string MYNAMESPACE = "SpineSalary.BLL.BudgetManager";

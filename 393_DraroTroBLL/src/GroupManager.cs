@@ -34,7 +34,7 @@ namespace DraroTro.BLL
             this.objDalriTra = objDalriTra;
             // The company code is transformed once here, and the result is used for every database
             // object this manager creates.
-            this.mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);//T13162
+            this.mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);//T13162
             this.objGroupDB = new GroupDB(mCompanyCode);//T13162
         }
         #endregion

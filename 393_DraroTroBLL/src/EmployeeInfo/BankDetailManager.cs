@@ -30,7 +30,7 @@ namespace DraroTro.BLL.EmployeeInfo
         public BankDetailManager(DalriTra objDalriTra)
         {
             this.objDalriTra = objDalriTra;
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objBankDetailDB = new BankDetailDB(mCompanyCode);
             objBankDB = new BankDB(mCompanyCode);
         }

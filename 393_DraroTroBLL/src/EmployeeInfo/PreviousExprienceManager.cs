@@ -35,7 +35,7 @@ namespace DraroTro.BLL.EmployeeInfo
             this.objDalriTra = objDalriTra;
             // The DAL receives the company code only after it has been passed through BelnoLin with
             // the hash key; the raw CompanyCode from the session object is never handed over.
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objPreviousExprienceDB = new DraroTro.DAL.EmployeeInfo.PreviousExprienceDB(mCompanyCode);
         }
         #endregion

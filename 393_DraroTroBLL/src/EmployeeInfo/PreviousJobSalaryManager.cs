@@ -33,7 +33,7 @@ namespace DraroTro.BLL.EmployeeInfo
         public PreviousJobSalaryManager(DalriTra objDalriTra)
         {
             this.objDalriTra = objDalriTra;
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objPreviousJobSalaryDB = new DraroTro.DAL.EmployeeInfo.PreviousJobSalaryDB(mCompanyCode, objDalriTra);
         }
         /// <summary>

@@ -46,7 +46,7 @@ namespace DraroTro.BLL.EmployeeInfo
 
             // The company code is passed through BelnoLin with a key from getHashKey before the
             // data layer receives it, so every query runs for the logged user's company.
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objQualificationDB = new DraroTro.DAL.EmployeeInfo.QualificationDB(mCompanyCode);
             }
         #endregion

@@ -70,7 +70,7 @@ namespace DraroTro.BLL.Loan
         public LoanMasterManager(DalriTra objDalriTra)
         {
             this.objDalriTra = objDalriTra;
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objLoanMasterDB = new LoanMasterDB(mCompanyCode, objDalriTra);
         }
 

@@ -37,7 +37,7 @@ namespace DraroTro.BLL.Recruitment
             this.objDalriTra = objDalriTra;
             // The company code is transformed with a hash key before use, and both data-access
             // objects are built with the result.
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objCanEmpInfoDB = new CanEmpInfoDB(mCompanyCode);
             objEmployeedb = new EmployeeDB(mCompanyCode);
         }

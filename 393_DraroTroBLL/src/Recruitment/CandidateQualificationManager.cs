@@ -32,7 +32,7 @@ namespace DraroTro.BLL.Recruitment
 
             // The DAL is built from the value returned here, not from the raw CompanyCode, so both
             // must come from this same call.
-            mCompanyCode = SylaTec.GlobalFunctions.BelnoLin(SylaTec.GlobalFunctions.getHashKey(SylaTec.GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = SylaTec.GlobalFunctions.SpineDecrypt(SylaTec.GlobalFunctions.getHashKey(SylaTec.GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objCandidateQualificationDB = new DraroTro.DAL.Recruitment.CandidateQualificationDB(mCompanyCode);
         }
 

@@ -32,7 +32,7 @@ namespace DraroTro.BLL.Recruitment
         public CandidateSkillsManager(SoldaFen.BO.DalriTra objDalriTra)
         {
             this.objDalriTra = objDalriTra;
-            mCompanyCode = SylaTec.GlobalFunctions.BelnoLin(SylaTec.GlobalFunctions.getHashKey(SylaTec.GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = SylaTec.GlobalFunctions.SpineDecrypt(SylaTec.GlobalFunctions.getHashKey(SylaTec.GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             this.objCandidateSkillsDB = new DAL.Recruitment.CandidateSkillsDB(mCompanyCode, objDalriTra);
         }
 

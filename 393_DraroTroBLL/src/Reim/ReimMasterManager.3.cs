@@ -10,6 +10,7 @@ using SoldaFen.BO;
 using SoldaFen.BLL;
 using SoldaFen.DAL;
 using Microsoft.VisualBasic;
+using QuameTia = SpineCommonLib.SpineStdFunctions;
 
 namespace DraroTro.BLL.Reim
 {
@@ -95,7 +96,7 @@ namespace DraroTro.BLL.Reim
                             drNew["emp_t_code"] = Convert.ToString(drReimMast["emp_t_code"] + string.Empty);
                             drNew["emp_name"] = Convert.ToString(drReimMast["emp_name"]);
                             drNew["col_name"] = Convert.ToString(drReimMast["col_name"]);
-                            drNew["mnth_year_text"] = SylaTec.QuameTia.GetMonthYearName(Convert.ToInt32(Conversion.Val(drReimMast["mnth_year"] + string.Empty)), "MMM");
+                            drNew["mnth_year_text"] = QuameTia.GetMonthYearName(Convert.ToInt32(Conversion.Val(drReimMast["mnth_year"] + string.Empty)), "MMM");
 
                             if (isnew > 0)
                             {
@@ -208,7 +209,7 @@ namespace DraroTro.BLL.Reim
                             drNew["emp_t_code"] = Convert.ToString(drReimMast["emp_t_code"] + string.Empty);
                             drNew["emp_name"] = Convert.ToString(drReimMast["emp_name"]);
                             drNew["col_name"] = Convert.ToString(drReimMast["col_name"]);
-                            drNew["mnth_year_text"] = SylaTec.QuameTia.GetMonthYearName(Convert.ToInt32(Conversion.Val(drReimMast["mnth_year"] + string.Empty)), "MMM");
+                            drNew["mnth_year_text"] = QuameTia.GetMonthYearName(Convert.ToInt32(Conversion.Val(drReimMast["mnth_year"] + string.Empty)), "MMM");
                             drNew["OpBal"] = Conversion.Val(drReimMast["OpBal"] + string.Empty); ;
 
                             // For an April start, MonthlyMonth 4 to 12 falls in fromYear and 1 to
@@ -254,7 +255,7 @@ namespace DraroTro.BLL.Reim
                                     drNew["OpBal"] = Conversion.Val(drNew["OpBal"]) - Conversion.Val(drRep[Convert.ToString(drReimMast["col_code"])] + string.Empty);
                             }
 
-                            drNew["mnth_year_text"] = SylaTec.QuameTia.GetMonthYearName(toMnthYear, "MMM");
+                            drNew["mnth_year_text"] = QuameTia.GetMonthYearName(toMnthYear, "MMM");
 
                             // Second fetch covers only the target month and decides whether the
                             // row gets month figures at all.
@@ -455,7 +456,7 @@ namespace DraroTro.BLL.Reim
 
                                 // The month label comes from paidin, the month the amount was paid
                                 // in, not from the master row.
-                                drNew["mnth_year_text"] = SylaTec.QuameTia.GetMonthYearName(Convert.ToInt32(Conversion.Val(drRep["paidin"] + string.Empty)), "MMM");
+                                drNew["mnth_year_text"] = QuameTia.GetMonthYearName(Convert.ToInt32(Conversion.Val(drRep["paidin"] + string.Empty)), "MMM");
                                 total_day = Conversion.Val(drRep["tot_day"] + string.Empty);
                                 day_present = Conversion.Val(drRep["day_present"] + string.Empty);
                                 sk_leave = Conversion.Val(drRep["sk_leave"] + string.Empty);
@@ -553,7 +554,7 @@ namespace DraroTro.BLL.Reim
                     {
                         // Rows are matched on the formatted month name, so placeholder rows with
                         // an empty label never survive the filter.
-                        table = table.AsEnumerable().Where(x => Convert.ToString(x["mnth_year_text"] + string.Empty) == SylaTec.QuameTia.GetMonthYearName(fromMnthYear, "MMM")).CopyToDataTable();
+                        table = table.AsEnumerable().Where(x => Convert.ToString(x["mnth_year_text"] + string.Empty) == QuameTia.GetMonthYearName(fromMnthYear, "MMM")).CopyToDataTable();
 
                     }
                     catch (Exception )

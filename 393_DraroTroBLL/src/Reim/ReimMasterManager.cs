@@ -9,6 +9,7 @@ namespace DraroTro.BLL.Reim
     using DraroTro.DAL.Leave;
     using DraroTro.DAL.Reim;
     using SylaTec;
+    using QuameTia = SpineCommonLib.SpineStdFunctions;
     using SoldaFen.BO;
     using SoldaFen.DAL;
     using SoldaFen.BLL;
@@ -95,7 +96,7 @@ namespace DraroTro.BLL.Reim
 
             // The DB objects get the company code only after it has been transformed with the
             // hashed key, not the raw code.
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objReimbursementMasterDB = new ReimbursementMasterDB(mCompanyCode, objDalriTra);
             objLeaveInfoDB = new LeaveInfoDB(mCompanyCode, objDalriTra);
             objSalaryColumnDB = new SalaryColumnDB(mCompanyCode, objDalriTra);

@@ -12,7 +12,6 @@ namespace AlreRex.Areas.AppSettings.Controllers
     public partial class ConfigController : Controller
     {
 
-		 public static Dictionary<string, string> DicAppSetup;
         DalriTra objDalriTra = null;
         SoldaFen.BLL.AppSetUpManager objAppSetUpManager = null;
         DraroTro.BLL.EmployeeManager objEmployeeManager = null;

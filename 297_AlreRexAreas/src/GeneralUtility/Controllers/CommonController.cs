@@ -8,8 +8,6 @@ using RestSharp;
 using SpineCommonLib;
 using SoldaFen.BLL;
 using SoldaFen.BO;
-using AlreRex.Areas.Communication.Models;
-using AlreRex.Areas.PayMaster.Controllers;
 using AlreRex.Models;
 
 namespace AlreRex.Areas.GeneralUtility.Controllers

@@ -7,16 +7,9 @@ using System.Web.Mvc;
 using System.Web.Configuration;
 using FarPoint.Web.Spread;
 
-using AlreRex.Controllers;
 using AlreRex.Models;
-using AlreRex.Utility;
 using Microsoft.AspNet.SignalR;
-using DraroTro.BO.Branch;
-using DraroTro.BLL.Branch;
 using SpineCommonLib;
-using SoldaFen.BO.Mail;
-using SoldaFen.BLL.Mail;
-using AlreRex.Mail;
 using SpineCommonLib.Report;
 using SpineCommonLib.SpineMail.BL;
 using SpineCommonLib.SpineMail;
@@ -24,8 +17,6 @@ using SpineCommonLib.SpineMail;
 using System.Web.WebPages;
 using DraroTro.BO.Leave;
 using DraroTro.BLL.Leave;
-using DraroTro.BO.Employment;
-using DraroTro.BLL.Employment;
 using AlreRex.Areas.GeneralUtility.Controllers;
 
 using SoldaFen.BO;

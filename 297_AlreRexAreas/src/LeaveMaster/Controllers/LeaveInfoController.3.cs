@@ -5,8 +5,6 @@ using SoldaFen.BO;
 using DraroTro.BLL;
 using DraroTro.BO;
 using SpineSalary.BLL;
-using AlreRex.Commmon;
-using AlreRex.Filters;
 using AlreRex.Models;
 using System;
 using System.Collections.Generic;

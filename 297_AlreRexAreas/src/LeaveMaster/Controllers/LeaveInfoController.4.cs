@@ -3,8 +3,6 @@ using SoldaFen.BO;
 using DraroTro.BO.Leave;
 using SpineSalary.BO;
 using SpineSalary.BLL;
-using AlreRex.App_Code.BO;
-using AlreRex.Controllers;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -14,15 +12,12 @@ using SpineSalary.BO.Payroll;
 using SpineEssData;
 using DraroTro.BLL;
 using DraroTro.BO;
-using DraroTro.BO.Payroll.Messages;
-using DraroTro.App_Code;
 using FarPoint.Web.Spread;
 using System.Drawing.Printing;
 using FarPoint.Web.Spread.Model;
 using FarPoint.Web.Spread.Model.SubModels;
 using FarPoint.Web.Spread.Print;
 using FarPoint.Web.Spread.Definitions;
-using AlreRex.Helper;
 
 namespace AlreRex.Areas.LeaveMaster.Controllers
 {

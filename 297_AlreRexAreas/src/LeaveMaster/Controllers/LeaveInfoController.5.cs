@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using AlreRex.Models;
-using AlreRex.Controllers;
 using SoldaFen.BO;
 using SoldaFen.BLL;
 using System.Data;
 using System.Data.SqlClient;
 using SpineCommonLib;
 using Newtonsoft.Json;
-using AlreRex.EntityFramework;
 namespace AlreRex.Areas.LeaveMaster.Controllers
 {
     /// <summary>

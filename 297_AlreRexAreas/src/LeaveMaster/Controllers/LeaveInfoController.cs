@@ -7,7 +7,6 @@ using SoldaFen.BLL;
 using SoldaFen.BO;
 using DraroTro.BLL;
 using DraroTro.BO;
-using AlreRex.DAL;
 using AlreRex.Models;
 using System.Web.UI;
 using SpineCommonLib;

@@ -3,17 +3,13 @@ using SoldaFen.BO;
 using SoldaFen.BO.Helpers;
 using SylaTec;
 using SylaTec.Properties;
-using DaldeNix.BLL;
 using DraroTro.BLL;
-using DraroTro.BOTypes;
 using AlreRex.Areas.GeneralUtility.Controllers;
 using DraroTro.BLL.Loan;
 using DraroTro.BO;
 using DraroTro.BO.Salary;
 using DraroTro.BO.Loan;
-using DraroTro.DAL.General;
 using DraroTro.DAL.Loan;
-using DraroTro.BOTypes.Loan;
 using DraroTro.BO.StrEnum;
 using AlreRex.Models;
 using System;
@@ -21,7 +17,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using SoldaFen.BO.Accounts;
 using SoldaFen.DAL;
 
 namespace AlreRex.Areas.LoanManager.Controllers

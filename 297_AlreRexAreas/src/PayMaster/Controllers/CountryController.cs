@@ -13,7 +13,6 @@ using SoldaFen.BO;
 
 using DraroTro.BO;
 using DraroTro.BLL;
-using SoldaFen.Utility.Classes;
 
 using SoldaFen.BO.Helpers;
 

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Web;
 using System.Web.Mvc;
 using AlreRex.Models;
-using SoldaFen.Utility.Classes;
 using SpineCommonLib;
 
 using SoldaFen.BLL;

@@ -11,7 +11,6 @@ using SoldaFen.BO;
 using DraroTro.BO;
 using DraroTro.BO.EmployeeInfo;
 using AlreRex.Models;
-using AlreRex.CommonForm;
 using AlreRex.Areas.GeneralUtility.Controllers;
 using DraroTro.BLL.EmployeeInfo;
 using SpineCommonLib.EncryptDecrypt;
@@ -23,7 +22,6 @@ using System.Web.Profile;
 using Newtonsoft.Json;
 using System.Security.Policy;
 using System.Data;
-using AlreRex.Areas.OTInfo.Controllers;
 
 namespace AlreRex.Areas.PayMaster.Controllers
 {

@@ -5,7 +5,6 @@ using DraroTro.BLL.EmployeeInfo;
 using DraroTro.BO;
 using DraroTro.BO.EmployeeInfo;
 using AlreRex.Areas.GeneralUtility.Controllers;
-using AlreRex.Controllers;
 using AlreRex.Models;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using SoldaFen.BO.ListView;
 using DraroTro.BO;
 using DraroTro.BO.Salary;
 using DraroTro.BLL;
-using AlreRex.App_Start;
 using DraroTro.BO.EmployeeInfo;
 using Newtonsoft.Json;
 using AlreRex.Areas.Payroll.Models;
@@ -23,7 +22,6 @@ using System.IO.Compression;
 
 using SoftwareLock;
 using SoldaFen.BO.Helpers;
-using DraroTro.BLL.YearSalary;
 
 namespace AlreRex.Areas.PayMaster.Controllers
 {

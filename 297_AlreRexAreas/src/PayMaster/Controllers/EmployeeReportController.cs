@@ -3,7 +3,6 @@ using SpineCommonLib;
 using SoldaFen.BLL;
 using SoldaFen.BO;
 using AlreRex.Models;
-using AlreRex.Properties;
 using DraroTro.BLL;
 using DraroTro.BO;
 using System;

@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using DraroTro.BO;
 using DraroTro.BLL;
 using SoldaFen.BLL;
-using DraroTro.common;
 using SoldaFen.BO;
 using SoldaFen.BO.Helpers;
 using SpineCommonLib;

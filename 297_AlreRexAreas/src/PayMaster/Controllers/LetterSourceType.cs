@@ -1,14 +1,11 @@
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 using System.Web.Mvc;
-using CustomHelpers;
-using FarPoint.Web.Spread.Enumerations;
 using SpineCommonLib;
 using SoldaFen.BLL;
 using SoldaFen.BO;
 using DraroTro.BLL;
 using AlreRex.Models;
-using SoldaFen.BO.PayMaster;
 
 namespace AlreRex.Areas.PayMaster.Controllers
 {

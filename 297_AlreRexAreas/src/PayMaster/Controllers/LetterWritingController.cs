@@ -14,7 +14,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using SpineCommonLib;
-using AlreRex.Areas.ReportWriter.BLL;
 using System.Text;
 using SpineSalary.BLL;
 using DraroTro.BO.Salary;

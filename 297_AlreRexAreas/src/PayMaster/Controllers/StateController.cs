@@ -11,7 +11,6 @@ using SoldaFen.BLL;
 using SpineCommonLib;
 using System.Reflection;
 using AlreRex.Areas.GeneralUtility.Controllers;
-using static SoldaFen.BO.CommonEnum;
 
 namespace AlreRex.Areas.PayMaster.Controllers
 {

@@ -10,7 +10,6 @@ using AlreRex.Models;
 using SoldaFen.BLL;
 using SpineCommonLib;
 using System.Reflection;
-using static SoldaFen.BO.CommonEnum;
 using AlreRex.Areas.GeneralUtility.Controllers;
 
 namespace AlreRex.Areas.PayMaster.Controllers

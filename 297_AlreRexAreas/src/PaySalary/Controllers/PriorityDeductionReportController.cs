@@ -61,14 +61,14 @@ namespace AlreRex.Areas.PaySalary.Controllers
         /// <summary>
         /// Menu 167 guards every action here. Keep the id the same on all three.
         /// </summary>
-        [MenuWelvoVoter(Models.UserAction.View, 167)]
+        [MenuWelvoVoter(AlreRex.Models.UserAction.View, 167)]
         public ActionResult Index()
         {
             GetAccessRights();
             return View(new StandardFilters());
         }
 
-        [MenuWelvoVoter(Models.UserAction.View, 167)]
+        [MenuWelvoVoter(AlreRex.Models.UserAction.View, 167)]
         public JsonResult GetPriorityDeductionReport_TableDef(StandardFilters objStandardFilters, int FromMnthYear, int ToMnthYear)
         {
             try
@@ -163,7 +163,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
             }
         }
 
-        [MenuWelvoVoter(Models.UserAction.View, 167)]
+        [MenuWelvoVoter(AlreRex.Models.UserAction.View, 167)]
         public JsonResult GetPriorityDeductionData(StandardFilters objStandardFilters, int FromMnthYear, int ToMnthYear)
         {
             try

@@ -1,15 +1,12 @@
-using SoldaFen.BO.Reim;
 using SpineCommonLib;
 using AlreRex.Models;
 
 
 
 using System.Web.Mvc;
-using FarPoint.Web.Spread.Enumerations;
 using SoldaFen.BO;
 using DraroTro.BO;
 using FarPoint.Web.Spread;
-using FarPoint.Web.Spread.Model;
 using AlreRex.Areas.PayMaster.Controllers;
 
 namespace AlreRex.Areas.Reim.Controllers

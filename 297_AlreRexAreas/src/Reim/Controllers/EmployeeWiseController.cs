@@ -20,7 +20,6 @@ using DraroTro.BLL;
 using SpineSalary.BLL;
 using SpineSalary.BLL.ReportWriter;
 using SpineSalary.BLL.MonthProcedures;
-using SoldaFen.BO.Salary;
 
 namespace AlreRex.Areas.Reim.Controllers
 {
