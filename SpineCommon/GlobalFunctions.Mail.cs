@@ -82,6 +82,14 @@ namespace SpineCommon
                     }
                     using (SmtpClient client = new SmtpClient())
                     {
+                        // Mono's SmtpClient takes host and port from system.net/mailSettings but not the delivery
+                        // method; a configured pickup folder is applied here as .NET applies it.
+                        System.Net.Configuration.SmtpSection smtp = System.Configuration.ConfigurationManager.GetSection("system.net/mailSettings/smtp") as System.Net.Configuration.SmtpSection;
+                        if (smtp != null && smtp.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+                        {
+                            client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
+                            client.PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation;
+                        }
                         client.Send(msg);
                     }
                 }

@@ -162,10 +162,12 @@ namespace SpineCommonLib
             ExceptionLog(message, ex, type, exceptionType, true);
         }
 
-        /// <summary>Logs an exception with the message and the class that caught it.</summary>
-        public static void ExceptionLog(string message, Exception ex, Type type)
+        /// <summary>Logs an exception with the message and the class that caught it; returns whether the caller should
+        /// throw it again (never: the caller carries on).</summary>
+        public static bool ExceptionLog(string message, Exception ex, Type type)
         {
             ExceptionLog(message, ex, type, SpineExceptionType.Error, true);
+            return false;
         }
 
         /// <summary>Logs an exception; withDetail false leaves the stack trace out of the entry.</summary>

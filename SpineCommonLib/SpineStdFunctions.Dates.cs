@@ -107,6 +107,29 @@ namespace SpineCommonLib
             return false;
         }
 
+        /// <summary>
+        /// The first day of the period of a year pattern in which the year (or pay month) falls; sets toDate to its last day.
+        /// </summary>
+        public static DateTime ReturnPeriod(YearPatternType pattern, int year, ref DateTime toDate)
+        {
+            int toYear = 0;
+            int fromYear = ReturnPeriod(pattern, year, ref toYear);
+            int startMonth;
+            switch (pattern)
+            {
+                case YearPatternType.Apr_Mar: case YearPatternType.Apr_Jun: startMonth = 4; break;
+                case YearPatternType.July_Jun: startMonth = 7; break;
+                case YearPatternType.Oct_Sep: startMonth = 10; break;
+                case YearPatternType.Nov_Oct: startMonth = 11; break;
+                case YearPatternType.Dec_Nov: startMonth = 12; break;
+                default: startMonth = 1; break;
+            }
+            int months = pattern == YearPatternType.Jan_Sep ? 9 : pattern == YearPatternType.Apr_Jun ? 15 : 12;
+            DateTime fromDate = new DateTime(fromYear, startMonth, 1);
+            toDate = fromDate.AddMonths(months).AddDays(-1);
+            return fromDate;
+        }
+
         /// <summary>The first year of the period of the year pattern (the "cal" value) in which the pay month falls.</summary>
         public static int GetYearAsPerYearPatternFromMnthYear(int mnthYear, int cal)
         {

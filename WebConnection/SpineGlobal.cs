@@ -34,7 +34,11 @@ namespace WebConnection
             SQLOleDb = 2,
             OracleDatabase = 3,
             MySql = 4,
-            PostgreSQL = 5
+            PostgreSQL = 5,
+            // The same numbers under the names the import classes use.
+            MSAccess = 1,
+            SQLServer = 2,
+            MYSql = 4
         }
 
         private static int? gDatabaseType;

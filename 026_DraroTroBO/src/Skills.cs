@@ -37,5 +37,9 @@ namespace DraroTro.BO
         public byte IsRetire { get; set; }
 
         public string RetireRemark { get; set; }
+
+        public string Checker { get; set; } = string.Empty;
+        public int? MakerCode { get; set; }
+        public int? CheckerCode { get; set; }
     }
 }

@@ -317,7 +317,7 @@ namespace SoldaFen.BO
     /// Field setup for a page, also used for grid paging and search (PageIndex, PageSize,
     /// orderByParameter, SearchText) and for report writer options.
     /// </summary>
-    public class PageField
+    public partial class PageField
     {
         #region Constructors
         public PageField()

@@ -49,7 +49,7 @@ namespace DraroTro.DAL
             objDB = SpineDatabaseFactory.CreateFactory(mProvider, dbType);
         }
 
-        public System.Data.DataTable GetDataForReport(FilterAndFields filterAndFields, int batchId)
+        public System.Data.DataTable GetDataForReport(FilterAndFields filterAndFields, int batchId = 0)
         {
             try
             {

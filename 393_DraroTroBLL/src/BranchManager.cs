@@ -579,7 +579,7 @@ namespace DraroTro.BLL
             SoldaFen.DAL.UserPageDB objPageDB = new SoldaFen.DAL.UserPageDB(mCompanyCode);
             // The module id is looked up by the "EmpBranch" page name, and it must fit in a byte
             // like the other log ids.
-            byte moduleid = objPageDB.GetPageHeader("EmpBranch");
+            string moduleid = objPageDB.GetPageHeader("EmpBranch");
 
             SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             // The user id and action are stored as bytes. Convert.ToByte throws if the user id is

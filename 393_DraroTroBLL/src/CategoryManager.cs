@@ -362,7 +362,7 @@ namespace DraroTro.BLL
                     string MaxBudCount = FieldCaption(lstPageField, "MaxBudCount");
                     string MaxBudAmt = FieldCaption(lstPageField, "MaxBudAmt");
                     string CategoryName = FieldCaption(lstPageField, "CategoryName");
-                    if (!objBudget.ValidateBudgetMaster(7, obj.CategoryID, obj.MaxBudCount, MaxBudCount, obj.MaxBudAmt, MaxBudAmt, CategoryName, obj.CategoryName,out ErrorMsg))
+                    if (!objBudget.ValidateBudgetMaster(7, obj.CategoryID, obj.MaxBudCount, MaxBudCount, obj.MaxBudAmt, MaxBudAmt, CategoryName, obj.CategoryName,ref ErrorMsg))
                     {                       
                         flag = false;
                     }

@@ -63,7 +63,7 @@ namespace DraroTro.BLL
                 // CopyToDataTable throws when no rows match the company filter. The catch below
                 // then logs it and returns null, so "no employees" and "failure" look the same to
                 // the caller.
-                dt = employeeDb.GetList(objStandardFilters, columnName).AsEnumerable()?.Where(x => Convert.ToInt32(x["compid"]) == Convert.ToInt32(objStandardFilters.CompId))?.CopyToDataTable();
+                dt = employeeDb.GetList(objStandardFilters, columnName, 0).AsEnumerable()?.Where(x => Convert.ToInt32(x["compid"]) == Convert.ToInt32(objStandardFilters.CompId))?.CopyToDataTable();
 
                 if (dt == null)
                 {

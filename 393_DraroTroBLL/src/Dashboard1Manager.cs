@@ -167,7 +167,7 @@ namespace DraroTro.BLL
                     // calendar month per step.
                     DateTime FisrtDay = SpineCommonLib.SpineStdFunctions.GetStartDateOfMonth(currentMonth).AddMonths(-i);
                     DateTime LastDay = SpineCommonLib.SpineStdFunctions.GetLastDateOfMonth(currentMonth).AddMonths(-i);
-                    string Month = SpineCommonLib.SpineStdFunctions.FormatDate(FisrtDay, 133);
+                    string Month = SpineCommon.GlobalFunctions.FormatDate(FisrtDay, 133);
                     // Both ends of the range are inclusive. A join on the first or the last day of
                     // the month is counted in that month only.
                     int joinCount = dt.AsEnumerable().Where(x => Convert.ToDateTime(x["do_join"]) >= FisrtDay && Convert.ToDateTime(x["do_join"]) <= LastDay).Select(x => Convert.ToInt32(x["emp_code"])).Count();

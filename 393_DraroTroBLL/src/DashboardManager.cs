@@ -395,7 +395,7 @@ namespace DraroTro.BLL
                 // call.
                 objStandardFilters.EmployeeStatus = "Current";
 
-                dtEmp = objEmployeeDB.GetList(objStandardFilters, dicCols);
+                dtEmp = objEmployeeDB.GetList(objStandardFilters, dicCols, 0);
 
                 if (category != "All" && dtEmp != null && dtEmp.Rows.Count > 0)
                 {
@@ -476,7 +476,7 @@ namespace DraroTro.BLL
 
                 objStandardFilters.EmployeeStatus = "Current";
 
-                dt = objEmployeeDB.GetList(objStandardFilters, dicCols);
+                dt = objEmployeeDB.GetList(objStandardFilters, dicCols, 0);
 
                 if (category != "All" && dt != null && dt.Rows.Count > 0)
                 {
@@ -818,7 +818,7 @@ namespace DraroTro.BLL
                 lastDateofMonth = (firstDateofMonth.AddMonths(1)).AddDays(-1);
 
                 objEmployeeDB = new EmployeeDB(mCompanyCode, objDalriTra, objStandardFilters);
-                dtEmp = objEmployeeDB.GetList(objStandardFilters, dicCols);
+                dtEmp = objEmployeeDB.GetList(objStandardFilters, dicCols, 0);
 
                 if (category != "All")
                 {
@@ -935,7 +935,7 @@ namespace DraroTro.BLL
                 {
                     // The yyyyMM value is split into month and year to load that salary month's
                     // from and to dates.
-                    objSalaryMonth = objSalaryMonthDB.GetItem(Convert.ToByte(GetMnthFromMnthYear(latestMnthYr)), GetYearFromMnthYear(latestMnthYr));
+                    objSalaryMonth = objSalaryMonthDB.GetItem(Convert.ToByte(SpineStdFunctions.GetMnthFromMnthYear(latestMnthYr)), SpineStdFunctions.GetYearFromMnthYear(latestMnthYr));
                     dicColumns = new Dictionary<string, string>();
                     dicColumns.Add("emp_code", "Empinfo.M");
                     dicColumns.Add("sex", "Empinfo.M");
@@ -1122,7 +1122,7 @@ namespace DraroTro.BLL
                     // With an end month of Jun-2024, key "11" is Jul-2023.
                     DateTime FisrtDay = GetStartDateOfMonth(date).AddMonths(-i);
                     DateTime LastDay = GetLastDateOfMonth(date).AddMonths(-i);
-                    string Date = FormatDate(FisrtDay, 133);
+                    string Date = SpineCommon.GlobalFunctions.FormatDate(FisrtDay, 133);
                     dic.Add(i + "", new { Date = Date, Join = dt.AsEnumerable().Where(x => Convert.ToDateTime(x["do_join"]) >= FisrtDay && Convert.ToDateTime(x["do_join"]) <= LastDay).Select(x => Convert.ToInt32(x["emp_code"])).Count(), Resign = dt.AsEnumerable().Where(x => Convert.ToDateTime(x["do_resign"]) >= FisrtDay && Convert.ToDateTime(x["do_resign"]) <= LastDay).Select(x => Convert.ToInt32(x["emp_code"])).Count() });
                 }
                 return dic;
@@ -2020,7 +2020,7 @@ namespace DraroTro.BLL
 
                 // Rows are ordered by emp_t_code, so results in every branch start in code order.
                 // The month and week lists are then reordered by day.
-                List<DataRow> listEmp = objEmployeeDB.GetList(objStandardFilters, dicCols)?.AsEnumerable()?.OrderBy(r => r.Field<string>("emp_t_code")).ToList();
+                List<DataRow> listEmp = objEmployeeDB.GetList(objStandardFilters, dicCols, 0)?.AsEnumerable()?.OrderBy(r => r.Field<string>("emp_t_code")).ToList();
 
                 dt = (listEmp.Any() ? listEmp.CopyToDataTable() : dt.Clone());
                 objEntityConstantDB = new EntityConstantDB(mCompanyCode);
@@ -2319,7 +2319,7 @@ namespace DraroTro.BLL
                 {
                     objStandardFilters.EmployeeStatus = "Current";
                 }
-                dt = objEmployeeDB.GetList(objStandardFilters, dicCols);
+                dt = objEmployeeDB.GetList(objStandardFilters, dicCols, 0);
                 return dt;
             }
             catch (Exception ex)

@@ -324,8 +324,8 @@ namespace DraroTro.BLL
                     string _chkFldNm = FieldCaption(lstPageField, "DesigName");
 
 
-                    if (!_mgr.ValidateBudgetMaster((byte)ChkCondition.Designation, obj.DesigId, obj.MaxBudCount.ToNullIfNull<int>(), _maxBudCntFldNm,
-                                                               obj.MaxBudAmt.ToNullIfNull<double>(), _maxBudAmtFldNm, _chkFldNm, obj.DesigName, out ErrorMsg))
+                    if (!_mgr.ValidateBudgetMaster((byte)BudgetManager.Masters.Designation, obj.DesigId, obj.MaxBudCount, _maxBudCntFldNm,
+                                                               obj.MaxBudAmt, _maxBudAmtFldNm, _chkFldNm, obj.DesigName, ref ErrorMsg))
                     {
                         RetVal = false;
                     }
@@ -359,7 +359,7 @@ namespace DraroTro.BLL
             SoldaFen.BO.UserLog objLog = new SoldaFen.BO.UserLog();
             // Convert.ToByte throws for user codes above 255. Delete's catch then reports a delete
             // error even though the row was already deleted.
-            objLog.UserId = Convert.ToByte(objDalriTra.UserCode);
+            objLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objLog.EntryTime = DateTime.Now;
             objLog.ModuleId = mPageHeader;
             objLog.ActionId = (byte)pAction;

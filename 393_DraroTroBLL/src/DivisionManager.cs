@@ -374,7 +374,7 @@ namespace DraroTro.BLL
                     string maxBudCountCaption = FieldCaption(lstPageField, "MaxBudCount");
                     string maxBudAmtCaption = FieldCaption(lstPageField, "MaxBudAmt");
                     string divisionNameCaption = FieldCaption(lstPageField, "DivisionName");
-                    if (!objBudgetManager.ValidateBudgetMaster(5, obj.DivisionId, obj.MaxBudCount, maxBudCountCaption, obj.MaxBudAmt, maxBudAmtCaption, divisionNameCaption, obj.DivisionName, out ErrorMsg))
+                    if (!objBudgetManager.ValidateBudgetMaster(5, obj.DivisionId, obj.MaxBudCount, maxBudCountCaption, obj.MaxBudAmt, maxBudAmtCaption, divisionNameCaption, obj.DivisionName, ref ErrorMsg))
                     {
                         retVal = false;
                     }

@@ -93,7 +93,7 @@ namespace DraroTro.BLL
                 obj.Pan_no_new = Convert.ToString(obj.Pan_no_new??"").ToUpper().Trim();
 
                 objAppSetupManager = new AppSetUpManager(objDalriTra);
-                lstAppSetup = objAppSetupManager.GetList(SetupType: "Masters");
+                lstAppSetup = objAppSetupManager.GetList(pDisplayValue: "Masters");
 
                 // PRAN length defaults to 16 and is replaced by the page field size only when
                 // Conversion.Val reads a positive number from it. For example, a size of "12"
@@ -218,27 +218,27 @@ namespace DraroTro.BLL
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "com_name") + " can not be zero or null";
                 }
-                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "emp_name")) && !Validate.InputString(Convert.ToString(obj.emp_name??"").Trim(), ref ErrorMsg, IsMendatory: true, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: Convert.ToInt32(lstPageField?.FirstOrDefault(x => x.FieldName.ToLower() == "emp_name")?.FieldSize), pintSpecChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
+                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "emp_name")) && !Validate.InputString(Convert.ToString(obj.emp_name??"").Trim(), ref ErrorMsg, IsMendatory: true, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: Convert.ToInt32(lstPageField?.FirstOrDefault(x => x.FieldName.ToLower() == "emp_name")?.FieldSize), SpecialChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "emp_name") + ErrorMsg;
                 }
-                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "empfirstname")) && !Validate.InputString(Convert.ToString(obj.EmpFirstName??"").Trim(), ref ErrorMsg, IsMendatory: lstPageField?.FirstOrDefault(x => x.FieldName.ToLower() == "empfirstname")?.IsMendatory == 1, IsAlphabatic: true, pintMaxLength: 0, IsSpecialCharAllow: false, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, pintSpecChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
+                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "empfirstname")) && !Validate.InputString(Convert.ToString(obj.EmpFirstName??"").Trim(), ref ErrorMsg, IsMendatory: lstPageField?.FirstOrDefault(x => x.FieldName.ToLower() == "empfirstname")?.IsMendatory == 1, IsAlphabatic: true, pintMaxLength: 0, IsSpecialCharAllow: false, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, SpecialChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "EmpFirstName") + ErrorMsg;
                 }
-                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "empmiddlename")) && !Validate.InputString(Convert.ToString(obj.EmpMiddleName??"").Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: true, IsSpecialCharAllow: false, pintMaxLength: 0, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, pintSpecChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
+                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "empmiddlename")) && !Validate.InputString(Convert.ToString(obj.EmpMiddleName??"").Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: true, IsSpecialCharAllow: false, pintMaxLength: 0, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, SpecialChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "EmpMiddleName") + ErrorMsg;
                 }
-                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "emplastname")) && !Validate.InputString(Convert.ToString(obj.EmpLastName??"").Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: true, IsSpecialCharAllow: false, pintMaxLength: 0, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, pintSpecChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
+                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "emplastname")) && !Validate.InputString(Convert.ToString(obj.EmpLastName??"").Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: true, IsSpecialCharAllow: false, pintMaxLength: 0, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, SpecialChar: SpineCommonLib.Validate.SpecialChar.SpecialCharForName))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "EmpLastName") + ErrorMsg;
                 }
-                else if (!Validate.InputString(string.Concat(obj.EmpFirstName, " ", obj.EmpMiddleName, " ", obj.EmpLastName).Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: false, IsSpecialCharAllow: true, pintMaxLength: Convert.ToInt32(lstPageField?.FirstOrDefault(x => x.FieldName.ToLower() == "emp_name")?.FieldSize), IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, pintSpecChar: SpineCommonLib.Validate.SpecialChar.AllowAllSpecialChar))
+                else if (!Validate.InputString(string.Concat(obj.EmpFirstName, " ", obj.EmpMiddleName, " ", obj.EmpLastName).Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: false, IsSpecialCharAllow: true, pintMaxLength: Convert.ToInt32(lstPageField?.FirstOrDefault(x => x.FieldName.ToLower() == "emp_name")?.FieldSize), IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, SpecialChar: SpineCommonLib.Validate.SpecialChar.AllowAllSpecialChar))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "EmpFirstName") + "," + FieldCaption(lstPageField, "EmpMiddleName") + "," + FieldCaption(lstPageField, "EmpLastName") + " " + ErrorMsg;
@@ -253,7 +253,7 @@ namespace DraroTro.BLL
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "ticket_no") + " already exists";
                 }
-                else if (!SpineCommonLib.Validate.InputString(Convert.ToString(obj.emp_t_code??"").Trim(), ref ErrorMsg, IsMendatory: true, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: NoOfDigit, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, pintSpecChar: SpineCommonLib.Validate.SpecialChar.ForCodeField))
+                else if (!SpineCommonLib.Validate.InputString(Convert.ToString(obj.emp_t_code??"").Trim(), ref ErrorMsg, IsMendatory: true, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: NoOfDigit, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, SpecialChar: SpineCommonLib.Validate.SpecialChar.ForCodeField))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "emp_t_code") + ErrorMsg;
@@ -273,7 +273,7 @@ namespace DraroTro.BLL
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "emp_t_code") + " already exists";
                 }
-                else if (!string.IsNullOrEmpty(obj.emp_t_code_new) && !SpineCommonLib.Validate.InputString(Convert.ToString(obj.emp_t_code_new??"").Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: NoOfDigit, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, pintSpecChar: SpineCommonLib.Validate.SpecialChar.ForCodeField))
+                else if (!string.IsNullOrEmpty(obj.emp_t_code_new) && !SpineCommonLib.Validate.InputString(Convert.ToString(obj.emp_t_code_new??"").Trim(), ref ErrorMsg, IsMendatory: false, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: NoOfDigit, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, SpecialChar: SpineCommonLib.Validate.SpecialChar.ForCodeField))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "emp_t_code") + "(New) " + ErrorMsg;
@@ -283,7 +283,7 @@ namespace DraroTro.BLL
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "emp_t_code") + "(New) already exists";
                 }
-                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "sex")) && !Validate.InputString(Convert.ToString(obj.sex??"").Trim(), ref ErrorMsg, IsMendatory: true, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: 40, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, pintSpecChar: SpineCommonLib.Validate.SpecialChar.AllowAllSpecialChar))
+                else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "sex")) && !Validate.InputString(Convert.ToString(obj.sex??"").Trim(), ref ErrorMsg, IsMendatory: true, IsAlphabatic: true, IsSpecialCharAllow: true, pintMaxLength: 40, IsFreeText: false, IsNumIncl: false, IsThisForFingerPrint: false, SpecialChar: SpineCommonLib.Validate.SpecialChar.AllowAllSpecialChar))
                 {
                     r = false;
                     ErrorMsg = FieldCaption(lstPageField, "sex") + ErrorMsg;
@@ -707,7 +707,7 @@ namespace DraroTro.BLL
                         r = false;
                         ErrorMsg = FieldCaption(lstPageField, "pf_no") + ErrorMsg;
                     }
-                    else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "pf_empcode".ToLower())) && !Validate.InputInteger(obj.pf_empcode, ref ErrorMsg, IsMendatory: false, IsNumeric: false))
+                    else if ((!IsImport || userPageField != null && userPageField.Exists(a => a.FieldName.ToLower() == "pf_empcode".ToLower())) && !Validate.InputInteger(obj.pf_empcode, ref ErrorMsg, IsMendatory: false, IsRangeCheck: false))
                     {
                         r = false;
                         ErrorMsg = FieldCaption(lstPageField, "pf_empcode") + ErrorMsg;
@@ -973,7 +973,7 @@ namespace DraroTro.BLL
                             {
                                 if (AppSetUpDB.GetSetupValue(lstAppSetup, "DntAllwDupPan") == "1")
                                 {
-                                    if (chkDuplicateFieldValue("EmpUserLogin", "Pan_no_new", Convert.ToString(obj.Pan_no_new??""), obj.emp_code, "emp_code", SpinePayFilters.EmpSettleType.ActiveEmp))
+                                    if (chkDuplicateFieldValue("EmpUserLogin", "Pan_no_new", Convert.ToString(obj.Pan_no_new??""), obj.emp_code, "emp_code", SpineDBHelper.SpinePayFilters.EmpSettleType.ActiveEmp))
                                     {
                                         r = false;
                                         ErrorMsg = FieldCaption(lstPageField, "Pan_no_new") + " already exists";
@@ -988,7 +988,7 @@ namespace DraroTro.BLL
                         {
                             if (AppSetUpDB.GetSetupValue(lstAppSetup, "DntAllwDupAdhr") == "1")
                             {
-                                if (chkDuplicateFieldValue("EmpUserLogin", "AadharNo_new", Convert.ToString(obj.AadharNo_new??""), obj.emp_code, "emp_code", SpinePayFilters.EmpSettleType.ActiveEmp))
+                                if (chkDuplicateFieldValue("EmpUserLogin", "AadharNo_new", Convert.ToString(obj.AadharNo_new??""), obj.emp_code, "emp_code", SpineDBHelper.SpinePayFilters.EmpSettleType.ActiveEmp))
                                 {
                                     r = false;
                                     ErrorMsg = FieldCaption(lstPageField, "AadharNo_new") + " already exists";

@@ -427,7 +427,7 @@ namespace DraroTro.BLL
                 // it earlier or into the past skips the check.
                 if (blnValid && do_left.Date >= System.DateTime.Now.Date && Convert.ToDateTime(objEMP.do_left).Date < do_left.Date)
                 {
-                    if (!ValidateLiveEmpCount(SpineCommonLib.SpineStdFunctions.MonthYear(System.DateTime.Now.Date), out ErrorMsg, true))
+                    if (!ValidateLiveEmpCount(SpineCommonLib.SpineStdFunctions.MonthYear(System.DateTime.Now.Date), ref ErrorMsg, true))
                     {
                         blnValid = false;
                     }

@@ -660,7 +660,7 @@ namespace DraroTro.BLL
                     // added, so with a maximum of 0 every add fails.
                     if (isEmpAdd == true)
                     {
-                        var objEmployeeDB = new DraroTro.DAL.EmployeeDB(mCompanyCode, objDalriTra);
+                        var objEmployeeDB = new DraroTro.DAL.EmployeeDB(mCompanyCode, objDalriTra, null);
                         int current_ecount = objEmployeeDB.GetLiveEmployeeCountForLicense_Login() + 1;
                         if (current_ecount > objSpineData.MaxEmpCount)
                         {

@@ -632,7 +632,7 @@ namespace DraroTro.BLL
         /// </summary>
         /// <param name="objStandardFilters"></param>
         /// <param name="dicFieldAndTabName"></param>
-        public DataTable GetList(StandardFilters objStandardFilters, Dictionary<string, string> dicFieldAndTabName, int batchId)
+        public DataTable GetList(StandardFilters objStandardFilters, Dictionary<string, string> dicFieldAndTabName, int batchId = 0)
         {
             try
             {

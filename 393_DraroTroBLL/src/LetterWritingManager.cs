@@ -81,7 +81,7 @@ namespace DraroTro.BLL
                 filterCondSb.Append(" IS NOT NULL ");                
             }
             objFilterAndFields.ExtraFilterCondition.FilterCondition = filterCondSb.ToString();
-            dt = objEmployeeDB.GetList(objFilterAndFields);
+            dt = objEmployeeDB.GetList(objFilterAndFields, 0);
             
             if (dt != null)
             {

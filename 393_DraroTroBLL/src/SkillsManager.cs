@@ -248,7 +248,7 @@ namespace DraroTro.BLL
 
                 // The generic string check runs before the regex. Required-ness and the
                 // 50-character limit are therefore reported ahead of the character rule.
-                if (!Validate.InputString(obj.SkillName, ref ErrorMsg, true, false, true, 50,IsCodeMandatory:false,IsRemarks:false,IsMaster:false, SpecialChar:Validate.SpecialChar.Master))
+                if (!Validate.InputString(obj.SkillName, ref ErrorMsg, true, false, true, 50, SpecialChar:Validate.SpecialChar.Master))
                 {
                     result = false;
                     ErrorMsg = FieldCaption(lstPageField, nameof(obj.SkillName))  + ErrorMsg;
@@ -263,12 +263,12 @@ namespace DraroTro.BLL
                     result = false;
                     ErrorMsg = FieldCaption(lstPageField, nameof(obj.SkillName)) + " already exists";
                 }
-                else if (!Validate.InputString(obj.Remark, ref ErrorMsg, false, true, true, 100, IsCodeMandatory: false, IsRemarks: false, IsMaster: false, SpecialChar: Validate.SpecialChar.None))
+                else if (!Validate.InputString(obj.Remark, ref ErrorMsg, false, true, true, 100, SpecialChar: Validate.SpecialChar.None))
                 {
                     result = false;
                     ErrorMsg = FieldCaption(lstPageField, nameof(obj.Remark)) + ErrorMsg;
                 }
-                else if (!Validate.InputString(obj.RetireRemark, ref ErrorMsg, false, true, true, 100, IsCodeMandatory: false, IsRemarks: false, IsMaster: false, SpecialChar: Validate.SpecialChar.None))
+                else if (!Validate.InputString(obj.RetireRemark, ref ErrorMsg, false, true, true, 100, SpecialChar: Validate.SpecialChar.None))
                 {
                     result = false;
                     ErrorMsg = FieldCaption(lstPageField, nameof(obj.RetireRemark)) + ErrorMsg;
@@ -359,7 +359,7 @@ namespace DraroTro.BLL
         /// <returns></returns>
         private bool AddLog(SoldaFen.BO.UserLog.UserLogMode pAction, Skills objSkills)
         {
-            UserPageDB objUserPageDB = new UserPageDB(mCompanyCode);
+            SoldaFen.DAL.UserPageDB objUserPageDB = new SoldaFen.DAL.UserPageDB(mCompanyCode);
             SoldaFen.BO.UserLog UserLog = new SoldaFen.BO.UserLog();
             UserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             UserLog.EntryTime = DateTime.Now;

@@ -74,13 +74,20 @@ namespace Tests.Harness
             var until = DateTime.UtcNow.AddSeconds(60);
             while (DateTime.UtcNow < until)
             {
-                try
-                {
-                    using (var c = new TcpClient()) { c.Connect("127.0.0.1", Port); return; }
-                }
-                catch (SocketException) { Thread.Sleep(200); }
+                // nginx on Port, fastcgi-mono-server4 on Port + 1000 (see start.sh)
+                if (Accepts(Port) && Accepts(Port + 1000)) return;
+                Thread.Sleep(200);
             }
             throw new TimeoutException("the site did not start on port " + Port);
+        }
+
+        static bool Accepts(int port)
+        {
+            try
+            {
+                using (var c = new TcpClient()) { c.Connect("127.0.0.1", port); return true; }
+            }
+            catch (SocketException) { return false; }
         }
 
         public SiteClient Client(string user = null) => new SiteClient(this, user);

@@ -12,6 +12,7 @@ using LanteVo;
 using System.Linq;
 using SoldaFen.BLL;
 using System.Text.RegularExpressions;
+using QuameTia = SpineCommonLib.SpineStdFunctions;
 
 namespace DraroTro.BLL.EmployeeInfo
 {

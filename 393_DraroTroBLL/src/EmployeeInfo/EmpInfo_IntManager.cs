@@ -75,7 +75,7 @@ namespace DraroTro.BLL.EmployeeInfo
 
                     // The log entry is written only after a successful save and records an insert
                     // or an update depending on the captured code.
-                    objEmployeeManager.AddLog(event_emp_code == 0 ? (byte)SpineAction.Insert : (byte)SpineAction.Update, WorkedData, pageHeading);
+                    objEmployeeManager.AddLog(event_emp_code == 0 ? (byte)SoldaFen.BO.UserLog.UserLogMode.ADD : (byte)SoldaFen.BO.UserLog.UserLogMode.Update, WorkedData, pageHeading);
                     return "";
                 }
                 else
@@ -128,7 +128,7 @@ namespace DraroTro.BLL.EmployeeInfo
 
                     // This overload always logs under the UserPageFields action, whether the
                     // record was inserted or edited.
-                    objEmployeeManager.AddLog((byte)SpineAction.UserPageFields, WorkedData, pageHeading);
+                    objEmployeeManager.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.EDIT, WorkedData, pageHeading);
                     return "";
                 }
                 else

@@ -100,7 +100,7 @@ namespace DraroTro.BLL.EmployeeInfo
                             if (retVal >= 0 && obj.lstLanguageInfo?.Where(x => x.objLanguage.Lang_ID == lang_Id && x.IsDeleted == 1)?.ToList()?.Count > 0)
                             {
                                 logMsg = Header + " record deleted for Language : " + obj.emp_name + ", " + obj.emp_t_code;
-                                objEmployeeManager.AddLog((byte)SpineAction.Delete, logMsg, Header);
+                                objEmployeeManager.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.Delete, logMsg, Header);
                             }
                         }
                     }
@@ -132,7 +132,7 @@ namespace DraroTro.BLL.EmployeeInfo
                         // importing; 2 is logged as an update and any other value as an insert.
                         if (objLI.IsUIEdit != 1 || IsImport)   // Do not save log if records is edited from Grid control.
                         {
-                            objEmployeeManager.AddLog(IsImport ? (byte)SpineAction.Import : objLI.IsUIEdit == 2 ? (byte)SpineAction.Updated : (byte)SpineAction.Inserted, logMsg, Header);
+                            objEmployeeManager.AddLog(IsImport ? (byte)SoldaFen.BO.UserLog.UserLogMode.Import : objLI.IsUIEdit == 2 ? (byte)SoldaFen.BO.UserLog.UserLogMode.EDIT : (byte)SoldaFen.BO.UserLog.UserLogMode.ADD, logMsg, Header);
                         }
                     }
                 }
@@ -297,7 +297,7 @@ namespace DraroTro.BLL.EmployeeInfo
                     {
                         Employee dt = objEmployeeManager.GetItem(obj.emp_code);
                         logMsg = Header + " all records are deleted for language details while importing : " + dt.emp_name + ", " + dt.emp_t_code;
-                        objEmployeeManager.AddLog((byte)SpineAction.Import, logMsg, Header);
+                        objEmployeeManager.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.Import, logMsg, Header);
                     }
                 }
                 else

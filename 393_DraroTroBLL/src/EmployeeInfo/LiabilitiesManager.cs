@@ -112,13 +112,13 @@ namespace DraroTro.BLL.EmployeeInfo
                         logMsg = Header + " " + (objLiabilitiesDetail.IsDeleted == 1 ? "record deleted" : (SrNo == 0 ? "new record added" : "new record edited")) + " for  Liabilities : " + obj.emp_name + ", " + obj.emp_t_code;
                         if (objLiabilitiesDetail.IsDeleted == 1)
                         {
-                            objEmployeeManager.AddLog((byte)SpineAction.Delete, logMsg, Header);
+                            objEmployeeManager.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.Delete, logMsg, Header);
                         }
                         else
                         {
                             // On import, inserts and updates are both logged as Import, while
                             // deletions are still logged as Delete.
-                            objEmployeeManager.AddLog(IsImport ? (byte)SpineAction.Import : (SrNo == 0 ? (byte)SpineAction.Inserted : (byte)SpineAction.Updated), logMsg, Header);
+                            objEmployeeManager.AddLog(IsImport ? (byte)SoldaFen.BO.UserLog.UserLogMode.Import : (SrNo == 0 ? (byte)SoldaFen.BO.UserLog.UserLogMode.ADD : (byte)SoldaFen.BO.UserLog.UserLogMode.EDIT), logMsg, Header);
                         }
 
                     }
@@ -188,7 +188,7 @@ namespace DraroTro.BLL.EmployeeInfo
                 {
                     Employee dt = objEmployeeManager.GetItem(obj.emp_code);
                     logMsg = Header + " all records are deleted for liabilities details while importing : " + dt.emp_name + ", " + dt.emp_t_code;
-                    objEmployeeManager.AddLog((byte)SpineAction.Import, logMsg, Header);
+                    objEmployeeManager.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.Import, logMsg, Header);
                 }
             }
             else

@@ -265,9 +265,9 @@ namespace DraroTro.BLL.EmployeeInfo
 
                         wLogMessage = pageHeader + " " + (objNomineeInfo.IsDeleted == 1 ? "record deleted" : (isNew == 0 ? "new record added" : "new record edited")) + " for Nominee : " + obj.emp_name + ", " + obj.emp_t_code;
                         if (objNomineeInfo.IsDeleted == 1)
-                            objManager.AddLog((int)Common.ActionType.DELETE, wLogMessage, pageHeader);
+                            objManager.AddLog((int)SoldaFen.BO.UserLog.UserLogMode.DELETE, wLogMessage, pageHeader);
                         else
-                            objManager.AddLog(IsImport ? (byte)Common.ActionType.IMPORT : (isNew == 0 ? (byte)Common.ActionType.INSERT : (byte)Common.ActionType.MODIFY), wLogMessage, pageHeader);
+                            objManager.AddLog(IsImport ? (byte)SoldaFen.BO.UserLog.UserLogMode.IMPORT : (isNew == 0 ? (byte)SoldaFen.BO.UserLog.UserLogMode.ADD : (byte)SoldaFen.BO.UserLog.UserLogMode.EDIT), wLogMessage, pageHeader);
                     }
                 }
                 // An empty string means success; on failure the validation message is preferred
@@ -340,7 +340,7 @@ namespace DraroTro.BLL.EmployeeInfo
                     Employee objOld = objManager.GetItem(obj.emp_code);
                     wLogMessage = pageHeader + " all records are deleted for nominee details while importing : " + objOld.emp_name + ", " + objOld.emp_t_code;
                     // The clear is logged as an IMPORT action, matching its use during import.
-                    objManager.AddLog((int)Common.ActionType.IMPORT, wLogMessage, pageHeader);
+                    objManager.AddLog((int)SoldaFen.BO.UserLog.UserLogMode.IMPORT, wLogMessage, pageHeader);
                 }
                 return ("");
             }

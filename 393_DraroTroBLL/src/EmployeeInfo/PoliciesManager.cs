@@ -145,13 +145,13 @@ namespace DraroTro.BLL.EmployeeInfo
                         popUpDesc = pageHeaderName + " " + ((objPolicies.IsDeleted == 1) ? "record deleted" : (SrNo == 0) ? "new record added" : "new record edited") + " for Policy : " + obj.emp_name + ", " + obj.emp_t_code;
                         if (objPolicies.IsDeleted == 1)
                         {
-                            objEmployeeManager.AddLog((int)SoldaFen.BO.LogType.DataDeleted, popUpDesc, pageHeaderName);
+                            objEmployeeManager.AddLog((int)SoldaFen.BO.UserLog.UserLogMode.DELETE, popUpDesc, pageHeaderName);
                         }
                         else
                         {
                             // Every import save is logged as ImportRecord, whether it added or
                             // edited a record. Deletes are always logged as DataDeleted.
-                            objEmployeeManager.AddLog(this.IsImport ? (byte)SoldaFen.BO.LogType.ImportRecord : SrNo == 0 ? (byte)SoldaFen.BO.LogType.DataAdded : (byte)SoldaFen.BO.LogType.DataEdited, popUpDesc, pageHeaderName);
+                            objEmployeeManager.AddLog(this.IsImport ? (byte)SoldaFen.BO.UserLog.UserLogMode.IMPORT : SrNo == 0 ? (byte)SoldaFen.BO.UserLog.UserLogMode.ADD : (byte)SoldaFen.BO.UserLog.UserLogMode.EDIT, popUpDesc, pageHeaderName);
                         }
                     }
                 }
@@ -226,7 +226,7 @@ namespace DraroTro.BLL.EmployeeInfo
                 {
                     Employee objEmployee1 = objEmployeeManager.GetItem(obj.emp_code);
                     popUpDesc = pageHeaderName + " all records are deleted for policies details while importing : " + objEmployee1.emp_name + ", " + objEmployee1.emp_t_code;
-                    objEmployeeManager.AddLog((int)SoldaFen.BO.LogType.ImportRecord, popUpDesc, pageHeaderName);
+                    objEmployeeManager.AddLog((int)SoldaFen.BO.UserLog.UserLogMode.IMPORT, popUpDesc, pageHeaderName);
 
 				}
                 return "";
@@ -446,7 +446,7 @@ namespace DraroTro.BLL.EmployeeInfo
                         // before the clash check.
                         if (this.IsImport)
                         {
-                            lstPolicies = objPoliciesDB.GetList(objEmployee.GradeId, objPolicies.emp_code, SalaryColumn.AttachAs.Policies_Self);
+                            lstPolicies = objPoliciesDB.GetList(objEmployee.GradeId, objPolicies.emp_code, SalaryColumn.AttachAs.Policies_Self, 0, 0);
                             if (lstPolicies != null && lstPolicies.Count > 0) policy.AddRange(lstPolicies);
                         }
                         // The check runs only when at least one of this employee's policies uses a

@@ -125,11 +125,11 @@ namespace DraroTro.BLL.EmployeeInfo
                                                             + ": " + obj.emp_name + ", " + obj.emp_t_code;
                         if (objSkillInfo.IsDeleted == 1)
                         {
-                            objEmployeeManager.AddLog(SpineDBHelper.LogEntry.DELETE, strDetails, moduleName);
+                            objEmployeeManager.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.DELETE, strDetails, moduleName);
                             
                         }
                         else
-                            objEmployeeManager.AddLog((IsImport)? (byte)(SpineDBHelper.LogEntry.FILEIMPORT) : (!IsRecordExists ? SpineDBHelper.LogEntry.ADD : SpineDBHelper.LogEntry.EDIT), strDetails, moduleName);                        
+                            objEmployeeManager.AddLog((IsImport)? (byte)(SoldaFen.BO.UserLog.UserLogMode.IMPORT) : (!IsRecordExists ? (byte)SoldaFen.BO.UserLog.UserLogMode.ADD : (byte)SoldaFen.BO.UserLog.UserLogMode.EDIT), strDetails, moduleName);                        
                     }
                 }
 
@@ -287,7 +287,7 @@ namespace DraroTro.BLL.EmployeeInfo
                     Employee emp = objEmployeeManager.GetItem(obj.emp_code);
                     strDetails = moduleName + " all records are deleted for skills details while importing "
                                                       + ": " + emp.emp_name + ", " + emp.emp_t_code;
-                    objEmployeeManager.AddLog(SpineDBHelper.LogEntry.FILEIMPORT, strDetails, moduleName);
+                    objEmployeeManager.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.IMPORT, strDetails, moduleName);
                 }
                 return "";
             }

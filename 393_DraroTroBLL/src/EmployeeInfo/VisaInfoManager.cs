@@ -349,13 +349,13 @@ namespace DraroTro.BLL.EmployeeInfo
 
                         if (visaInfo.IsDeleted == 1)
                         {
-                            objEmpMgr.AddLog((byte)SoldaFen.BO.SpineAudit.AuditType.Delete, pageInfo, pageHeader);
+                            objEmpMgr.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.Delete, pageInfo, pageHeader);
                         }
                         else
                         {
                             // On import, every add or edit is logged as Import, whatever
                             // IsRecordExists says.
-                            objEmpMgr.AddLog(IsImport ? (byte)SoldaFen.BO.SpineAudit.AuditType.Import : (!IsRecordExists ? (byte)SoldaFen.BO.SpineAudit.AuditType.Add : (byte)SoldaFen.BO.SpineAudit.AuditType.Edit), pageInfo, pageHeader);
+                            objEmpMgr.AddLog(IsImport ? (byte)SoldaFen.BO.UserLog.UserLogMode.Import : (!IsRecordExists ? (byte)SoldaFen.BO.UserLog.UserLogMode.Add : (byte)SoldaFen.BO.UserLog.UserLogMode.Edit), pageInfo, pageHeader);
                         }
                     }
                 }
@@ -501,7 +501,7 @@ namespace DraroTro.BLL.EmployeeInfo
 
                     pageInfo = $"{pageHeader} all records are deleted for visa details while importing : {objEmployee.emp_name}, {objEmployee.emp_t_code}";
 
-                    objEmpMgr.AddLog((byte)SoldaFen.BO.SpineAudit.AuditType.Import, pageInfo, pageHeader);
+                    objEmpMgr.AddLog((byte)SoldaFen.BO.UserLog.UserLogMode.Import, pageInfo, pageHeader);
                 }
 
                 return "";

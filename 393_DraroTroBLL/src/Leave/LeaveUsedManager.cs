@@ -21,13 +21,13 @@ namespace DraroTro.BLL.Leave
         private string mCompanyCode = string.Empty;
         private LeaveUsedDB objLeaveUsedDB = null;
         /// <summary>
-        /// The company code goes through GlobalFunctions.BelnoLin with the hashed key before the
+        /// The company code goes through GlobalFunctions.SpineDecrypt with the hashed key before the
         /// data layer receives it. One LeaveUsedDB is built per manager and reused by both lookups.
         /// </summary>
         public LeaveUsedManager(DalriTra objDalriTra)
         {
             this.objDalriTra = objDalriTra;
-            mCompanyCode = GlobalFunctions.BelnoLin(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = GlobalFunctions.SpineDecrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objLeaveUsedDB = new LeaveUsedDB(mCompanyCode, objDalriTra);
 
         }

@@ -100,7 +100,7 @@ namespace DraroTro.BLL.Loan
                 }
 
                 DraroTro.DAL.Loan.LoanProcessDB objLoanProcessDB = new DraroTro.DAL.Loan.LoanProcessDB(mCompanyCode, objDalriTra);
-                List<LoanTransaction> lstLoanTransAll = objLoanProcessDB.GetLoanBasketList(null, mnth_year);
+                List<LoanTransaction> lstLoanTransAll = objLoanProcessDB.GetLoanBasketList(null, mnth_year, -1);
                 // Only AdHoc basket entries are kept. Locking and the lock log below work from
                 // this filtered list.
                 List<LoanTransaction> lstLoanTrans = lstLoanTransAll?.Where(a => a.EntryType == DraroTro.BO.StrEnum.StringValueAttribute.GetStringValue(DraroTro.BO.Loan.EntryType.AdHoc))?.ToList();

@@ -60,7 +60,7 @@ namespace DraroTro.BLL.Loan
             try
             {
                 string CLFieldName = string.Empty;
-                int unLockBasket = objLoanProcessDB.UnLockLoanBasket(lstUnLockLoanBasket, mnth_year, objDalriTra.UserId, out CLFieldName);
+                int unLockBasket = objLoanProcessDB.UnLockLoanBasket(lstUnLockLoanBasket, mnth_year, objDalriTra.UserId, ref CLFieldName);
                 if (unLockBasket < 0) { return "Failed to Unlock"; }
                 else { return CLFieldName; }
             }

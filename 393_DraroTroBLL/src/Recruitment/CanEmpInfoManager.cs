@@ -155,7 +155,7 @@ namespace DraroTro.BLL.Recruitment
                 {
                     // Codes are sent as one single-quoted list to look up which of them already
                     // exist in empinfo.
-                    var empList = this.GetTableRecord("empinfo", "emp_t_code", CsharpHelper.ConvertToSingleQuoteString(names));
+                    var empList = this.GetTableRecord("empinfo", "emp_t_code", SpineCommonLib.CsharpHelper.ConvertToSingleQuoteString(names));
                     if(empList != null && empList.Count > 0)
                     {
                         foreach (var emp in candidateEmpInfoList)
@@ -196,7 +196,7 @@ namespace DraroTro.BLL.Recruitment
                 UserSetupManager objUserSetupManager = new UserSetupManager(objDalriTra);
 
                 var candidateIdList = candidateEmpList.Select(a => a.CandidateID).ToList();
-                var candidateIds = CsharpHelper.ConvertToCommaSeperatedString(candidateIdList);
+                var candidateIds = SpineCommonLib.CsharpHelper.ConvertToCommaSeperatedString(candidateIdList);
 
                 // Candidates are read again from storage by id, so the fields saved are those
                 // stored, not those in the list passed in.

@@ -248,12 +248,12 @@ namespace DraroTro.BLL.Reim
                         foreach (StandardReimbursement objStdReim in objStdReimList)
                         {
                             int fromYear = forYear, toYear = 0;
-                            DateTime forYearStartDate, forYearEndDate;
+                            DateTime forYearStartDate, forYearEndDate = DateTime.MinValue;
                             // Both calls resolve the same period for the setting's year pattern;
                             // the first yields dates for employee and claim lookups, the second
                             // the year1/year2 pair stored on master records.
-                            forYearStartDate = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, out forYearEndDate);
-                            fromYear = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, out toYear);
+                            forYearStartDate = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, ref forYearEndDate);
+                            fromYear = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, ref toYear);
 
                             // The salary column must match both column code and grade; with no
                             // match no source table is loaded, the row stays null, and for
@@ -576,9 +576,9 @@ namespace DraroTro.BLL.Reim
                         foreach (StandardReimbursement objStdReim in objStdReimList)
                         {
                             int fromYear = forYear, toYear = 0;
-                            DateTime forYearStartDate, forYearEndDate;
-                            forYearStartDate = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, out forYearEndDate);
-                            fromYear = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, out toYear);
+                            DateTime forYearStartDate, forYearEndDate = DateTime.MinValue;
+                            forYearStartDate = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, ref forYearEndDate);
+                            fromYear = SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)objStdReim.cal, forYear, ref toYear);
 
                             #region Get Employee Reimbursement Master
                             List<ReimbursementMaster> objReimMasterList = this.GetList(objStdReim.objGrade.GradeId, fromYear, toYear, string.Empty);

@@ -324,7 +324,7 @@ namespace DraroTro.BLL.Reim
                                             // calcCTCAmount fills baseAmount, which
                                             // calcYearAmount_New then uses. Reversing the two
                                             // calls would pass a base of 0.
-                                            reimMaster.CTCAmt = calcCTCAmount(drYrIncData, objStdReim, reimMaster.YearAmt, ref baseAmount, chkCTCRoundOff);
+                                            reimMaster.CTCAmt = calcCTCAmount(drYrIncData, objStdReim, reimMaster.YearAmt, out baseAmount, chkCTCRoundOff);
                                         }
 
                                         if (!isProcess)

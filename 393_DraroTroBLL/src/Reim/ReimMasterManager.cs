@@ -10,6 +10,7 @@ namespace DraroTro.BLL.Reim
     using DraroTro.DAL.Reim;
     using SylaTec;
     using QuameTia = SpineCommonLib.SpineStdFunctions;
+    using CsharpHelper = SpineCommonLib.CsharpHelper;
     using SoldaFen.BO;
     using SoldaFen.DAL;
     using SoldaFen.BLL;

@@ -44,7 +44,7 @@ namespace DraroTro.BLL.WorkFlow
             this.objDalriTra = objDalriTra;
             // The company code comes in encrypted on the identity and is decrypted once here; the
             // data layer and the log writer both use the plain value.
-            mCompanyCode = SpineCommonLib.GlobalFunctions.GlobalFunctions.SpineDecrypt(SpineCommonLib.GlobalFunctions.GlobalFunctions.getHashKey(SpineCommonLib.GlobalFunctions.GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
+            mCompanyCode = SpineCommonLib.GlobalFunctions.SpineDecrypt(SpineCommonLib.GlobalFunctions.getHashKey(SpineCommonLib.GlobalFunctions._DOTNETCOSNT), objDalriTra.CompanyCode);
             objWF_RuleMasterDB = new DraroTro.DAL.WorkFlow.WF_RuleMasterDB(mCompanyCode);
         }
         #endregion Constructor
@@ -87,7 +87,7 @@ namespace DraroTro.BLL.WorkFlow
                             if (myType != null)
                             {
                                 object value = obj.GetType().GetProperty(p.FieldName).GetValue(obj);
-                                bolRet = Validate.UserDefinedMandatory(p.FieldCaption, myType, value, ref ErrorMsg);
+                                bolRet = SpineCommonLib.Validate.UserDefinedMandatory(p.FieldCaption, myType, value, ref ErrorMsg);
                                 // Checking stops at the first failed mandatory field, so ErrorMsg
                                 // carries only that one field's message.
                                 if (!bolRet) { break; }
@@ -100,7 +100,7 @@ namespace DraroTro.BLL.WorkFlow
             catch (Exception ex)
             {
                 Type t = Type.GetType(MYNAMESPACE);
-                SpineCommonLib.SpineException.SpineException.ExceptionLog("Validation failed for WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineException.SpineExceptionType._ManageException);
+                SpineCommonLib.SpineException.ExceptionLog("Validation failed for WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineExceptionType._ManageException);
                 ErrorMsg = " failed to validate!";
                 return false;
             }
@@ -142,7 +142,7 @@ namespace DraroTro.BLL.WorkFlow
             catch (Exception ex)
             {
                 Type t = Type.GetType(MYNAMESPACE);
-                SpineCommonLib.SpineException.SpineException.ExceptionLog("Cannot save WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineException.SpineExceptionType._ManageException);
+                SpineCommonLib.SpineException.ExceptionLog("Cannot save WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineExceptionType._ManageException);
                 return SpineCommonLib.Properties.Resources.SaveError;
             }
         }
@@ -166,7 +166,7 @@ namespace DraroTro.BLL.WorkFlow
             catch (Exception ex)
             {
                 Type t = Type.GetType(MYNAMESPACE);
-                SpineCommonLib.SpineException.SpineException.ExceptionLog("Cannot fetch WF_RuleMaster master details.", ex, t, SpineCommonLib.SpineException.SpineException.SpineExceptionType._ManageGetList);
+                SpineCommonLib.SpineException.ExceptionLog("Cannot fetch WF_RuleMaster master details.", ex, t, SpineCommonLib.SpineException.SpineExceptionType._ManageGetList);
                 // A null return means the fetch failed and was logged; callers must tell this
                 // apart from a missing record themselves.
                 return null;
@@ -183,7 +183,7 @@ namespace DraroTro.BLL.WorkFlow
             catch (Exception ex)
             {
                 Type t = Type.GetType(MYNAMESPACE);
-                SpineCommonLib.SpineException.SpineException.ExceptionLog("Cannot fetch record of WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineException.SpineExceptionType._ManageGetList);
+                SpineCommonLib.SpineException.ExceptionLog("Cannot fetch record of WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineExceptionType._ManageGetList);
                 // A null return means the load failed; it is not an empty list.
                 return null;
             }
@@ -206,7 +206,7 @@ namespace DraroTro.BLL.WorkFlow
             catch (Exception ex)
             {
                 Type t = Type.GetType(MYNAMESPACE);
-                SpineCommonLib.SpineException.SpineException.ExceptionLog("Cannot delete WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineException.SpineExceptionType._ManageException);
+                SpineCommonLib.SpineException.ExceptionLog("Cannot delete WF_RuleMaster master.", ex, t, SpineCommonLib.SpineException.SpineExceptionType._ManageException);
                 return SpineCommonLib.Properties.Resources.DeleteError;
             }
         }

@@ -680,7 +680,7 @@ namespace AlreRex.Areas.Home.Controllers
         {
             string domainName = System.AppDomain.CurrentDomain.FriendlyName;
             domainName = domainName.Substring(domainName.LastIndexOf('/') + 1);
-            domainName = domainName.Substring(0, domainName.IndexOf('-')) + "@";
+            domainName = domainName.Split('-')[0] + "@";
             if (domainName == "ROOT@" || domainName == null)
             {
                 domainName = System.AppDomain.CurrentDomain.BaseDirectory;
