@@ -364,7 +364,7 @@ namespace DraroTro.BLL.Leave
 
                 }
                 //L2
-                else if (Validate.InputDecimal(obj.lm_L2_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
+                else if (Validate.InputDecimal(obj.L2_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
                 {
                     blnRetVal = false;
                     ErrorMsg = "L2 Eligible " + ErrorMsg;
@@ -402,7 +402,7 @@ namespace DraroTro.BLL.Leave
 
                 }
                 //L3
-                else if (Validate.InputDecimal(obj.lm_L3_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
+                else if (Validate.InputDecimal(obj.L3_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
                 {
                     blnRetVal = false;
                     ErrorMsg = "L3 Eligible " + ErrorMsg;
@@ -441,7 +441,7 @@ namespace DraroTro.BLL.Leave
                 }
 
                 //L4
-                else if (Validate.InputDecimal(obj.lm_L4_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
+                else if (Validate.InputDecimal(obj.L4_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
                 {
                     blnRetVal = false;
                     ErrorMsg = "L4 Eligible " + ErrorMsg;
@@ -479,7 +479,7 @@ namespace DraroTro.BLL.Leave
 
                 }
                 //L5
-                else if (Validate.InputDecimal(obj.lm_L5_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
+                else if (Validate.InputDecimal(obj.L5_leave, ref ErrorMsg, false, true, -9999999999, 9999999999) == false)
                 {
                     blnRetVal = false;
                     ErrorMsg = "L5 Eligible " + ErrorMsg;
@@ -575,22 +575,22 @@ namespace DraroTro.BLL.Leave
                     obj.L1_MINUTIL = SpineStdFunctions.RoundOff(obj.L1_MINUTIL, decr);
                     obj.lm_L1_leave = SpineStdFunctions.RoundOff(obj.lm_L1_leave, decr);
                     obj.y_L1_leave = SpineStdFunctions.RoundOff(obj.y_L1_leave, decr);
-                    obj.lm_L2_leave = SpineStdFunctions.RoundOff(obj.lm_L2_leave, decr);
+                    obj.L2_leave = SpineStdFunctions.RoundOff(obj.L2_leave, decr);
                     obj.l_L2_leave = SpineStdFunctions.RoundOff(obj.l_L2_leave, decr);
                     obj.L2_MINUTIL = SpineStdFunctions.RoundOff(obj.L2_MINUTIL, decr);
                     obj.lm_L2_leave = SpineStdFunctions.RoundOff(obj.lm_L2_leave, decr);
                     obj.y_L2_leave = SpineStdFunctions.RoundOff(obj.y_L2_leave, decr);
-                    obj.lm_L3_leave = SpineStdFunctions.RoundOff(obj.lm_L3_leave, decr);
+                    obj.L3_leave = SpineStdFunctions.RoundOff(obj.L3_leave, decr);
                     obj.l_L3_leave = SpineStdFunctions.RoundOff(obj.l_L3_leave, decr);
                     obj.L3_MINUTIL = SpineStdFunctions.RoundOff(obj.L3_MINUTIL, decr);
                     obj.lm_L3_leave = SpineStdFunctions.RoundOff(obj.lm_L3_leave, decr);
                     obj.y_L3_leave = SpineStdFunctions.RoundOff(obj.y_L3_leave, decr);
-                    obj.lm_L4_leave = SpineStdFunctions.RoundOff(obj.lm_L4_leave, decr);
+                    obj.L4_leave = SpineStdFunctions.RoundOff(obj.L4_leave, decr);
                     obj.l_L4_leave = SpineStdFunctions.RoundOff(obj.l_L4_leave, decr);
                     obj.L4_MINUTIL = SpineStdFunctions.RoundOff(obj.L4_MINUTIL, decr);
                     obj.lm_L4_leave = SpineStdFunctions.RoundOff(obj.lm_L4_leave, decr);
                     obj.y_L4_leave = SpineStdFunctions.RoundOff(obj.y_L4_leave, decr);
-                    obj.lm_L5_leave = SpineStdFunctions.RoundOff(obj.lm_L5_leave, decr);
+                    obj.L5_leave = SpineStdFunctions.RoundOff(obj.L5_leave, decr);
                     obj.l_L5_leave = SpineStdFunctions.RoundOff(obj.l_L5_leave, decr);
                     obj.L5_MINUTIL = SpineStdFunctions.RoundOff(obj.L5_MINUTIL, decr);
                     obj.lm_L5_leave = SpineStdFunctions.RoundOff(obj.lm_L5_leave, decr);
