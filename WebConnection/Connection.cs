@@ -9,9 +9,9 @@ namespace WebConnection
         /// </summary>
         public enum Databases
         {
-            MSSQL_Database = SpineGlobal.DatabaseType.SqlServer,
-            LocalMSSQL_Database = SpineGlobal.DatabaseType.MS_EXPRESS,
-            Oracle_Database = SpineGlobal.DatabaseType.Oracle
+            MSSQL_Database = (int)SpineGlobal.DatabaseType.SqlServer,
+            LocalMSSQL_Database = (int)SpineGlobal.DatabaseType.MS_EXPRESS,
+            Oracle_Database = (int)SpineGlobal.DatabaseType.Oracle
         }
     }
 }

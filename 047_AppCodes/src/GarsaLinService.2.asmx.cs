@@ -5,46 +5,29 @@ using System.Web;
 using System.Web.Services;
 using System.Data;
 using System.Data.SqlClient;
-using orGraph;
-using HRCommon;
-using HR_Common;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web.Security;
 using System.Data.Sql;
 using System.Drawing;
-using HRCommonLib;
-using HRCommonLogic;
 using HRUserSetup;
-using HRPayMaster;
-using HRAtten;
-using HRTranPlan;
 using HRLeave;
 using System.Net.Mail;
 using System.Net.Mime;
-using WFPendencyTracking;
-using HRPers;
-using System.Buffers.Text;
 using System.Net.Http;
 using Newtonsoft.Json;
-using SpineEssData.Models;
 using SpineEssData;
 using Newtonsoft.Json.Linq;
 /// <summary>
 /// ScriptService lets ASP.NET AJAX call these methods from script, and the returned objects are
 /// sent as JSON.
 /// </summary>
-[WebService(Namespace = "http://tempuri.org/")]
-[WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-[System.Web.Script.Services.ScriptService]
-public class GarsaLinService : System.Web.Services.WebService
+public partial class GarsaLinService : System.Web.Services.WebService
 {
     /// <summary>
     /// Both fields are reassigned at the start of HomePageInit, so no content carries over from an
     /// earlier call on the same instance.
     /// </summary>
-    HRUserSetup.WebSetUp objWebsetup;
-    private StringBuilder sb1;
     /// <summary>
     /// EnableSession makes the caller's session state available while the setup is loaded.
     /// </summary>

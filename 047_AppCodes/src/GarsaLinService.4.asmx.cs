@@ -10,7 +10,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data;
 using SpineCommon;
-using SpineUserSetup;
 using SpineWorkFlow;
 using HRUserSetup;
 using DraroTro;

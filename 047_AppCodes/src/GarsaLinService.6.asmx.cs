@@ -8,7 +8,6 @@ using System.Web;
 using System.Web.Services;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using DataAccessLayer;
 using System.Web.Security;
 using Microsoft.VisualBasic;
 

@@ -315,7 +315,7 @@ public partial class GarsaLinService : System.Web.Services.WebService
                                     if (Veri_dt.Rows[InCnt]["JD_Id"] != null)
                                     {
                                         sb.Append("<div>");
-                                        string PKValue = SpineCommon.General.EncodeData(Veri_dt.Rows[InCnt]["JD_Id"].ToString());
+                                        string PKValue = General.EncodeData(Veri_dt.Rows[InCnt]["JD_Id"].ToString());
                                         string onclickattr = "OpenJDDetails('" + PKValue + "')";
                                         sb.Append("<a id='lnkViewJD' title='View Job detail description'  ");
                                         sb.Append("onclick=" + onclickattr);
@@ -370,7 +370,7 @@ public partial class GarsaLinService : System.Web.Services.WebService
                                     sb.Append(Convert.ToString(Veri_dt.Rows[InCnt]["NoPost"]));
                                     sb.Append("</span> ");
                                     sb.Append("<span class='vacExpSpn'><i class='fa fa-clock-o'></i> Posted ");
-                                    TotDays = Convert.ToInt32((Convert.ToDateTime(DateTime.Now.ToShortDateString()) - Convert.ToDateTime(SpineCommon.GlobalFunctions.FormatDate(Convert.ToDateTime(Veri_dt.Rows[InCnt]["DatePosted"]), (SpineCommon.enumToDateFormat)6))).TotalDays);
+                                    TotDays = Convert.ToInt32((Convert.ToDateTime(DateTime.Now.ToShortDateString()) - Convert.ToDateTime(SpineCommon.GlobalFunctions.FormatDate(Convert.ToDateTime(Veri_dt.Rows[InCnt]["DatePosted"]), (GlobalFunctions.FormaDateOption)6))).TotalDays);
                                     if (TotDays == 0)
                                     {
                                         sb.Append("Today");
@@ -548,13 +548,13 @@ public partial class GarsaLinService : System.Web.Services.WebService
                     sb1.Append("<div class='bday-Img-Div'>");
                     sb1.Append("<img alt='' class='NewJoinImg' src='");
                     bdayphoto = Convert.ToString(Common_dt.Rows[Common_InCnt]["photo"]);
-                    if (SpineCommon.General.CheckFileExists(SpineCommon.General.GetUserDataPath(strFolderpath, bdayphoto)))
+                    if (General.CheckFileExists(General.GetUserDataPath(strFolderpath, bdayphoto)))
                     {
-                        sb1.Append(SpineCommon.General.GetImagePath(strFolderpath, bdayphoto, ""));
+                        sb1.Append(General.GetImagePath(strFolderpath, bdayphoto, ""));
                     }
                     else
                     {
-                        sb1.Append(SpineCommon.General.GetImagePath(strFolderpath, "EmpPhoto.jpg", ""));
+                        sb1.Append(General.GetImagePath(strFolderpath, "EmpPhoto.jpg", ""));
                     }
 
 

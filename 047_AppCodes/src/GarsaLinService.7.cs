@@ -11,7 +11,6 @@ using HRUserSetup;
 using System.Data.SqlClient;
 using System.Web.Services;
 using Newtonsoft.Json;
-using Service;
 using SpineCommon;
 using System.Text;
 using Microsoft.VisualBasic;

@@ -708,17 +708,17 @@ namespace BridaFen
                                     }
                                     switch (WebConnection.SpineGlobal.GDatabaseType)
                                     {
-                                        case SpineDBCommon.ServerType.MSSQL:
+                                        case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
                                             sb.Append(" ','+webusergroupids+',' LIKE '%,");
                                             sb.Append(lstEmailConfigGrp[lstCounter]);
                                             sb.Append(",%' ");
                                             break;
-                                        case SpineDBCommon.ServerType.MYSQL:
+                                        case (int)WebConnection.SpineGlobal.DatabaseType.MYSQL:
                                             sb.Append(" concat(',' , webusergroupids , ',' ) LIKE '%,");
                                             sb.Append(lstEmailConfigGrp[lstCounter]);
                                             sb.Append(",%' ");
                                             break;
-                                        case SpineDBCommon.ServerType.ORACLE:
+                                        case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                                             sb.Append(" ','||webusergroupids||',' LIKE '%,");
                                             sb.Append(lstEmailConfigGrp[lstCounter]);
                                             sb.Append(",%' ");

@@ -866,9 +866,9 @@ namespace BridaFen
                 }
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)SpineGlobal.DBType.MSAccess:
-                    case (int)SpineGlobal.DBType.MSSql:
-                    case (int)SpineGlobal.DBType.PostGre:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.PostGre:
                         {
                             sb.Append(" INNER JOIN atten ON leave_mast.emp_code = atten.emp_code ");
                             sb.Append(" Where leave_mast.year1 >=? And leave_mast.year2 <=?");
@@ -876,7 +876,7 @@ namespace BridaFen
                             sb.Append(" and atten.emp_code=? order by atten.mnth_year ");
                             break;
                         }
-                    case (int)SpineGlobal.DBType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         {
                             sb.Append(" ,atten where leave_mast.emp_code = atten.emp_code ");
                             sb.Append(" and leave_mast.year1 >=? And leave_mast.year2 <=?");
@@ -1625,10 +1625,10 @@ namespace BridaFen
             {
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)SpineGlobal.DBType.MSSql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
                         sb.Append(" ,case when len(mnth) <=1 then Concat(year,CONCAT(0,mnth)) else concat(year,mnth) end as 'mnthyear'  ");
                         break;
-                    case (int)SpineGlobal.DBType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                        sb.Append(" ,decode(length(mnth),'1',concat(year,concat(0,mnth)),concat(year,mnth)) as mnthyear  ");
                         break;
                 }

@@ -15,8 +15,6 @@ using WebConnection;
 using SpineDBCommon;
 using SpineCommon;
 using SpineDBCommon.Factory;
-using SpineEssData.Interface;
-using SpineEssData.Factory;
 using HRUserSetup;
 
 namespace BridaFen

@@ -6,12 +6,8 @@ using SpineDBCommon;
 
 namespace BridaFen
 {
-    public class HomePageComp
+    public partial class HomePageComp
     {
-        int mEmpCode;
-        DataTable dt;
-        public string DesigId { get; set; }
-        SpineDBCommon.Interface.IDatabase objDB;
 
         public string GetHolidayImage(int mEmpCode, DateTime mdt)
         {
@@ -105,7 +101,7 @@ namespace BridaFen
                 mfilter += SpineCommon.GlobalFunctions.SetEmpCheckerFilter("empinfo");
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSAccess:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         objstr.Append(" Select empinfo.emp_code,emp_t_code,emp_name,do_birth as RemDate,'B' as mType, ");
                         objstr.Append(" iif( ");
                         objstr.Append(" len(cstr(day(do_birth)))=1, ");
@@ -126,7 +122,7 @@ namespace BridaFen
                         objstr.Append(" and empinfo.EmpStatus='A' ");
                         objstr.Append(mfilter);
                         break;
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSSqlServer:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSSqlServer:
                         objstr.Append(" Select empinfo.emp_code,emp_t_code,emp_name,do_birth as RemDate,'B' as mType, ");
                         objstr.Append(" CONVERT(INT, CONVERT(VARCHAR(2), do_birth, 101) + CONVERT(VARCHAR(2), do_birth, 103)) ");
                         objstr.Append(" as  mday, ");
@@ -155,7 +151,7 @@ namespace BridaFen
                         objstr.Append(" and empinfo.EmpStatus='A' ");
                         objstr.Append(mfilter);
                         break;
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MySql:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MySql:
                         objstr.Append(" Select empinfo.emp_code,emp_t_code,emp_name,do_birth as RemDate,'B' as mType, ");
                         objstr.Append(" CAST(CONCAT(date_format(do_birth, '%m'), date_format(do_birth, '%d')) as UNSIGNED) as  mday, ");
                         objstr.Append(" empinfo.photo, DesigMaster.DesigName, empinfo.dept ");
@@ -179,7 +175,7 @@ namespace BridaFen
                         objstr.Append(" and empinfo.EmpStatus='A' ");
                         objstr.Append(mfilter);
                         break;
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.Oracle:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         objstr.Append(" Select empinfo.emp_code,emp_t_code,emp_name,do_birth as RemDate,'B' as mType, ");
                         objstr.Append(" to_number(to_char(to_char(do_birth,'mm'))||to_char(to_char(do_birth,'dd'))) as mday, ");
                         objstr.Append(" empinfo.photo, DesigMaster.DesigName, empinfo.dept ");
@@ -237,7 +233,7 @@ namespace BridaFen
                 DataSet ds = new DataSet();
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSAccess:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         objstr.Append(" Select empinfo.emp_code,emp_t_code,emp_name,do_birth as RemDate,'B' as mType, ");
                         objstr.Append(" iif( ");
                         objstr.Append(" len(cstr(day(do_birth)))=1, ");
@@ -253,8 +249,8 @@ namespace BridaFen
                         objstr.Append(" from empinfo, PersonalDetail ");
                         objstr.Append(" where empinfo.emp_code = PersonalDetail.emp_code and AnvDt is not null and do_left>=?   ");
                         break;
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSSqlServer:
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MySql:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSSqlServer:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MySql:
                         objstr.Append(" Select empinfo.emp_code,emp_t_code,emp_name,do_birth as RemDate,'B' as mType, ");
                         objstr.Append(" case len(cast( datepart(day,convert(datetime,do_birth,103)) as nvarchar)) when ");
                         objstr.Append(" 1 then ");
@@ -280,7 +276,7 @@ namespace BridaFen
                         objstr.Append(" from empinfo , PersonalDetail ");
                         objstr.Append(" where empinfo.emp_code = PersonalDetail.emp_code and AnvDt is not null and do_left>=?   ");
                         break;
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.Oracle:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         objstr.Append(" Select empinfo.emp_code,emp_t_code,emp_name,do_birth as RemDate,'B' as mType, ");
                         objstr.Append(" to_char(to_char(do_birth,'mm'))||to_char(to_char(do_birth,'dd')) as mday from empinfo where do_left>=?   ");
                         objstr.Append(" Union All ");

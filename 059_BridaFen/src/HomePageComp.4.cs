@@ -47,9 +47,9 @@ namespace BridaFen
                 // all keep CmdNOLOCK empty.
                 switch (iDbServer)
                 {
-                    case (int)WebConnection.GlobalData.ServerType.Firebird:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Firebird:
                         break;
-                    case (int)WebConnection.GlobalData.ServerType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
                         CmdNOLOCK = " WITH (NOLOCK) ";
                         break;
                 }
@@ -59,7 +59,7 @@ namespace BridaFen
 
                 // GetDataFilter loads the LeaveMnthYear and ReimMnthYear values read below, so it
                 // has to run before any block is built.
-                UserAccess.SpineEssAccess.ESSDataFilter.GetDataFilter(mProvider);
+                ESSDataFilter.GetDataFilter(mProvider);
 
                 // Starting from an empty parameter list means the first parameter bound is the
                 // first one added below.
@@ -91,7 +91,7 @@ namespace BridaFen
                     strBuilder.Append(" And LeaveTRans.LeaveType = '---' and Workflow_log.action_id = 0 ");
                     // 0 means no leave month filter. Otherwise the FromDate ? comes before the
                     // employee-code ?, matching the order in which the two parameters are added.
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
                         // LeaveMnthYear is read as a yyyyMM number: characters 4-5 give the month
@@ -100,8 +100,8 @@ namespace BridaFen
                         // and the method then returns null through the catch below.
                         // Convert.ToDateTime reads the text with the current culture, so that
                         // culture has to accept month-first order.
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateApr", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
 
@@ -129,11 +129,11 @@ namespace BridaFen
                     strBuilder.Append("  And LeaveTrans.LeaveType='---' ");
                     strBuilder.Append("  And WorkFlow_Log.Action_ID=0 ");
                     strBuilder.Append("  and WorkFlow_Log.WorkModule_ID = 1 and WorkModule_Mast.WorkModule_id=WorkFlow_Log.WorkModule_ID");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateEmp", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND WorkFlow_Log.emp_code = ? ");
@@ -171,7 +171,7 @@ namespace BridaFen
                     // OD rows are told apart from CO+ rows by appType. The filter compares with an
                     // empty string on every database but PgSQL, and tests for NULL on PgSQL. The
                     // two forms are not interchangeable, since NULL = '' is never true.
-                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.GlobalData.ServerType.PgSQL) //PostGre
+                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.PgSQL) //PostGre
                     {
                         strBuilder.Append(" And LeaveTrans.appType='' ");
                     }
@@ -179,11 +179,11 @@ namespace BridaFen
                     {
                         strBuilder.Append(" And LeaveTrans.appType is null ");
                     }
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateOD", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND LeaveTrans.RefTransNo Is Null ");
@@ -205,7 +205,7 @@ namespace BridaFen
                     strBuilder.Append(CmdNOLOCK);
                     strBuilder.Append(" WHERE LeaveTrans.Transno = WorkFlow_Log.App_ID ");
                     strBuilder.Append(" And LeaveTrans.LeaveType='O'  ");
-                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.GlobalData.ServerType.PgSQL)  //PostGre
+                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.PgSQL)  //PostGre
                     {
                         strBuilder.Append(" and LeaveTrans.appType='' ");
                     }
@@ -215,11 +215,11 @@ namespace BridaFen
                     }
                     strBuilder.Append(" And WorkFlow_Log.Action_ID=0 ");
                     strBuilder.Append(" and WorkFlow_Log.WorkModule_ID=1 and WorkModule_Mast.WorkModule_id=WorkFlow_Log.WorkModule_ID");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateOD", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
 
@@ -247,11 +247,11 @@ namespace BridaFen
                     strBuilder.Append(" And WorkFlow_Log.WorkModule_ID = 1 ");
                     strBuilder.Append(" And LeaveTrans.LeaveType = 'O' and LeaveTrans.appType = 'CO+' ");
                     strBuilder.Append(" And WorkFlow_Log.Action_ID=0 ");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateCOPlus", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND LeaveTrans.RefTransNo Is Null ");
@@ -275,11 +275,11 @@ namespace BridaFen
                     strBuilder.Append(" And LeaveTrans.LeaveType='O' and appType='CO+' ");
                     strBuilder.Append(" And WorkFlow_Log.Action_ID=0 ");
                     strBuilder.Append(" and WorkFlow_Log.WorkModule_ID=1 and WorkModule_Mast.WorkModule_id=WorkFlow_Log.WorkModule_ID");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateCOPlus", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
 
@@ -306,11 +306,11 @@ namespace BridaFen
                     strBuilder.Append(" And WorkFlow_Log.WorkModule_ID = WorkFlow_Rule.WorkModule_ID ");
                     strBuilder.Append(" And WorkFlow_Log.WorkModule_ID = 1 ");
                     strBuilder.Append(" And LeaveTRans.LeaveType = '---' and Workflow_log.action_id = 0 ");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateLeaveCan", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
 
@@ -337,11 +337,11 @@ namespace BridaFen
                     strBuilder.Append("  And LeaveTrans.LeaveType='---' ");
                     strBuilder.Append("  And WorkFlow_Log.Action_ID=0 ");
                     strBuilder.Append("  and WorkFlow_Log.WorkModule_ID = 1 and WorkModule_Mast.WorkModule_id=WorkFlow_Log.WorkModule_ID");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateLeaveCan", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND WorkFlow_Log.emp_code = ? ");
@@ -367,7 +367,7 @@ namespace BridaFen
                     strBuilder.Append(" And WorkFlow_Log.WorkModule_ID = WorkFlow_Rule.WorkModule_ID ");
                     strBuilder.Append(" And WorkFlow_Log.WorkModule_ID = 1 And WorkFlow_Log.Action_ID = 0 ");
                     strBuilder.Append(" And LeaveTrans.LeaveType = 'O' ");
-                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.GlobalData.ServerType.PgSQL)  //PostGre
+                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.PgSQL)  //PostGre
                     {
                         strBuilder.Append(" And LeaveTrans.appType='' ");
                     }
@@ -375,11 +375,11 @@ namespace BridaFen
                     {
                         strBuilder.Append(" And LeaveTrans.appType is null ");
                     }
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateODCan", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND LeaveTrans.RefTransNo Is NOT Null ");
@@ -401,7 +401,7 @@ namespace BridaFen
                     strBuilder.Append(CmdNOLOCK);
                     strBuilder.Append(" WHERE LeaveTrans.Transno = WorkFlow_Log.App_ID ");
                     strBuilder.Append(" And LeaveTrans.LeaveType='O'  ");
-                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.GlobalData.ServerType.PgSQL)  //PostGre
+                    if (WebConnection.SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.PgSQL)  //PostGre
                     {
                         strBuilder.Append(" and LeaveTrans.appType='' ");
                     }
@@ -411,11 +411,11 @@ namespace BridaFen
                     }
                     strBuilder.Append(" And WorkFlow_Log.Action_ID=0 ");
                     strBuilder.Append(" and WorkFlow_Log.WorkModule_ID=1 and WorkModule_Mast.WorkModule_id=WorkFlow_Log.WorkModule_ID");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateODCan", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND LeaveTrans.RefTransNo Is NOT Null ");
@@ -442,11 +442,11 @@ namespace BridaFen
                     strBuilder.Append(" And WorkFlow_Log.WorkModule_ID = 1 ");
                     strBuilder.Append(" And LeaveTrans.LeaveType = 'O' and LeaveTrans.appType = 'CO+' ");
                     strBuilder.Append(" And WorkFlow_Log.Action_ID=0 ");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateCOCan", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND LeaveTrans.RefTransNo Is NOT Null ");
@@ -470,11 +470,11 @@ namespace BridaFen
                     strBuilder.Append(" And LeaveTrans.LeaveType='O' and appType='CO+' ");
                     strBuilder.Append(" And WorkFlow_Log.Action_ID=0 ");
                     strBuilder.Append(" and WorkFlow_Log.WorkModule_ID=1 and WorkModule_Mast.WorkModule_id=WorkFlow_Log.WorkModule_ID");
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear != 0)
+                    if (ESSDataFilter.LeaveMnthYear != 0)
                     {
                         strBuilder.Append(" And LeaveTrans.FromDate >= ? ");
-                        mLeaveFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
-                            Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.LeaveMnthYear).Substring(0, 4);
+                        mLeaveFDate = Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(4, 2) + "/01/" +
+                            Convert.ToString(ESSDataFilter.LeaveMnthYear).Substring(0, 4);
                         objSQLCmd.Parameters.Add("@leaveFrDateCOCan", OleDbType.DBDate).Value = Convert.ToDateTime(mLeaveFDate);
                     }
                     strBuilder.Append(" AND LeaveTrans.RefTransNo Is NOT Null ");
@@ -619,10 +619,10 @@ namespace BridaFen
                     // 0 means no voucher date filter. Otherwise ReimMnthYear is read as yyyyMM,
                     // like the leave filter, and the ? and its parameter are added together, ahead
                     // of the code marker.
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.ReimMnthYear != 0)
+                    if (ESSDataFilter.ReimMnthYear != 0)
                     {
-                        mVchFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.ReimMnthYear).Substring(4, 2) + "/01/" +
-                           Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.ReimMnthYear).Substring(0, 4);
+                        mVchFDate = Convert.ToString(ESSDataFilter.ReimMnthYear).Substring(4, 2) + "/01/" +
+                           Convert.ToString(ESSDataFilter.ReimMnthYear).Substring(0, 4);
                         strBuilder.Append(" And WebReimMast.VouchDate >= ? ");
                         objSQLCmd.Parameters.Add("@VouchDate", OleDbType.DBDate).Value = Convert.ToDateTime(mVchFDate);
                     }
@@ -646,10 +646,10 @@ namespace BridaFen
                     strBuilder.Append(" And WorkFlow_Log.Action_ID=0  ");
                     strBuilder.Append(" and WebReimMast.SrNo = WorkFlow_log.App_Id ");
 
-                    if (UserAccess.SpineEssAccess.ESSDataFilter.ReimMnthYear != 0)
+                    if (ESSDataFilter.ReimMnthYear != 0)
                     {
-                        mVchFDate = Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.ReimMnthYear).Substring(4, 2) + "/01/" +
-                           Convert.ToString(UserAccess.SpineEssAccess.ESSDataFilter.ReimMnthYear).Substring(0, 4);
+                        mVchFDate = Convert.ToString(ESSDataFilter.ReimMnthYear).Substring(4, 2) + "/01/" +
+                           Convert.ToString(ESSDataFilter.ReimMnthYear).Substring(0, 4);
                         strBuilder.Append(" And WebReimMast.VouchDate >= ? ");
                         objSQLCmd.Parameters.Add("@VouchDate", OleDbType.DBDate).Value = Convert.ToDateTime(mVchFDate);
 
@@ -1004,7 +1004,7 @@ namespace BridaFen
                         // WorkFlow_Rule.AppType is compared with QueHRCategoryId.
                         switch (WebConnection.SpineGlobal.GDatabaseType)
                         {
-                            case (int)WebConnection.GlobalData.ServerType.MDB:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.MDB:
 
                                 strBuilder.Append(" SELECT count(HRQueryId)  AS mCount, 'Query Mgmt' as WorkModule_Name ");
                                 strBuilder.Append(" FROM HRQueryMast,WorkFlow_Rule,WorkFlow_EmpInfo ");
@@ -1022,8 +1022,8 @@ namespace BridaFen
                                 strBuilder.Append(" And  HRQueryMast.HRQueryId = HRQueryMast.HeadQueryId ");
                                 strBuilder.Append(" group by WorkFlow_EmpInfo.Apr_Emp_Code ");
                                 break;
-                            case (int)WebConnection.GlobalData.ServerType.MSSQL:
-                            case (int)WebConnection.GlobalData.ServerType.OLEDB:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.OleDbServer:
 
                                 strBuilder.Append(" SELECT count(HRQueryId)  AS mCount, 'Query Mgmt' as WorkModule_Name ");
                                 strBuilder.Append(" FROM HRQueryMast,WorkFlow_Rule,WorkFlow_EmpInfo ");
@@ -1038,7 +1038,7 @@ namespace BridaFen
                                 strBuilder.Append(" group by WorkFlow_EmpInfo.Apr_Emp_Code ");
                                 break;
 
-                            case (int)WebConnection.GlobalData.ServerType.Firebird:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.Firebird:
 
                                 strBuilder.Append(" SELECT count(HRQueryId)  AS mCount, 'Query Mgmt' as WorkModule_Name ");
                                 strBuilder.Append(" FROM HRQueryMast,WorkFlow_Rule,WorkFlow_EmpInfo Where ");

@@ -10,7 +10,6 @@ using HRUserSetup;
 using SpineCommon;
 using SpineDBCommon.Interface;
 using WebConnection;
-using WebConnection.Database;
 using SpineEssData;
 using System.Data.Common;
 

@@ -11,8 +11,8 @@ using System.Web;
 using System.Web.UI;
 using SpineCommon;
 using WebConnection;
-using SpineUserSetup;
 using SpineDBCommon;
+using DatabaseType = WebConnection.SpineGlobal.DatabaseType;
 namespace BridaFen
 {
     public partial class HomePageComp

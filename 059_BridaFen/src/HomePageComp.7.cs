@@ -1,10 +1,6 @@
 using HRUserSetup;
 using SpineCommon;
-using SpineCommon.Interface;
 using SpineDBCommon.Interface;
-using SpineDBCommon.MsSql;
-using SpineDBCommon.MsAccess;
-using SpineDBCommon.MySql;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -20,22 +16,8 @@ using System.Web.UI.HtmlControls;
 
 namespace BridaFen
 {
-    public class HomePageComp
+    public partial class HomePageComp
     {
-        private OleDbCommand mCmd1;
-        private StringBuilder sb;
-        private String mProvider;
-        private const byte mWebFlag = 6;
-        public Exception ex;
-        DataTable dt;
-        IDatabase objDB;
-
-        public int EmpCode { get; set; }
-        public int WebFlag { get; set; }
-        public int DocCategoryId { get; set; }
-        public String DocCategoryName { get; set; }
-        public String MenuIds { get; set; }
-        public String EmpTCode { get; set; }
 
         public DataTable GetPRModulesReport(String mSrIds, String mModule)
         {
@@ -259,19 +241,19 @@ namespace BridaFen
 
                                 switch (SpineGlobal.GDatabaseType)
                                 {
-                                    case (int) GlobalData.DatabaseName.MsAccess:
+                                    case (int) WebConnection.SpineGlobal.DatabaseType.MsAccess:
                                         sb.Append(" ','+webusergroupids+',' LIKE '%,");
                                         sb.Append(RoleIds[i]);
                                         sb.Append(",%' ");
                                         break;
 
-                                    case (int)GlobalData.DatabaseName.MySql:
+                                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                                         sb.Append(" concat(',' , webusergroupids , ',' ) LIKE '%,");
                                         sb.Append(RoleIds[i]);
                                         sb.Append(",%' ");
                                         break;
 
-                                    case (int)GlobalData.DatabaseName.PgSql:
+                                    case (int)WebConnection.SpineGlobal.DatabaseType.PgSql:
                                         sb.Append(" ','||webusergroupids||',' LIKE '%,");
                                         sb.Append(RoleIds[i]);
                                         sb.Append(",%' ");
@@ -723,8 +705,8 @@ namespace BridaFen
                 {
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)GlobalData.DatabaseName.MsAccess:
-                        case (int)GlobalData.DatabaseName.MsSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MsAccess:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MsSql:
                             if (mProposedType == "Made")
                             {
                                 sb.Append(" webmadeamt = 0, nar = nar + ' Org. Made Amt ");
@@ -739,7 +721,7 @@ namespace BridaFen
                             }
                             break;
 
-                        case (int)GlobalData.DatabaseName.MySql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                             if (mProposedType == "Made")
                             {
                                 sb.Append(" webmadeamt = 0,");
@@ -760,7 +742,7 @@ namespace BridaFen
                             }
                             break;
 
-                        case (int)GlobalData.DatabaseName.PgSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.PgSql:
                             if (mProposedType == "Made")
                             {
                                 sb.Append(" webmadeamt = 0, nar = nar || ' Org. Made Amt ");
@@ -793,8 +775,8 @@ namespace BridaFen
 
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)GlobalData.DatabaseName.MsAccess:
-                        case (int)GlobalData.DatabaseName.MsSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MsAccess:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MsSql:
                             sb.Append(", nar = nar + ");
                             if (mProposedType == "Made")
                             {
@@ -808,7 +790,7 @@ namespace BridaFen
                             sb.Append("'");
                             break;
 
-                        case (int)GlobalData.DatabaseName.MySql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                             sb.Append(", nar = concat( nar , ");
                             if (mProposedType == "Made")
                             {
@@ -822,7 +804,7 @@ namespace BridaFen
                             sb.Append("')");
                             break;
 
-                        case (int)GlobalData.DatabaseName.PgSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.PgSql:
                             sb.Append(", nar = nar || ");
                             if (mProposedType == "Made")
                             {

@@ -626,7 +626,7 @@ namespace BridaFen
         {
             try
             {
-                return SpineCommon.GlobalFunctions.SpineEncrypt(str);
+                return SpineCommonLib.GlobalFunctions.SpineEncrypt(SpineCommonLib.GlobalFunctions.getHashKey(SpineCommonLib.GlobalFunctions._DOTNETCOSNT), str);
             }
             catch (Exception)
             {

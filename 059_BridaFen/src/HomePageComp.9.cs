@@ -10,22 +10,8 @@ using SpineDBCommon.Interface;
 
 namespace BridaFen
 {
-    public class HomePageComp
+    public partial class HomePageComp
     {
-        /// <summary>
-        /// The command and builder are shared by every method. One instance must not run two
-        /// methods at the same time.
-        /// </summary>
-        private OleDbCommand mCmd1;
-        private StringBuilder sb;
-        /// <summary>
-        /// Set only when a delete method fails, and never cleared on success. Read it only after a
-        /// false return.
-        /// </summary>
-        public Exception ex;
-        private IDatabase objDB;
-
-        public int EmpCode { get; set; }
         /// <summary>
         /// Returns "name - T code" for the given employee code. Returns an empty string when no row
         /// matches or the query fails. The parameter, not the EmpCode property, is used.

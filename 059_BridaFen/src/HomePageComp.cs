@@ -321,9 +321,9 @@ namespace  BridaFen
 
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSSql:
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSAccess:
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.Sybase:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.Sybase:
                         sb.Append(" Select emp_t_code, do_birth , emp_name, 'B' as mType, email  from empinfo ");
                         sb.Append(" where day(do_birth)=? and month(do_birth)=? and do_resign>=? ");
                         // UNION removes duplicate rows, so a row is dropped only if all five
@@ -334,7 +334,7 @@ namespace  BridaFen
                         sb.Append(" where empinfo.emp_code = PersonalDetail.emp_code ");
                         sb.Append(" and day(AnvDt)=? and month(AnvDt)=? and do_resign>=?  ");
                         break;
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.Oracle:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append(" Select emp_t_code, do_birth , emp_name, 'B' as mType, email from empinfo ");
                         sb.Append(" where to_char(do_birth,'dd')=? and to_char(do_birth,'mm')=? and do_resign>=? ");
                         sb.Append(" Union ");
@@ -395,15 +395,15 @@ namespace  BridaFen
 
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSSql:
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSAccess:
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.Sybase:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.Sybase:
                         sb.Append(" Select emp_t_code,AnvDt,emp_name from empinfo, PersonalDetail ");
                         sb.Append(" where empinfo.emp_code = PersonalDetail.emp_code ");
                         sb.Append(" and day(AnvDt)=? and month(AnvDt)=? and do_left>=? order by emp_name ");
 
                         break;
-                    case (byte)WebConnection.SpineGlobal.DatabaseTypes.Oracle:
+                    case (byte)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append(" Select emp_t_code,AnvDt,emp_name from empinfo, PersonalDetail ");
                         sb.Append(" where empinfo.emp_code = PersonalDetail.emp_code ");
                         sb.Append(" And to_char(AnvDt,'dd')=? and to_char(AnvDt,'mm')=? ");
@@ -457,7 +457,7 @@ namespace  BridaFen
                 // other ids, which the checks below compare against the restriction lists loaded
                 // by FillRestrictMast.
                 GetMasterIds(pEmpCode);
-                RestrictModuleId = Convert.ToInt32(SpineBase.ModuleTypes.Registration);
+                RestrictModuleId = Convert.ToInt32(CheckerSetup.CheckerSetupList.Registration);
                 FillRestrictMast();
                 // Each list is wrapped in commas so that Contains matches whole ids only. For
                 // example, ",12,3," contains ",3," but ",13," does not contain ",3,".
@@ -643,7 +643,7 @@ namespace  BridaFen
 
                             switch (WebConnection.SpineGlobal.GDatabaseType)
                             {
-                                case (byte)WebConnection.SpineGlobal.DatabaseTypes.Oracle:
+                                case (byte)WebConnection.SpineGlobal.DatabaseType.Oracle:
                                     // Grade, branch and department are joined through their master
                                     // tables, so they have no IS NULL fallback. An employee whose
                                     // code has no matching master row gets no documents at all.
@@ -693,9 +693,9 @@ namespace  BridaFen
                                         sb.Append(") OR  empinfo.UnitID IS NULL) ");
                                     }
                                     break;
-                                case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSSql:
-                                case (byte)WebConnection.SpineGlobal.DatabaseTypes.MSAccess:
-                                case (byte)WebConnection.SpineGlobal.DatabaseTypes.Sybase:
+                                case (byte)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                                case (byte)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                                case (byte)WebConnection.SpineGlobal.DatabaseType.Sybase:
                                     if (grd != "''")
                                     {
                                         sb.Append(" And empgrade.GradeId not in (");

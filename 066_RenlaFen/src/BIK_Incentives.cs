@@ -358,9 +358,9 @@ namespace RenlaFen
                 mCmd1.Parameters.Clear();
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case DatabaseType.MSAccess:
-                    case DatabaseType.MSSql:
-                    case DatabaseType.MYSql:
+                    case (int)DatabaseType.MSAccess:
+                    case (int)DatabaseType.MSSql:
+                    case (int)DatabaseType.MYSql:
                         sb.Append(" SELECT SUBSTRING(DATENAME(MONTH,(BIK_ItemTrans.IncentiveDate)),1,3) + ' - '+ convert(varchar(4),YEAR(BIK_ItemTrans.IncentiveDate)) as IncentiveDate,  ");
                         sb.Append(" empinfo.emp_t_code, empinfo.emp_name, Sum(BIK_ItemTrans.ItemRate * BIK_ItemTrans.Item_Qty) as Incentive ");
                         sb.Append(" , empinfo.emp_code ");
@@ -383,7 +383,7 @@ namespace RenlaFen
                         sb.Append(" ,Month(BIK_ItemTrans.IncentiveDate) , Year(BIK_ItemTrans.IncentiveDate) ");
                         sb.Append(" Order By empInfo.emp_t_code, SUBSTRING(DATENAME(MONTH,(BIK_ItemTrans.IncentiveDate)),1,3) + ' - '+ convert(varchar(4),YEAR(BIK_ItemTrans.IncentiveDate))  ");
                         break;
-                    case DatabaseType.Oracle:
+                    case (int)DatabaseType.Oracle:
                         sb.Append(" SELECT SUBSTR(to_char(BIK_ItemTrans.IncentiveDate, 'Month'),1,3) || ' - ' || to_char(BIK_ItemTrans.IncentiveDate, 'YYYY') as IncentiveDate, ");
                         sb.Append(" empinfo.emp_t_code, empinfo.emp_name, Sum(BIK_ItemTrans.ItemRate * BIK_ItemTrans.Item_Qty) as Incentive ");
                         sb.Append(" , empinfo.emp_code ");

@@ -890,12 +890,12 @@ namespace RenlaFen
 
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.WebFunction.DatabaseType.MSSQLServer:
-                    case (int)WebConnection.WebFunction.DatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         sb.Append(" ORDER BY ISNULL(printorder*0,1) , printorder ASC ");
                         break;
 
-                    case (int)WebConnection.WebFunction.DatabaseType.Postgres:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Postgres:
                         sb.Append(" order by printorder asc nulls last ");
                         break;
                 }

@@ -13,8 +13,6 @@ using WebConnection;
 using SpineDBCommon;
 using SpineDBCommon.Factory;
 using SpineDBCommon.Interface;
-using SpineDBCommon.Exception;
-using SpineDBCommon.DataAccess.Commands;
 using Microsoft.VisualBasic;
 namespace RenlaFen
 {
@@ -213,19 +211,19 @@ namespace RenlaFen
                 sb.Append(" (reim_mas.OpBal+ reim_mas.YearAmt) AS OpeningBal, ");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)DataBases.MSSql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
                         sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, ");
                         sb.Append(" reim_mas.SupportingAmt,   (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt)   else reim_mas.AvailableAmt end ) ");
                         sb.Append(" - (case isnull(ReimApproveAmt.ApproveAmt,0) when 0 then 0 else ReimApproveAmt.ApproveAmt end) as bamt  ");
                         break;
 
-                    case (int)DataBases.Sybase:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                          sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, ");
                         sb.Append(" reim_mas.SupportingAmt,   (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt)   else reim_mas.AvailableAmt end ) ");
                         sb.Append(" - (case IFNULL(ReimApproveAmt.ApproveAmt,0) when 0 then 0 else ReimApproveAmt.ApproveAmt end) as bamt  ");
                         break;
 
-                    case (int)DataBases.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append(" decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) AS AvailableClaimAmt, reim_mas.SupportingAmt, ");
                         sb.Append("  decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) - NVL(ReimApproveAmt.ApproveAmt,0) as bamt ");
                         break;
@@ -267,19 +265,19 @@ namespace RenlaFen
                     sb.Append(" (reim_mas.OpBal+reim_mas.YearAmt ) AS OpeningBal,");
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)DataBases.MSSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
                             sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, ");
                             sb.Append(" reim_mas.SupportingAmt,   (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt)   else reim_mas.AvailableAmt end ) ");
                             sb.Append(" - (case isnull(ReimApproveAmt.ApproveAmt,0) when 0 then 0 else ReimApproveAmt.ApproveAmt end) as bamt  ");
                             break;
 
-                        case (int)DataBases.Sybase:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                             sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, ");
                             sb.Append(" reim_mas.SupportingAmt,   (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt)   else reim_mas.AvailableAmt end ) ");
                             sb.Append(" - (case IFNULL(ReimApproveAmt.ApproveAmt,0) when 0 then 0 else ReimApproveAmt.ApproveAmt end) as bamt  ");
                             break;
 
-                        case (int)DataBases.Oracle:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                             sb.Append(" decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) AS AvailableClaimAmt, reim_mas.SupportingAmt, ");
                             sb.Append("  decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) - NVL(ReimApproveAmt.ApproveAmt,0) as bamt ");
                             break;
@@ -305,10 +303,10 @@ namespace RenlaFen
                     sb.Append(" And col_mast.gr_code In (Select gr_code from empinfo where emp_code=?) ");
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)DataBases.MSAccess:
-                        case (int)DataBases.MSSql:
-                        case (int)DataBases.Oracle:
-                        case (int)DataBases.Sybase:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                             paramWebReimSrNo = new Parameter("@WebReimSrNo1", TypeCode.Int32, WebReimSrNo.ToString());
                             paramFromDate = new Parameter("@Year1", TypeCode.Int32, sPeriodDate.ToString());
                             paramToDate = new Parameter("@Year2", TypeCode.Int32, sPeriodDate.ToString());
@@ -316,7 +314,7 @@ namespace RenlaFen
                             break;
                     }
                     mSqlDataSource1.SelectParameters.Clear();
-                    if (SpineGlobal.GDatabaseType == (int)DataBases.MSAccess)
+                    if (SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.MSAccess)
                     {
                         mSqlDataSource1.SelectParameters.Add(paramEmpCode);
                         mSqlDataSource1.SelectParameters.Add(paramWebReimSrNo);
@@ -338,19 +336,19 @@ namespace RenlaFen
                     sb.Append(" reim_trans.WebReimSrNo, (reim_mas.OpBal+reim_mas.YearAmt) AS OpeningBal, ");
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)DataBases.MSSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
                             sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, ");
                             sb.Append(" reim_mas.SupportingAmt,   (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt)   else reim_mas.AvailableAmt end ) ");
                             sb.Append(" - (case isnull(ReimApproveAmt.ApproveAmt,0) when 0 then 0 else ReimApproveAmt.ApproveAmt end) as bamt  ");
                             break;
 
-                        case (int)DataBases.Sybase:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                             sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, ");
                             sb.Append(" reim_mas.SupportingAmt,   (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt)   else reim_mas.AvailableAmt end ) ");
                             sb.Append(" - (case IFNULL(ReimApproveAmt.ApproveAmt,0) when 0 then 0 else ReimApproveAmt.ApproveAmt end) as bamt  ");
                             break;
 
-                        case (int)DataBases.Oracle:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                             sb.Append(" decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) AS AvailableClaimAmt, reim_mas.SupportingAmt, ");
                             sb.Append("  decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) - NVL(ReimApproveAmt.ApproveAmt,0) as bamt ");
                             break;
@@ -380,17 +378,17 @@ namespace RenlaFen
                     sb.Append(" ,(reim_mas.OpBal+reim_mas.YearAmt) AS OpeningBal, ");
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)DataBases.MSSql:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
                             sb.Append(" (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, reim_mas.SupportingAmt, ");
                             sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end )  - ISNULL(ReimApproveAmt.ApproveAmt,0) as bamt ");
                             break;
 
-                        case (int)DataBases.Sybase:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                             sb.Append(" (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end ) AS AvailableClaimAmt, reim_mas.SupportingAmt, ");
                             sb.Append("  (case reim_mas.AvailableAmt when 0 then (reim_mas.OpBal+ reim_mas.YearAmt) else reim_mas.AvailableAmt end )  - IFNULL(ReimApproveAmt.ApproveAmt,0) as bamt ");
                             break;
 
-                        case (int)DataBases.Oracle:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                             sb.Append(" decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) AS AvailableClaimAmt, reim_mas.SupportingAmt, ");
                             sb.Append("  decode(reim_mas.AvailableAmt,0,(reim_mas.OpBal+ reim_mas.YearAmt),reim_mas.AvailableAmt) - NVL(ReimApproveAmt.ApproveAmt,0) as bamt ");
                             break;
@@ -1174,7 +1172,7 @@ namespace RenlaFen
             sb = new StringBuilder();
             switch (SpineGlobal.GDatabaseType)
             {
-                case (int)DataBases.MSAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                     sb.Append(" SELECT WebReimMast.SrNo,WebReimMast.VouchDate,WebReimMast.TotAppAmt,");
                     sb.Append(" WebReimMast.TotApproveAmt,WebReimMast.TotDisApproveAmt,WebReimMast.Narration,");
                     sb.Append(" iif(AppStatus='I','In Process',iif(AppStatus='A','Approved',");
@@ -1182,8 +1180,8 @@ namespace RenlaFen
                      sb.Append(" , WebReimMast.AttachDoc ");
                     break;
 
-                case (int)DataBases.MSSql:
-                case (int)DataBases.Sybase:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                     sb.Append(" SELECT WebReimMast.SrNo,WebReimMast.VouchDate,WebReimMast.TotAppAmt,");
                     sb.Append(" WebReimMast.TotApproveAmt,WebReimMast.TotDisApproveAmt,WebReimMast.Narration,");
                     sb.Append(" CASE AppStatus ");
@@ -1195,7 +1193,7 @@ namespace RenlaFen
                     sb.Append(" , WebReimMast.AttachDoc ");
                     break;
 
-                case (int)DataBases.Oracle:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                     sb.Append(" SELECT WebReimMast.SrNo,WebReimMast.VouchDate,WebReimMast.TotAppAmt,");
                     sb.Append(" WebReimMast.TotApproveAmt,WebReimMast.TotDisApproveAmt,WebReimMast.Narration,");
                     sb.Append("  DECODE (AppStatus, ");
@@ -1442,9 +1440,9 @@ namespace RenlaFen
             {
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)DataBases.MSAccess:
-                    case (int)DataBases.MSSql:
-                    case (int)DataBases.Sybase:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                         sb.Append(" SELECT WebReimMast.SrNo, WebReimMast.AppDate, WebReimMast.AppTime,");
                         sb.Append(" WebReimMast.VouchDate, WebReimMast.AppStatus, WebReimMast.TotAppAmt, ");
                         sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1469,7 +1467,7 @@ namespace RenlaFen
                         }
                         break;
 
-                    case (int)DataBases.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append(" SELECT WebReimMast.SrNo, WebReimMast.AppDate, WebReimMast.AppTime,");
                         sb.Append(" WebReimMast.VouchDate, WebReimMast.AppStatus, WebReimMast.TotAppAmt, ");
                         sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1607,7 +1605,7 @@ namespace RenlaFen
      {
          switch (SpineGlobal.GDatabaseType)
          {
-             case (int)DataBases.MSAccess:
+             case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                  sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                  sb.Append(" empinfo.emp_T_Code as EmpTCode,empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                  sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1625,8 +1623,8 @@ namespace RenlaFen
                  sb.Append(" WHERE WorkFlow_log.WorkModule_ID = ? ");
                  sb.Append(" And WorkflowEmpinfo.Apr_Emp_Code = ? ");
                  break;
-             case (int)DataBases.MSSql:
-             case (int)DataBases.Sybase:
+             case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+             case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                  sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                  sb.Append(" empinfo.emp_T_Code as EmpTCode,empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                  sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1649,7 +1647,7 @@ namespace RenlaFen
                         sb.Append(" And WorkflowEmpinfo.Apr_Emp_Code = ? ");
                 break;
 
-             case (int)DataBases.Oracle:
+             case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                  sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                  sb.Append(" empinfo.emp_T_Code as EmpTCode,empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                  sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1699,7 +1697,7 @@ namespace RenlaFen
          }
          switch (SpineGlobal.GDatabaseType)
          {
-             case (int)DataBases.MSAccess:
+             case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                  sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                  sb.Append(" empinfo.emp_T_Code as EmpTCode,empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                  sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1714,8 +1712,8 @@ namespace RenlaFen
                  sb.Append(" And (WorkFlow_log.Apr_Emp_Code = ? or WorkFlow_log.Apr_Emp_Code_Actual = ? )");
                  break;
 
-             case (int)DataBases.MSSql:
-             case (int)DataBases.Sybase:
+             case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+             case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                  sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                  sb.Append(" empinfo.emp_T_Code as EmpTCode,empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                  sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1734,7 +1732,7 @@ namespace RenlaFen
                         sb.Append(" And (WorkFlow_log.Apr_Emp_Code = ? or WorkFlow_log.Apr_Emp_Code_Actual = ? )");
                  break;
 
-             case (int)DataBases.Oracle:
+             case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                  sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                  sb.Append(" empinfo.emp_T_Code as EmpTCode,empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                  sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1795,7 +1793,7 @@ namespace RenlaFen
 
             switch (SpineGlobal.GDatabaseType)
             {
-                case (int)DataBases.MSAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                     sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                     sb.Append(" empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                     sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1809,8 +1807,8 @@ namespace RenlaFen
                     sb.Append(" And WorkFlow_log.WorkModule_ID = ? ");
                     break;
 
-                case (int)DataBases.MSSql:
-                case (int)DataBases.Sybase:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                     sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                    sb.Append(" empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                     sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1828,7 +1826,7 @@ namespace RenlaFen
                         sb.Append(" And WorkFlow_log.WorkModule_ID = ? ");
                     break;
 
-                case (int)DataBases.Oracle:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                     sb.Append(" SELECT WebReimMast.Emp_Code,WebReimMast.Apr_Emp_Code,WebReimMast.SrNo,");
                     sb.Append(" empinfo.emp_name  as EmpName,WebReimMast.VouchDate, WebReimMast.TotAppAmt, ");
                     sb.Append(" WebReimMast.TotApproveAmt, WebReimMast.TotDisApproveAmt, WebReimMast.Narration,");
@@ -1898,7 +1896,7 @@ namespace RenlaFen
 
             switch (SpineGlobal.GDatabaseType)
             {
-                case (int)DataBases.MSAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                     sb.Append(" Select ");
                     sb.Append(" iif(WebReimMast.AppStatus='I',sum(reim_trans.WEbApplyAmt),0) as TempAmt,");
                     sb.Append(" WebReimMast.emp_code,reim_trans.col_code ");
@@ -1908,8 +1906,8 @@ namespace RenlaFen
                     sb.Append(" group by WebReimMast.emp_code, reim_trans.col_code,WebReimMast.AppStatus ");
                     break;
 
-                case (int)DataBases.MSSql:
-                case (int)DataBases.Sybase:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                     sb.Append(" Select case WebReimMast.AppStatus when 'A' then 0 ");
                     sb.Append(" when 'I' then  sum(reim_trans.WEbApplyAmt) else 0  end as TempAmt,");
                     sb.Append(" WebReimMast.emp_code,reim_trans.col_code ");
@@ -1919,7 +1917,7 @@ namespace RenlaFen
                     sb.Append(" group by WebReimMast.emp_code, reim_trans.col_code,WebReimMast.AppStatus ");
                     break;
 
-                case (int)DataBases.Oracle:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                     sb.Append(" Select DECODE(WebReimMast.AppStatus,'A', 0,");
                     sb.Append(" 'I',sum(reim_trans.WEbApplyAmt))as TempAmt,");
                     sb.Append(" WebReimMast.emp_code,reim_trans.col_code ");
@@ -2351,8 +2349,8 @@ namespace RenlaFen
                     {
                         switch (SpineGlobal.GDatabaseType)
                         {
-                            case (int)DataBases.MSSql:
-                            case (int)DataBases.Sybase:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                                 sb.Append(" SELECT DISTINCT LEFT(reim_mas.year1,4) AS Year, SUM(reim_mas.used_amount) AS UsedAmt ");
                                 sb.Append(" FROM reim_mas INNER JOIN empinfo ");
                                 sb.Append(" ON reim_mas.emp_code = empinfo.emp_code ");
@@ -2373,7 +2371,7 @@ namespace RenlaFen
                                 sb.Append(" GROUP BY reim_mas.year1 ");
                                 break;
 
-                            case (int)DataBases.Oracle:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                                 sb.Append(" SELECT DISTINCT SUBSTR(reim_mas.year1,0,4) AS Year, SUM(reim_mas.used_amount) AS UsedAmt ");
                                 sb.Append(" FROM reim_mas INNER JOIN empinfo ");
                                 sb.Append(" ON reim_mas.emp_code = empinfo.emp_code ");
@@ -2575,13 +2573,13 @@ namespace RenlaFen
                 sb.Append(" WebReimMast.TotAppAmt,WebReimMast.TotApproveAmt,WebReimMast.TotDisApproveAmt,WebReimMast.Narration,");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)DataBases.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         sb.Append(" iif(AppStatus='I','In Process',iif(AppStatus='A','Approved',");
                         sb.Append(" iif(AppStatus='R','Rejected',iif(AppStatus='L','Lapsed')))) AS Status,AprDate, WebReimMast.Feedback_Apr ");
                         break;
 
-                    case (int)DataBases.MSSql:
-                    case (int)DataBases.Sybase:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Sybase:
                         sb.Append(" CASE AppStatus ");
                         sb.Append(" WHEN 'I' THEN 'In Process' ");
                         sb.Append(" WHEN 'A' THEN 'Approved' ");
@@ -2590,7 +2588,7 @@ namespace RenlaFen
                         sb.Append(" END AS Status,AprDate , WebReimMast.Feedback_Apr");
                         break;
 
-                    case (int)DataBases.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append("  DECODE (AppStatus, ");
                         sb.Append(" 'I','In Process', ");
                         sb.Append(" 'L','Lapsed', ");

@@ -376,11 +376,11 @@ namespace RenlaFen
                 {
                     switch (WebConnection.SpineGlobal.GDatabaseType)
                     {
-                        case SpineDBCommon.DBHandler.dbType.clsSQLServer:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.clsSQLServer:
                             Builder.Append(" ,Isnull(TravelExpenseMastApprove.TotApproveAmt,0) as TotApproveAmt,Isnull(TF.TravelFair,0) As TravelFair ");
                             break;
 
-                        case SpineDBCommon.DBHandler.dbType.clsOracle:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.clsOracle:
                             Builder.Append(" ,Nvl(TravelExpenseMastApprove.TotApproveAmt,0) as TotApproveAmt,Nvl(TF.TravelFair,0) As TravelFair ");
                             break; 
                     }

@@ -369,7 +369,7 @@ namespace RenlaFen
                 }
                 else
                 {
-                    vchPerfix = GlobalFunctions.MaxVouchNo(vchPerfix, ref mSpclChar);
+                    vchPerfix = SpineCommonLib.SpineStdFunctions.MaxVouchNo(vchPerfix, ref mSpclChar);
                 }
                 return vchPerfix;
             }

@@ -462,7 +462,7 @@ namespace RenlaFen{
 							if (((AppStatus == "I") || (AppStatus == "A")) || (AppStatus == "R"))
 							{
 								DataTable ds1;
-								MailSub = " has applied Travel request for the period " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear) + " for ";
+								MailSub = " has applied Travel request for the period " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " for ";
 								Messages = MailSub + MailText(TravelLocation);
 								MailSub = MailSub + TravelLocation;
 								Messages = Messages + " <br/><br/> <b>Travel Type : </b>" + MailText(TravelType) + "<br/>";
@@ -585,7 +585,7 @@ namespace RenlaFen{
 							string approverDetails;
 							if (AppStatus == "A")
 							{
-								Messages = "Please make a ticket arrangement of <b>" + empInfo.EmpName + "</b> for the location " + MailText(TravelLocation) + " for the date " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear);
+								Messages = "Please make a ticket arrangement of <b>" + empInfo.EmpName + "</b> for the location " + MailText(TravelLocation) + " for the date " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 								Messages = Messages + " <br/><br/>  <b>Time: From -  </b>" + Convert.ToDateTime(FromTime).ToString("hh:mm tt") + "<b> To </b> - " + Convert.ToDateTime(ToTime).ToString("hh:mm tt");
 								Messages = Messages + " <br/>  <b> Travel Type : </b> " + MailText(TravelType) + "<br/>";
 								Messages = Messages + " <b> From City : </b> " + MailText(FromCityName) + "<br/>";
@@ -635,7 +635,7 @@ namespace RenlaFen{
 														{
 															if (SED.EnableWhatsAPP)
 															{
-																smsMessage = "Please make a ticket arrangement of *" + empInfo.EmpName + "* for the location " + TravelLocation + " for the date " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear);
+																smsMessage = "Please make a ticket arrangement of *" + empInfo.EmpName + "* for the location " + TravelLocation + " for the date " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 																smsMessage = smsMessage + New_URL + "*Travel Type :* " + TravelType + New_URL + "*From City :* " + FromCityName + New_URL + "*To City :* " + CityName + New_URL + "*Employee Dept:* " + empInfo.Dept + New_URL + New_URL ?? "";
 																if (dtApprover != null)
 																{
@@ -666,7 +666,7 @@ namespace RenlaFen{
 									// governs only the rejection mail.
 									if (payslipUserSetup.SendApprEmailEmp == "Y")
 									{
-										Messages = "Your travel request for the location <b>" + MailText(TravelLocation) + "</b> for the date " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear) + " has been approved. ";
+										Messages = "Your travel request for the location <b>" + MailText(TravelLocation) + "</b> for the date " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " has been approved. ";
 										subjectStringApp = GlobalFunctions.GetEmailTemplate("Travel Request", "", Messages, mailUrl, "", "", subjectEssMaster, "");
 										GlobalFunctions.SendEMail(payslipUserSetup.AdminEmailAdd, empInfo.EmailAdd, "Re : Travel request approved " + (IsLapsed && !HRFinalAction ? " [Auto escalated] " : ""), subjectStringApp, true);
 									}
@@ -678,7 +678,7 @@ namespace RenlaFen{
 							}
 							else if (AppStatus == "R")
 							{
-								Messages = "Your travel request for the location <b>" + MailText(TravelLocation) + "</b> for the date " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear) + " has been rejected. ";
+								Messages = "Your travel request for the location <b>" + MailText(TravelLocation) + "</b> for the date " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " has been rejected. ";
 								if (Convert.ToString(payslipUserSetup.PrintEmpDept) == "Y")
 								{
 									Messages = Messages + "<br/><br/><b> Employee Dept: </b> " + empInfo.Dept;
@@ -716,7 +716,7 @@ namespace RenlaFen{
 												{
 													if (SED.EnableWhatsAPP)
 													{
-														smsMessage = "Your travel request for the location *" + TravelLocation + "* for the date " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear) + " has been rejected. ";
+														smsMessage = "Your travel request for the location *" + TravelLocation + "* for the date " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " has been rejected. ";
 														if (Convert.ToString(payslipUserSetup.PrintEmpDept) == "Y")
 														{
 															smsMessage = smsMessage + New_URL + New_URL + "Employee Dept : " + empInfo.Dept;
@@ -750,7 +750,7 @@ namespace RenlaFen{
 							}
 							// Any completed status other than A or R is reported as "Lapsed", and
 							// tagAppStatus then stays empty in the HOD subject.
-							Short_Msg = " Travel request for the location " + MailText(TravelLocation) + " for the date " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear) + " has been ";
+							Short_Msg = " Travel request for the location " + MailText(TravelLocation) + " for the date " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " has been ";
 							if (AppStatus == "A")
 							{
 								Short_Msg = Short_Msg + "Approved. ";
@@ -794,7 +794,7 @@ namespace RenlaFen{
 					{
 						empInfo.CallFill_EmpInfo(emp_code);
 						string MsgTitle = "";
-						Messages = "  Travel request for the period " + GlobalFunctions.FormatDate(FromDate, (int)enumDateFormate.DateMonthYear) + " to " + GlobalFunctions.FormatDate(ToDate, (int)enumDateFormate.DateMonthYear) + " for " + MailText(TravelLocation);
+						Messages = "  Travel request for the period " + GlobalFunctions.FormatDate(FromDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(ToDate, (int)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " for " + MailText(TravelLocation);
 						if (AppStatus == "A")
 						{
 							tagAppStatus = "Approved";

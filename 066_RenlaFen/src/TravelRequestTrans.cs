@@ -510,13 +510,13 @@ namespace RenlaFen
 
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
                         sb.Append(" ,iif(ItineraryStatus=1,'Booked',iif(ItineraryStatus=2,'Cancelled')) as ItineraryStatus ");
                         sb.Append(" ,iif(PayStatus=1,'Made',iif(PayStatus=2,'Pending' ");
                         sb.Append(" ,iif(PayStatus=3,'Cancelled'))) as PayStatus ");
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.SqlServer:
-                    case WebConnection.SpineGlobal.DatabaseType.PostgreSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SqlServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.PostgreSQL:
                         sb.Append(" ,CASE ItineraryStatus ");
                         sb.Append(" WHEN 1 THEN 'Booked' ");
                         sb.Append(" WHEN 2 THEN 'Cancelled' END AS ItineraryStatus ");
@@ -525,7 +525,7 @@ namespace RenlaFen
                         sb.Append(" WHEN 2 THEN 'Pending' ");
                         sb.Append(" WHEN 3 THEN 'Cancelled' END AS PayStatus ");
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append(" ,DECODE (ItineraryStatus, ");
                         sb.Append(" 1,'Booked', ");
                         sb.Append(" 2,'Cancelled') AS ItineraryStatus ");
@@ -652,13 +652,13 @@ namespace RenlaFen
 
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
                         sb.Append(" ,iif(ItineraryStatus=1,'Booked',iif(ItineraryStatus=2,'Cancelled')) as ItineraryStatus ");
                         sb.Append(" ,iif(PayStatus=1,'Made',iif(PayStatus=2,'Pending' ");
                         sb.Append(" ,iif(PayStatus=3,'Cancelled'))) as PayStatus ");
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.SqlServer:
-                    case WebConnection.SpineGlobal.DatabaseType.PostgreSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SqlServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.PostgreSQL:
                         sb.Append(" ,CASE ItineraryStatus ");
                         sb.Append(" WHEN 1 THEN 'Booked' ");
                         sb.Append(" WHEN 2 THEN 'Cancelled' END AS ItineraryStatus ");
@@ -667,7 +667,7 @@ namespace RenlaFen
                         sb.Append(" WHEN 2 THEN 'Pending' ");
                         sb.Append(" WHEN 3 THEN 'Cancelled' END AS PayStatus ");
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append(" ,DECODE (ItineraryStatus, ");
                         sb.Append(" 1,'Booked', ");
                         sb.Append(" 2,'Cancelled') AS ItineraryStatus ");

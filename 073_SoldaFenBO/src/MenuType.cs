@@ -546,7 +546,7 @@ namespace SoldaFen.BO
             Delete = DELETE, delete = DELETE, Deleted = DELETE, DeleteMode = DELETE, _Delete = DELETE, DeleteRow = DELETE, Delet = DELETE, DELETED = DELETE,
             View = VIEW, Viewed = VIEW, ViewMode = VIEW, ViewDetails = VIEW, Display = VIEW, AccessMode = VIEW,
             Report = PRINT,
-            Clone = COPY,
+            Clone = COPY, Copy = COPY,
             Import = IMPORT, _ImportFile = IMPORT, ImportFromExcel = IMPORT, IMPORTED = IMPORT, ImportUpdate = IMPORT, Bulk = IMPORT, Add_Bulk = IMPORT,
         }
         public int LogId { get; set; } = 0;

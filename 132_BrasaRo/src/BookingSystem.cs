@@ -263,11 +263,11 @@ namespace BrasaRo
                 sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)CommonFunctions.Databases.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
                         sb.Append(" SELECT BK_GroupName FROM BK_Group ");
                         sb.Append(" WHERE BK_GroupName=? ");
                         break;
-                    case (int)CommonFunctions.Databases.SQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQL:
                         sb.Append(" SELECT BK_GroupName FROM BK_Group ");
                         sb.Append(" WHERE UPPER(BK_GroupName)=? ");
                         break;
@@ -449,11 +449,11 @@ namespace BrasaRo
                 sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)CommonFunctions.Databases.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
                         sb.Append(" SELECT AssetsCategoryHeadName FROM BK_AssetsCategoryHead ");
                         sb.Append(" WHERE AssetsCategoryHeadName=? ");
                         break;
-                    case (int)CommonFunctions.Databases.SQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQL:
                         sb.Append(" SELECT AssetsCategoryHeadName FROM BK_AssetsCategoryHead ");
                         sb.Append(" WHERE UPPER(AssetsCategoryHeadName)=? ");
                         break;
@@ -635,11 +635,11 @@ namespace BrasaRo
                 sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)CommonFunctions.Databases.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
                         sb.Append(" SELECT AssetsCategoryName FROM BK_AssetsCategory ");
                         sb.Append(" WHERE AssetsCategoryName = ? ");
                         break;
-                    case (int)CommonFunctions.Databases.SQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQL:
                         sb.Append(" SELECT AssetsCategoryName FROM BK_AssetsCategory ");
                         sb.Append(" WHERE UPPER(AssetsCategoryName) = ? ");
                         break;
@@ -863,11 +863,11 @@ namespace BrasaRo
                 sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)CommonFunctions.Databases.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
                         sb.Append(" SELECT BK_AssetsName FROM BK_AssetsMaster ");
                         sb.Append(" WHERE BK_AssetsName=? AND AssetsCategoryId= ? ");
                         break;
-                    case (int)CommonFunctions.Databases.SQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQL:
                         sb.Append(" SELECT BK_AssetsName FROM BK_AssetsMaster ");
                         sb.Append(" WHERE UPPER(BK_AssetsName)=? AND AssetsCategoryId=? ");
                         break;
@@ -1227,9 +1227,9 @@ namespace BrasaRo
                 mCmd1.Parameters.Add("@BK_PeriodTypeMode", OleDbType.TinyInt);
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)CommonFunctions.Databases.Access:
-                    case (int)CommonFunctions.Databases.SQL:
-                    case (int)CommonFunctions.Databases.MySql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                         mCmd1.Parameters.Add("@BK_FromTime", OleDbType.DBTimeStamp);
                         mCmd1.Parameters.Add("@BK_ToTime", OleDbType.DBTimeStamp);
                         break;
@@ -1243,9 +1243,9 @@ namespace BrasaRo
                 mCmd1.Parameters["@BK_PeriodTypeMode"].Value = PeriodTypeMode;
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)CommonFunctions.Databases.Access:
-                    case (int)CommonFunctions.Databases.SQL:
-                    case (int)CommonFunctions.Databases.MySql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                         mCmd1.Parameters["@BK_FromTime"].Value = objFromTime;
                         mCmd1.Parameters["@BK_ToTime"].Value = objToTime;
                         break;

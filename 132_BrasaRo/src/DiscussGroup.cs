@@ -9,7 +9,6 @@ using System.Data.Common;
 using System.Data;
 using SpineDBCommon;
 using SpineDBCommon.Factory;
-using SpineDBCommon.Exceptions;
 using SpineDBCommon.Interface;
 using WebConnection;
 using System.Web.UI;
@@ -19,6 +18,7 @@ using BridaFen;
 using HRUserSetup;
 using Microsoft.VisualBasic;
 
+using DatabaseType = WebConnection.SpineGlobal.DatabaseType;
 namespace BrasaRo
 {
     public class DiscussGroup

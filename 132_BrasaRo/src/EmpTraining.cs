@@ -1544,8 +1544,8 @@ namespace BrasaRo
             {
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL:
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
                         sb.Clear();
                         sb.Append(" CREATE TABLE dbo.TempTrainingGroupName( ");
                         sb.Append(" tr_id int NOT NULL, ");
@@ -1585,7 +1585,7 @@ namespace BrasaRo
                         {
                         }
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Clear();
                         sb.Append(" CREATE TABLE TempTrainingGroupName( ");
                         sb.Append(" tr_id number(10,0) NOT NULL, ");
@@ -2383,8 +2383,8 @@ namespace BrasaRo
 
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL:
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
                         sb.Clear();
                         sb.Append(" CREATE TABLE dbo.TempTrainingGroupName( ");
                         sb.Append(" tr_id int NOT NULL, ");
@@ -2424,7 +2424,7 @@ namespace BrasaRo
                         {
                         }
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Clear();
                         sb.Append(" CREATE TABLE TempTrainingGroupName( ");
                         sb.Append(" tr_id number(10,0) NOT NULL, ");
@@ -2658,12 +2658,12 @@ namespace BrasaRo
                 sb.Append(" WHERE 1=1 ");
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQLAzure:
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL:
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
                         sb.Append(" AND TR_FACULTY <> '' ");
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" AND TR_FACULTY IS NOT NULL ");
                         break;
                 }
@@ -2705,12 +2705,12 @@ namespace BrasaRo
                 sb.Append(" WHERE 1=1 ");
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQLAzure:
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL:
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL64Bit:
                         sb.Append(" AND TR_CONDUCTEDBY <> '' ");
                         break;
-                    case WebConnection.SpineGlobal.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" AND TR_CONDUCTEDBY IS NOT NULL ");
                         break;
                 }
@@ -3863,14 +3863,14 @@ namespace BrasaRo
 
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
                         //The email is sent to both roles (TR-HR & HR)
                         sb.Append(" select emp_code,emp_T_code, Emp_name, email, Mob_tel from empinfo where 1=1 AND ");
                         sb.Append(" ((',' + WebUserGroupIds + ',') like '%,3,%' ");
                         sb.Append("  OR (',' + WebUserGroupIds + ',') like '%,8,%' ) ");
                         break;
 
-                    case WebConnection.SpineGlobal.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         //The email is sent to both roles (TR-HR & HR)
                         sb.Append(" select emp_code,emp_T_code,Emp_name,email from empinfo where 1=1 AND ");
                         sb.Append(" ((',' || WebUserGroupIds || ',') like '%,3,%' ");

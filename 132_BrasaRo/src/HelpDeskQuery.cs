@@ -2593,11 +2593,11 @@ namespace BrasaRo
                 objUserLog.TopMenuName = "More…";
                 objUserLog.ModuleName = "Request Desk -> Request Group";
                 objUserLog.Emp_code = Convert.ToInt32(pg.Session["EmpCode"]);
-                objUserLog.UserType = (byte)NewWebUsertype.Employee;
+                objUserLog.UserType = (byte)WebConnection.UserType.Employee;
                 // Rebuilt from its parts to drop the milliseconds.
                 objUserLog.LogDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day
                     , DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
-                objUserLog.ActionId = (byte)NewWebLogActionIdEnum.Delete;
+                objUserLog.ActionId = (byte)WebConnection.UserActions.Delete;
                 objUserLog.UserIP = System.Web.HttpContext.Current.Request.UserHostAddress;
                 objUserLog.saveUserWebLog(false);
             }

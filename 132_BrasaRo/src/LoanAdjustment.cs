@@ -17,7 +17,6 @@ using SpineWorkFlow;
 using SpineCommon;
 using SpineDBCommon;
 using SpineDBCommon.Factory;
-using SpineDBCommon.SqlProvider;
 using SpineDBCommon.Interface;
 using HRUserSetup;
 using Microsoft.VisualBasic;

@@ -741,7 +741,7 @@ namespace BrasaRo
                 objSvConfig.TopMenuName = Menuname;
                 objSvConfig.ModuleName = modulename;
                 objSvConfig.Emp_code = Convert.ToInt32(objCurrPage.Session["EmpCode"]);
-                objSvConfig.UserType = (byte)UserType.EmployeeDirect;
+                objSvConfig.UserType = (byte)WebConnection.UserType.EmployeeDirect;
                 objSvConfig.LogDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
                 objSvConfig.ActionId = 3; //Delete
                 objSvConfig.UserIP = System.Web.HttpContext.Current.Request.UserHostAddress;

@@ -235,7 +235,7 @@ namespace BrasaRo
                 WorkFlowRules objWFR = new WorkFlowRules(objDB, mProvider);
                 // The commit depends on the workflow log delete reporting success. Otherwise the
                 // request and answer deletes are rolled back as well.
-                if (objWFR.DeleteWorkFlowLog(Convert.ToInt32(Modules.ExitClearance), _SrNo))
+                if (objWFR.DeleteWorkFlowLog(Convert.ToInt32(SpineWorkFlow.WorkFlowRules.Modules.ExitClearance), _SrNo))
                 {
                     objDB.CommitTrans();
                     return true;
@@ -343,7 +343,7 @@ namespace BrasaRo
                 sb.Append(" WHERE WorkModule_ID = ? AND emp_code = ? ");
                 mCmd1.CommandText = sb.ToString();
                 mCmd1.Parameters.Clear();
-                mCmd1.Parameters.Add("@WorkModule_ID", OleDbType.Integer).Value = (int)Modules.ExitClearance;
+                mCmd1.Parameters.Add("@WorkModule_ID", OleDbType.Integer).Value = (int)SpineWorkFlow.WorkFlowRules.Modules.ExitClearance;
                 mCmd1.Parameters.Add("@emp_code", OleDbType.Integer).Value = mEmp_Code;
                 dr = objDB.ExecReader(mCmd1.CommandText, mCmd1.Parameters);
                 if (dr.HasRows)
@@ -367,10 +367,10 @@ namespace BrasaRo
 
                     mCmd1.CommandText = sb.ToString();
                     mCmd1.Parameters.Clear();
-                    mCmd1.Parameters.Add("@WorkModule_ID1", OleDbType.Integer).Value = (int)Modules.ExitClearance;
+                    mCmd1.Parameters.Add("@WorkModule_ID1", OleDbType.Integer).Value = (int)SpineWorkFlow.WorkFlowRules.Modules.ExitClearance;
                     mCmd1.Parameters.Add("@emp_code1", OleDbType.Integer).Value = mEmp_Code;
                     mCmd1.Parameters.Add("@App_ID1", OleDbType.Integer).Value = intAppID;
-                    mCmd1.Parameters.Add("@WorkModule_ID2", OleDbType.Integer).Value = (int)Modules.ExitClearance;
+                    mCmd1.Parameters.Add("@WorkModule_ID2", OleDbType.Integer).Value = (int)SpineWorkFlow.WorkFlowRules.Modules.ExitClearance;
                     mCmd1.Parameters.Add("@emp_code2", OleDbType.Integer).Value = mEmp_Code;
                     mCmd1.Parameters.Add("@App_ID2", OleDbType.Integer).Value = intAppID;
 

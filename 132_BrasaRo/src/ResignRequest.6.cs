@@ -13,7 +13,6 @@ namespace BrasaRo
 	using System.Text;
 	using SpineDBCommon.Interface;
 	using WebConnection;
-	using InsertConn;
 	using SpineCommon;
 
 	#endregion
@@ -40,7 +39,7 @@ namespace BrasaRo
 				sb.Append(" ON EmpExitReq.HeadEmp_code = empinfo.emp_code LEFT OUTER JOIN empinfo Empempinfo ");
 				sb.Append(" ON EmpExitReq.Emp_code = Empempinfo.emp_code LEFT OUTER JOIN LeaveReasons ");
 				sb.Append(" ON EmpExitReq.ReasonId = LeaveReasons.ReasonId ");
-				sb.Append(" Where WorkFlow_Log.WorkModule_Id= " + (int)SpineWFModules.Training_EmpExitRequisition + " ");
+				sb.Append(" Where WorkFlow_Log.WorkModule_Id= " + (int)SpineWorkFlow.WorkFlowRules.Modules.Training_EmpExitRequisition + " ");
 				sb.Append(" And Action_ID=2 ");
 				sb.Append(" And EmpExitReq.ApproveFlag=0 ");
                 sb.Append(pFilterCond);
@@ -55,7 +54,7 @@ namespace BrasaRo
 				sb.Append(" ON EmpExitReq.Emp_code = Empempinfo.emp_code LEFT OUTER JOIN LeaveReasons ");
 				sb.Append(" ON EmpExitReq.ReasonId = LeaveReasons.ReasonId ");
 				sb.Append(" WHERE IsRevoke <> 1 AND EmpExitReq.ApproveFlag=0  ");
-				sb.Append(" AND SrNo NOT IN (SELECT App_id FROM WorkFlow_Log WHERE WorkModule_Id= " + (int)SpineWFModules.Training_EmpExitRequisition + " ) ");
+				sb.Append(" AND SrNo NOT IN (SELECT App_id FROM WorkFlow_Log WHERE WorkModule_Id= " + (int)SpineWorkFlow.WorkFlowRules.Modules.Training_EmpExitRequisition + " ) ");
 				sb.Append(SpineCommon.GlobalFunctions.SetEmpCheckerFilter("Empempinfo"));
 			}
 			else
@@ -64,7 +63,7 @@ namespace BrasaRo
 				{
 					case 1:
 					case 2:
-					case (int)WebConnection.DatabaseType.Corzen:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Corzen:
 						sb.Append(" SELECT EmpExitReq.SrNo, EmpExitReq.ResigPropDt, Empempinfo.Emp_t_code as Eemp_Code, ");
 						sb.Append(" Empempinfo.emp_name as Eemp_Name, empinfo.emp_t_code as Aemp_Code, ");
 						sb.Append(" empinfo.emp_name as Aemp_Name, EmpExitReq.HeadEmp_code, EmpExitReq.LastWorkingDt, EmpExitReq.Hrcomments, LeaveReasons.Remark AS Classification, ");
@@ -79,7 +78,7 @@ namespace BrasaRo
 						sb.Append(" Left Join empinfo HODempinfo ON EmpExitReq.HodEmpcode = HODempinfo.emp_code ");
 						sb.Append(" Where 1=1 ");
 						break;
-					case (int)WebConnection.DatabaseType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" SELECT EmpExitReq.SrNo,EmpExitReq.ResigPropDt, Empempinfo.Emp_t_code as Eemp_Code,");
 						sb.Append(" Empempinfo.emp_name as Eemp_Name, empinfo.emp_t_code as Aemp_Code, ");
 						sb.Append(" empinfo.emp_name as Aemp_Name, EmpExitReq.HeadEmp_code, EmpExitReq.LastWorkingDt, EmpExitReq.Hrcomments, LeaveReasons.Remark AS Classification, ");
@@ -243,8 +242,8 @@ namespace BrasaRo
 					case 2:
 						sb.Append(" ORDER BY w_stage, QuestionSheet.Qsheet_id, QuestionSheetDef.Que_id, AnswerMast.AnsOrderNo, AnswerMast.Ans_id ");
 						break;
-					case (int)WebConnection.DatabaseType.Oracle:
-					case (int)WebConnection.DatabaseType.Corzen:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Corzen:
 						sb.Append(" ORDER BY w_stage ");
 						break;
 				}
@@ -257,8 +256,8 @@ namespace BrasaRo
 				mCmd1.Parameters.Add("@WorkModule_ID2", OleDbType.Integer);
 				mCmd1.Parameters["@SrNo1"].Value = pSrNo;
 				mCmd1.Parameters["@SrNo2"].Value = pSrNo;
-				mCmd1.Parameters["@WorkModule_ID1"].Value = Convert.ToInt32(SpineWFModules.Training_EmpExitRequisition);
-				mCmd1.Parameters["@WorkModule_ID2"].Value = Convert.ToInt32(SpineWFModules.HR_EmpExitInterview);
+				mCmd1.Parameters["@WorkModule_ID1"].Value = Convert.ToInt32(SpineWorkFlow.WorkFlowRules.Modules.Training_EmpExitRequisition);
+				mCmd1.Parameters["@WorkModule_ID2"].Value = Convert.ToInt32(SpineWorkFlow.WorkFlowRules.Modules.HR_EmpExitInterview);
 				tb = GlobalFunctions.getDataTable(objDB.ExecDataSet(mCmd1.CommandText, mCmd1.Parameters));
 				return tb;
 			}
@@ -297,7 +296,7 @@ namespace BrasaRo
 					mCmd1.Parameters.Clear();
 					mCmd1.Parameters.Add("@WorkModule_ID", OleDbType.Integer);
 					mCmd1.Parameters.Add("@Emp_Code", OleDbType.Integer);
-					mCmd1.Parameters["@WorkModule_ID"].Value = Convert.ToInt32(SpineWFModules.Training_EmpExitRequisition);
+					mCmd1.Parameters["@WorkModule_ID"].Value = Convert.ToInt32(SpineWorkFlow.WorkFlowRules.Modules.Training_EmpExitRequisition);
 					mCmd1.Parameters["@Emp_Code"].Value = pEmp_code;
 
 					dt = GlobalFunctions.getDataTable(objDB.ExecDataSet(mCmd1.CommandText, mCmd1.Parameters));
@@ -366,10 +365,10 @@ namespace BrasaRo
 
 				sb.Append(" FROM EmpExitReq INNER JOIN empinfo ");
 				sb.Append(" ON empinfo.emp_code = EmpExitReq.emp_code ");
-				sb.Append(" LEFT JOIN leavereasons on EmpExitReq.ReasonID=leavereasons.ReasonID AND workmodule_id= " + (int)SpineWFModules.Training_EmpExitRequisition + " ");
-				sb.Append("  LEFT JOIN WorkflowMaxStageList on WorkflowMaxStageList.app_id=EmpExitReq.SrNo AND WorkflowMaxStageList.workmodule_id =  " + (int)SpineWFModules.Training_EmpExitRequisition + "  ");
+				sb.Append(" LEFT JOIN leavereasons on EmpExitReq.ReasonID=leavereasons.ReasonID AND workmodule_id= " + (int)SpineWorkFlow.WorkFlowRules.Modules.Training_EmpExitRequisition + " ");
+				sb.Append("  LEFT JOIN WorkflowMaxStageList on WorkflowMaxStageList.app_id=EmpExitReq.SrNo AND WorkflowMaxStageList.workmodule_id =  " + (int)SpineWorkFlow.WorkFlowRules.Modules.Training_EmpExitRequisition + "  ");
 				sb.Append("  LEFT JOIN WorkFlow_Log on WorkFlow_Log.app_id=EmpExitReq.SrNo And WorkFlow_Log.w_Stage = WorkflowMaxStageList.MaxStage ");
-				sb.Append("  AND WorkFlow_Log.workmodule_id =  " + (int)SpineWFModules.Training_EmpExitRequisition + "  ");
+				sb.Append("  AND WorkFlow_Log.workmodule_id =  " + (int)SpineWorkFlow.WorkFlowRules.Modules.Training_EmpExitRequisition + "  ");
 				sb.Append("  left join empinfo ExtWFApprover on ExtWFApprover.emp_code = WorkFlow_Log.Apr_Emp_Code ");
 				sb.Append("  left join empinfo ExtApprover on EmpExitReq.HeadEmp_code= ExtApprover.emp_code");
 

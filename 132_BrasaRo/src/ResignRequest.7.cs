@@ -21,42 +21,9 @@ namespace BrasaRo
 {
     #region "Class ResignRequest"
 
-    public class ResignRequest:IEmail
+    public partial class ResignRequest:IEmail
     {
-        public int SrNo { get; set; }
-        public int Emp_code { get; set; }
-        public System.DateTime ResigPropDt { get; set; }
-        public System.DateTime LastWorkingDt { get; set; }
-        public Byte ApproveFlag { get; set; }
-        public Nullable<System.DateTime> ApprovedDt { get; set; }
-        public string Hrcomments { get; set; }
-        public string EmpDept { get; set; }
-        public Byte IsRevoke { get; set; }
-        public string Revoke_remark { get; set; }
-        public string ResigDoc { get; set; }
-        public Nullable<int> HODEmpCode { get; set; }
-        
-        //Email OF Emp_Code
-        public string EmpEmail_WF { get; set; }
-        public string EmpName_WF { get; set; }
-        public string EmpMobile_WF { get; set; }
-        public string EmpTcode_WF { get; set; }
-        public string MailUrl { get; set; }
 
-        #region "Variable decleration"
-        
-        //For Emp Retiring Rpt
-        private OleDbCommand mCmd1 = null;
-        private StringBuilder sb = null;
-        public  Exception ex;
-
-        private string mProvider;
-        private IDatabase objDB;
-
-        private int _SrNo;
-        private int _emp_code;
-
-        #endregion
 
         #region "Function GetEmpRetiringRptData"
         

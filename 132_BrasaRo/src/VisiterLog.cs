@@ -559,9 +559,9 @@ namespace BrasaRo
                 GRBRFilter = GRBRFilter.Replace("empinfo.", "emp.");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobals.SQLServer:
-                    case SpineGlobals.MySQLServer:
-                    case SpineGlobals.Posgresql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Posgresql:
                         sb.Append(" Select ReqId, sup.emp_name AS Supervisor, emp.emp_name AS Host,");
                         sb.Append(" VisiterName, VisitType, OrgName, OrgLocation, VisitPurpose, ExpectedDt,");
                         sb.Append(" ExpectedTime, ActInTime, ActOutTime ");
@@ -572,7 +572,7 @@ namespace BrasaRo
                         sb.Append(" visiterlog.emp_Code=emp.emp_Code INNER JOIN empinfo AS sup on ");
                         sb.Append(" visiterlog.Sup_emp_code=sup.emp_Code");
                         break;
-                    case SpineGlobals.OracleServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.OracleServer:
                         sb.Append(" Select ReqId, sup.emp_name AS Supervisor, emp.emp_name AS Host,");
                         sb.Append(" VisiterName, VisitType, OrgName, OrgLocation, VisitPurpose, ExpectedDt,");
                         sb.Append(" ExpectedTime, ActInTime, ActOutTime ");
@@ -591,9 +591,9 @@ namespace BrasaRo
             {
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobals.SQLServer:
-                    case SpineGlobals.MySQLServer:
-                    case SpineGlobals.Posgresql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Posgresql:
                         sb.Append(" Select ReqId,VisiterName, VisitType,");
                         sb.Append(" OrgName,OrgLocation,VisitPurpose,ExpectedDt,ExpectedTime,ActInTime,ActOutTime ");
                         sb.Append(" ,InBy.Emp_Name as 'In by',OutBy.Emp_Name as 'Out by'");
@@ -601,7 +601,7 @@ namespace BrasaRo
                         sb.Append(" ,VisitorMobile,VisitorEmail ");
                         sb.Append(" from visiterlog");
                         break;
-                    case SpineGlobals.OracleServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.OracleServer:
                         sb.Append(" Select ReqId,VisiterName, VisitType,");
                         sb.Append(" OrgName,OrgLocation,VisitPurpose,ExpectedDt,ExpectedTime,ActInTime,ActOutTime ");
                         sb.Append(" ,InBy.Emp_Name as \"" + "In by" + "\"" + " ,OutBy.Emp_Name as \"" + "Out by" + "\"");
@@ -617,9 +617,9 @@ namespace BrasaRo
 
             switch (SpineGlobal.GDatabaseType)
             {
-                case SpineGlobals.SQLServer:
-                case SpineGlobals.MySQLServer:
-                case SpineGlobals.Posgresql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MySQLServer:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Posgresql:
                     sb.Append(" LEFT JOIN empinfo as InBy on");
                     sb.Append(" visiterlog.emp_code1=InBy.emp_code");
                     sb.Append(" LEFT JOIN empinfo as OutBy on");
@@ -627,7 +627,7 @@ namespace BrasaRo
                     // "Where 1=1" lets every later filter start with And.
                     sb.Append(" Where 1=1 ");
                     break;
-                case SpineGlobals.OracleServer:
+                case (int)WebConnection.SpineGlobal.DatabaseType.OracleServer:
                     sb.Append(" LEFT JOIN empinfo InBy on");
                     sb.Append(" visiterlog.emp_code1=InBy.emp_code");
                     sb.Append(" LEFT JOIN empinfo OutBy on");
@@ -688,9 +688,9 @@ namespace BrasaRo
                 GRBR = GRBR.Replace("empinfo.", "emp.");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobals.SQLServer:
-                    case SpineGlobals.MySQLServer:
-                    case SpineGlobals.Posgresql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Posgresql:
                         sb.Append(" Select ReqId,visiterlog.emp_Code,emp.emp_name AS Host,");
                         sb.Append(" emp.dept,emp.ext_no,VisiterName,visiterlog.Sup_emp_code,sup.emp_name AS Supervisor,");
                         sb.Append(" VisitType,OrgName,OrgLocation,VisitPurpose,ExpectedDt,ExpectedTime,");
@@ -711,7 +711,7 @@ namespace BrasaRo
                         // shift every parameter added below.
                         sb.Append(GRBR);
                         break;
-                    case SpineGlobals.OracleServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.OracleServer:
                         sb.Append(" Select ReqId,visiterlog.emp_Code,emp.emp_name AS Host,");
                         sb.Append(" emp.dept,emp.ext_no,VisiterName,visiterlog.Sup_emp_code,sup.emp_name AS Supervisor,");
                         sb.Append(" VisitType,OrgName,OrgLocation,VisitPurpose,ExpectedDt,ExpectedTime,");
@@ -1008,9 +1008,9 @@ namespace BrasaRo
             {
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobals.SQLServer:
-                    case SpineGlobals.MySQLServer:
-                    case SpineGlobals.Posgresql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Posgresql:
                         sb.Append(" SELECT  visiterlog.ReqId,visiterlog.Emp_code,empinfo.Emp_name,  empinfo_1.Emp_name AS GateEmp,");
                         sb.Append(" visiterlog.Emp_code1, visiterlog.VisiterName, visiterlog.VisitType, ");
                         sb.Append(" visiterlog.OrgName, visiterlog.OrgLocation, visiterlog.VisitPurpose,VisiterMaterial, ");
@@ -1019,7 +1019,7 @@ namespace BrasaRo
                         sb.Append(" ON visiterlog.emp_code = empinfo.emp_code) LEFT JOIN empinfo AS empinfo_1 ");
                         sb.Append(" ON visiterlog.emp_code1 = empinfo_1.emp_code where 1=1 ");
                         break;
-                    case SpineGlobals.OracleServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.OracleServer:
                         sb.Append(" SELECT  visiterlog.ReqId,visiterlog.Emp_code,empinfo.Emp_name,  empinfo_1.Emp_name AS GateEmp,");
                         sb.Append(" visiterlog.Emp_code1, visiterlog.VisiterName, visiterlog.VisitType, ");
                         sb.Append(" visiterlog.OrgName, visiterlog.OrgLocation, visiterlog.VisitPurpose,VisiterMaterial, ");
@@ -1091,9 +1091,9 @@ namespace BrasaRo
                 SpineGlobal.GetCommand(ref mCmd1);
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobals.SQLServer:
-                    case SpineGlobals.MySQLServer:
-                    case SpineGlobals.Posgresql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Posgresql:
 
                         sb.Append(" SELECT ReqId, empinfo.emp_t_code,empinfo.Emp_Name as ForEmp,");
                         sb.Append(" InByEmp.Emp_Name as InByEmp, OutByEmp.Emp_Name as OutByEmp,");
@@ -1131,7 +1131,7 @@ namespace BrasaRo
                         sb.Append("where 1=1");
 
                         break;
-                    case SpineGlobals.OracleServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.OracleServer:
                         sb.Append(" SELECT ReqId, empinfo.emp_t_code,empinfo.Emp_Name as ForEmp,");
                         sb.Append(" InByEmp.Emp_Name as InByEmp, OutByEmp.Emp_Name as OutByEmp,");
                         sb.Append(" VisitType, VisiterName, OrgName, OrgLocation, VisitPurpose,");

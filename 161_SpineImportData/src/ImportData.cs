@@ -952,7 +952,7 @@ namespace SpineImportData
                                     }
                                     if (Convert.ToString(objTab.Rows[i]["DBColumnName"]).ToLower() == "pan_no_new")
                                     {
-                                        if (!SpineCommon.GlobalFunctions.ValidatePANNo(Convert.ToString(objTab.Rows[i]["UserDBValue"])))
+                                        if (!SpineValidators.ValidatePANNo(Convert.ToString(objTab.Rows[i]["UserDBValue"])))
                                         {
                                             objTab.Rows[i]["IsValidated"] = "N";
                                             result = false;
@@ -1659,7 +1659,7 @@ namespace SpineImportData
                         cipherText = Convert.ToString(tableStruct.Rows[i]["UserDBValue"]);                        
                         // Aadhaar and PAN are encoded with key 27 before they are stored. Because
                         // this changes the layout row, the value is encoded again on every call.
-                        cipherText = SpineCommon.GlobalFunctions.EnCodePwd(cipherText, 27);
+                        cipherText = SpineCommonLib.GlobalFunctions.EnCodePwd(cipherText, 27);
                         tableStruct.Rows[i]["UserDBValue"] = cipherText ;
                     }
                 }

@@ -302,8 +302,8 @@ namespace SpineWorkFlow
         {
             try
             {
-                var Dtsltemp = SpineCommon.GlobalFunctions.CreateSettingsLogTable("Admin", "Admin --> Application Upgradation ");
-                SpineCommon.GlobalFunctions.InsertUpdateDt(Dtsltemp, "Application upgraded by " + Convert.ToString(HttpContext.Current.Session["EmpName"]) + " - " + Convert.ToString(HttpContext.Current.Session["EmpTCode"]) + AppUpgradedMsg, "Upgrade Web Version", "Upgraded", "C", "2");
+                var Dtsltemp = SettingsLog.CreateSettingsLogTable("Admin", "Admin --> Application Upgradation ");
+                SettingsLog.InsertUpdateDt(Dtsltemp, "Application upgraded by " + Convert.ToString(HttpContext.Current.Session["EmpName"]) + " - " + Convert.ToString(HttpContext.Current.Session["EmpTCode"]) + AppUpgradedMsg, "Upgrade Web Version", "Upgraded", "C", "2");
                 if (Dtsltemp != null)
                 {
                     // Only rows that carry a new value are written to the web log.

@@ -4,10 +4,8 @@ using System.Data.OleDb;
 using SpineDBCommon.Interface;
 using SpineCommon;
 using WebConnection;
-using DataConnection;
 using System.Configuration;
 using BridaFen;
-using SpineUserSetup;
 using SpineAttendance;
 using SpineEssData;
 

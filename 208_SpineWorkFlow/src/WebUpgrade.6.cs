@@ -12,16 +12,13 @@ namespace SpineWorkFlow
     /// <summary>
     ///     <para>This Method is use to DataCleaning</para>
     /// </summary>
-    public class WebUpgrade
+    public partial class WebUpgrade
     {
         #region:: Global Declarations ::
         /// <summary>
         /// dt is replaced by each section's count result. Only the current section's single row is
         /// read from it.
         /// </summary>
-        private DataTable dt;
-        private OleDbCommand mCmd1;
-        SpineDBCommon.Interface.IDatabase objDB = null;
         #endregion
 
         /// <summary>

@@ -7,10 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using SpineDBCommon;
 using SpineCommon;
-using SpineWeb.HREss;
-using SpineWeb.UserSetup;
-using SpineWeb.Attendance;
-using SpineWeb.EssData;
 using SpineDBCommon.Interface;
 
 namespace SpineWorkFlow

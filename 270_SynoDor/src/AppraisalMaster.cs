@@ -590,15 +590,15 @@ namespace SynoDor
                     SB.Append(" AprPer_KSAKRA.TotalKSAKRA , AprPer_Goals.TotalGoal ");
                     switch (WebConnection.SpineGlobal.GDatabaseType)
                     {
-                        case (int)SpineDBCommon.SpineDataBase.SQL2000: SB.Append(" HAVING (AprPer_KSAKRA.TotalKSAKRA + AprPer_Goals.TotalGoal) % 100 <> 0 ");
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2000: SB.Append(" HAVING (AprPer_KSAKRA.TotalKSAKRA + AprPer_Goals.TotalGoal) % 100 <> 0 ");
                             if (GoalType == "goal") { SB.Append(" AND (AprPer_Goals.TotalGoal % 100 <> 0) "); }
                             else if (GoalType == "ksa") { SB.Append(" AND (AprPer_KSAKRA.TotalKSAKRA % 100 <> 0) "); }
                             break;
-                        case (int)SpineDBCommon.SpineDataBase.SQL2005: SB.Append(" HAVING (AprPer_KSAKRA.TotalKSAKRA + AprPer_Goals.TotalGoal) % 100 <> 0 ");
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2005: SB.Append(" HAVING (AprPer_KSAKRA.TotalKSAKRA + AprPer_Goals.TotalGoal) % 100 <> 0 ");
                             if (GoalType == "goal") { SB.Append(" AND (AprPer_Goals.TotalGoal % 100 <> 0) "); }
                             else if (GoalType == "ksa") { SB.Append(" AND (AprPer_KSAKRA.TotalKSAKRA % 100 <> 0) "); }
                             break;
-                        case (int)SpineDBCommon.SpineDataBase.ORACLE9i: SB.Append(" HAVING MOD((AprPer_KSAKRA.TotalKSAKRA + AprPer_Goals.TotalGoal) , 100) <> 0");
+                        case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE9i: SB.Append(" HAVING MOD((AprPer_KSAKRA.TotalKSAKRA + AprPer_Goals.TotalGoal) , 100) <> 0");
                             if (GoalType == "goal") { SB.Append(" AND MOD( AprPer_Goals.TotalGoal , 100) <> 0"); }
                             else if (GoalType == "ksa") { SB.Append(" AND MOD(AprPer_KSAKRA.TotalKSAKRA , 100) <> 0"); }
                             break;
@@ -621,9 +621,9 @@ namespace SynoDor
                         SB.Append(" AprPer_KSAKRA.PMSCategoryName, AprPer_KSAKRA.TotalKSAKRA  ");
                         switch (WebConnection.SpineGlobal.GDatabaseType)
                         {
-                            case (int)SpineDBCommon.SpineDataBase.SQL2000: SB.Append(" HAVING AprPer_KSAKRA.TotalKSAKRA  % 100 <> 0 "); break;
-                            case (int)SpineDBCommon.SpineDataBase.SQL2005: SB.Append(" HAVING AprPer_KSAKRA.TotalKSAKRA  % 100 <> 0 "); break;
-                            case (int)SpineDBCommon.SpineDataBase.ORACLE9i: SB.Append(" HAVING MOD(AprPer_KSAKRA.TotalKSAKRA, 100) <> 0"); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.SQL2000: SB.Append(" HAVING AprPer_KSAKRA.TotalKSAKRA  % 100 <> 0 "); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.SQL2005: SB.Append(" HAVING AprPer_KSAKRA.TotalKSAKRA  % 100 <> 0 "); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE9i: SB.Append(" HAVING MOD(AprPer_KSAKRA.TotalKSAKRA, 100) <> 0"); break;
                         }
                         mCmd1.Parameters.Add("@PeriodId2", OleDbType.Integer).Value = periodId;
                         mCmd1.Parameters.Add("@PeriodId3", OleDbType.Integer).Value = periodId;
@@ -645,9 +645,9 @@ namespace SynoDor
                         SB.Append(" AprPer_Goals.PMSCategoryName,AprPer_Goals.TotalGoal ");
                         switch (WebConnection.SpineGlobal.GDatabaseType)
                         {
-                            case (int)SpineDBCommon.SpineDataBase.SQL2000: SB.Append(" HAVING AprPer_Goals.TotalGoal % 100 <> 0  "); break;
-                            case (int)SpineDBCommon.SpineDataBase.SQL2005: SB.Append(" HAVING AprPer_Goals.TotalGoal % 100 <> 0  "); break;
-                            case (int)SpineDBCommon.SpineDataBase.ORACLE9i: SB.Append(" HAVING MOD(AprPer_Goals.TotalGoal, 100) <> 0"); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.SQL2000: SB.Append(" HAVING AprPer_Goals.TotalGoal % 100 <> 0  "); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.SQL2005: SB.Append(" HAVING AprPer_Goals.TotalGoal % 100 <> 0  "); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE9i: SB.Append(" HAVING MOD(AprPer_Goals.TotalGoal, 100) <> 0"); break;
                         }
                         mCmd1.Parameters.Add("@PeriodId4", OleDbType.Integer).Value = periodId;
                         mCmd1.Parameters.Add("@PeriodId5", OleDbType.Integer).Value = periodId;
@@ -684,9 +684,9 @@ namespace SynoDor
                     SB.Clear();
                     switch (WebConnection.SpineGlobal.GDatabaseType)
                     {
-                        case (int)SpineDBCommon.SpineDataBase.SQL2000: SB.Append(" Create View dbo.AprPer_KSAKRA AS "); break;
-                        case (int)SpineDBCommon.SpineDataBase.ORACLE9i: SB.Append(" Create View AprPer_KSAKRA AS "); break;
-                        case (int)SpineDBCommon.SpineDataBase.SQL2005: SB.Append(" Create View AprPer_KSAKRA AS "); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2000: SB.Append(" Create View dbo.AprPer_KSAKRA AS "); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE9i: SB.Append(" Create View AprPer_KSAKRA AS "); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2005: SB.Append(" Create View AprPer_KSAKRA AS "); break;
                     }
 
                     SB.Append(" (Select AppraisalPeriod.PeriodId, AppraisalPeriod.PeriodAlias, ");
@@ -716,9 +716,9 @@ namespace SynoDor
                         SB.Clear();
                         switch (WebConnection.SpineGlobal.GDatabaseType)
                         {
-                            case (int)SpineDBCommon.SpineDataBase.SQL2000: SB.Append(" DROP View dbo.AprPer_Goals "); break;
-                            case (int)SpineDBCommon.SpineDataBase.ORACLE9i: SB.Append(" DROP View AprPer_Goals "); break;
-                            case (int)SpineDBCommon.SpineDataBase.SQL2005: SB.Append(" DROP View AprPer_Goals "); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.SQL2000: SB.Append(" DROP View dbo.AprPer_Goals "); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE9i: SB.Append(" DROP View AprPer_Goals "); break;
+                            case (int)WebConnection.SpineGlobal.DatabaseType.SQL2005: SB.Append(" DROP View AprPer_Goals "); break;
                         }
                         mCmd1.CommandText = SB.ToString();
                         mCmd1.Parameters.Clear();
@@ -730,9 +730,9 @@ namespace SynoDor
                     SB.Clear();
                     switch (WebConnection.SpineGlobal.GDatabaseType)
                     {
-                        case (int)SpineDBCommon.SpineDataBase.SQL2000: SB.Append(" Create View dbo.AprPer_Goals AS "); break;
-                        case (int)SpineDBCommon.SpineDataBase.ORACLE9i: SB.Append(" Create View AprPer_Goals AS "); break;
-                        case (int)SpineDBCommon.SpineDataBase.SQL2005: SB.Append(" Create View AprPer_Goals AS "); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2000: SB.Append(" Create View dbo.AprPer_Goals AS "); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE9i: SB.Append(" Create View AprPer_Goals AS "); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2005: SB.Append(" Create View AprPer_Goals AS "); break;
                     }
 
                     SB.Append(" (SELECT AppraisalPeriod.PeriodId, AppraisalPeriod.PeriodAlias, ");
@@ -776,9 +776,9 @@ namespace SynoDor
                     SB.Append(" AprPer_Goals.PMSCategoryName,AprPer_Goals.TotalGoal ");
                     switch (WebConnection.SpineGlobal.GDatabaseType)
                     {
-                        case (int)SpineDBCommon.SpineDataBase.SQL2000: SB.Append(" HAVING AprPer_Goals.TotalGoal <> "+GoalWetgVal); break;
-                        case (int)SpineDBCommon.SpineDataBase.SQL2005: SB.Append(" HAVING AprPer_Goals.TotalGoal <> "+GoalWetgVal); break;
-                        case (int)SpineDBCommon.SpineDataBase.ORACLE9i: SB.Append(" HAVING AprPer_Goals.TotalGoal <> " + GoalWetgVal); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2000: SB.Append(" HAVING AprPer_Goals.TotalGoal <> "+GoalWetgVal); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL2005: SB.Append(" HAVING AprPer_Goals.TotalGoal <> "+GoalWetgVal); break;
+                        case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE9i: SB.Append(" HAVING AprPer_Goals.TotalGoal <> " + GoalWetgVal); break;
                     }
                     mCmd1.Parameters.Add("@PeriodId", OleDbType.Integer).Value = periodId;
                     mCmd1.Parameters.Add("@do_resign", OleDbType.Date).Value = DateTime.Now.Date;

@@ -681,8 +681,8 @@ namespace SynoDor
             sb = new System.Text.StringBuilder();
             switch (SpineGlobal.GDatabaseType)
             {
-                case (byte)DbType.Sql:
-                case (byte)DbType.SqlDB:
+                case (byte)WebConnection.SpineGlobal.DatabaseType.Sql:
+                case (byte)WebConnection.SpineGlobal.DatabaseType.SQLNew:
                     {
                         if (AddEmptyValue)
                         {
@@ -694,7 +694,7 @@ namespace SynoDor
                         sb.Append(" order by PMSCategoryName ");
                         break;
                     }
-                case (byte)DbType.Oledb:
+                case (byte)WebConnection.SpineGlobal.DatabaseType.Oledb:
                     {
                         if (AddEmptyValue)
                         {
@@ -915,7 +915,7 @@ namespace SynoDor
                 sb.Append(mFilter);
                 sb.Append(" Order by empinfo.emp_t_code");
                 mSqlDataSource1.SelectParameters.Clear();
-                mSqlDataSource1.SelectParameters.Add("@WorkModule_ID", DbType.Int32, Convert.ToString((byte)WorkFlowCore.WorkFlow.WorkModuleType.Performance));
+                mSqlDataSource1.SelectParameters.Add("@WorkModule_ID", DbType.Int32, Convert.ToString((byte)SpineWorkFlow.WorkFlowRules.Modules.Performance));
                 // Today's date without a time part, so someone leaving today is already excluded.
                 mSqlDataSource1.SelectParameters.Add("@do_left", DbType.Date, Convert.ToString(System.DateTime.Now.Date));
                 mSqlDataSource1.ProviderName = objDB.ProviderName;
@@ -1167,7 +1167,7 @@ namespace SynoDor
                 mUWL.TopMenuName = "PMS";
                 mUWL.ModuleName = "Configuration -> PMS Category";
                 mUWL.Emp_code = Convert.ToInt32(mp.Session["EmpCode"]); 
-                mUWL.UserType = (byte)(UserType.Admin); // Admin
+                mUWL.UserType = (byte)(WebConnection.UserType.Admin); // Admin
                 // Rebuilds the current time from its parts to drop the fractional seconds, so the
                 // stored log time is whole seconds only.
                 mUWL.LogDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);

@@ -12,9 +12,7 @@ using HRUserSetup;
 using BridaFen;
 using SpineWorkFlow;
 using SpineCommon;
-using SpineCommon.Common;
 using SpineEssData;
-using SpineCommon.Exceptions;
 using SpineDBCommon;
 using SpineDBCommon.Interface;
 

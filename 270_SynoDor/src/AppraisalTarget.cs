@@ -1362,9 +1362,9 @@ namespace SynoDor
             }
             switch (SpineGlobal.GDatabaseType)
             {
-                case (int)SpineDBCommon.GlobalDB.Database.Access:
-                case (int)SpineDBCommon.GlobalDB.Database.MSSQL:
-                case (int)SpineDBCommon.GlobalDB.Database.MySQL:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
                     sb.Append("SELECT empinfo.emp_code, TargetTransNo, AppraisalTargetMast.PeriodId,");
                     sb.Append(" empinfo.emp_t_code, empinfo.emp_name, PeriodAlias,");
                     sb.Append(" AppraisalTargetMast.submissionDt, submitToHod, Remark, Appr_remark, Action_ID, IsEditable, ");
@@ -1377,7 +1377,7 @@ namespace SynoDor
                     sb.Append(" WorkFlow_Log.WorkModule_ID=15 AND");
                     sb.Append(" WorkFlow_Log.Apr_Emp_Code=? ");
                     break;
-                case (int)SpineDBCommon.GlobalDB.Database.Oracle:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                     sb.Append("SELECT empinfo.emp_code, TargetTransNo, AppraisalTargetMast.PeriodId,");
                     sb.Append(" empinfo.emp_t_code, empinfo.emp_name, PeriodAlias,");
                     sb.Append(" AppraisalTargetMast.submissionDt, submitToHod, Remark, Appr_remark, Action_ID, IsEditable, ");

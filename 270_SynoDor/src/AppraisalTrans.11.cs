@@ -52,7 +52,7 @@ namespace SynoDor
                     sb.Append(" FROM WorkFlowEmpInfo ,WorkFlow_Rule ");
                     sb.Append(" Where WorkFlowEmpInfo.Apr_Level_Id = WorkFlow_Rule.Apr_level_Id ");
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Emp_Code = "); sb.Append(pEmpCode);
-                    sb.Append(" AND WorkFlow_Rule.WorkModule_ID = "); sb.Append(Convert.ToInt32(WorkFlowModules.PMS));
+                    sb.Append(" AND WorkFlow_Rule.WorkModule_ID = "); sb.Append(Convert.ToInt32(SpineWorkFlow.WorkFlowRules.Modules.PMS));
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 ) ");
                 }
 
@@ -136,11 +136,11 @@ namespace SynoDor
                     sb.Append(" ON empinfo.emp_code = AppraisalSubmit.emp_code ");
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)DataBaseType.SQL:
-                        case (int)DataBaseType.SQLNew:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQL:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.SQLNew:
                             sb.Append(" WHERE (AppraisalSubmit.gr_code_new <> '' AND AppraisalSubmit.gr_code_new IS NOT NULL) ");
                             break;
-                        case (int)DataBaseType.ACCESS:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.ACCESS:
                             sb.Append(" WHERE (AppraisalSubmit.gr_code_new IS NOT NULL) ");
                             break;
                     }
@@ -357,7 +357,7 @@ namespace SynoDor
 
                                     mToEmail = string.Empty;
                                     mMobNo = string.Empty;
-                                    mHODDs = HRApproverDetails(Convert.ToInt32(dtEmp.Rows[p]["emp_code"]), 1, Convert.ToInt32(WorkFlowModules.PMS));
+                                    mHODDs = HRApproverDetails(Convert.ToInt32(dtEmp.Rows[p]["emp_code"]), 1, Convert.ToInt32(SpineWorkFlow.WorkFlowRules.Modules.PMS));
                                     if (mHODDs != null)
                                     {
                                         if (mHODDs.Tables[0].Rows.Count > 0)
@@ -554,7 +554,7 @@ namespace SynoDor
                     sb.Append(" Select WorkFlow_EmpInfo.Emp_Code FROM WorkFlow_EmpInfo, WorkFlow_Rule ");
                     sb.Append(" Where WorkFlow_EmpInfo.Apr_Level_Id = WorkFlow_Rule.Apr_level_Id ");
                     sb.Append(" And WorkFlow_EmpInfo.Apr_Emp_Code= "); sb.Append(Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(pAprEmpCode)));
-                    sb.Append(" And WorkFlow_Rule.WorkModule_ID= "); sb.Append(Convert.ToInt32(WorkFlowModules.PMS));
+                    sb.Append(" And WorkFlow_Rule.WorkModule_ID= "); sb.Append(Convert.ToInt32(SpineWorkFlow.WorkFlowRules.Modules.PMS));
                     sb.Append(" and WorkFlow_EmpInfo.Apr_level_id <> 1 ");
                     sb.Append(" ) ");
                 }

@@ -3,15 +3,9 @@ using System.Data;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Text;
-using SpineWorkFlow.Controller.ESSAttendanceWorkFlowController;
-using SpineWorkFlow.Infrastructure.ESSAttendance;
-using SpineWorkFlow.Infrastructure.WorkflowSetup;
 using WebConnection;
 using SpineCommon;
 using SpineDBCommon.Interface;
-using SpineCommon.Controller.ESSAttendanceController;
-using SpineCommon.Controller.WorkFlowController;
-using SpineWorkFlow.Controller.WorkFlowController;
 namespace SynoDor
 {
     public partial class AppraisalTrans

@@ -85,11 +85,11 @@ namespace SynoDor
                         {
                             switch (WebConnection.SpineGlobal.GDatabaseType)
                             {
-                                case (int)SpineCommonData.DataBaseName.SQLServer:
+                                case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
                                     sb.Append("case when ((GoalMast.ForHODOnly = 1 And CHARINDEX(CAST(ApprWiseMxStage.w_Stage as VARCHAR),cast(AvlbHODlist as VARCHAR)) > 0 OR GoalMast.ForHODOnly = 0) ");
                                     break;
 
-                                case (int)SpineCommonData.DataBaseName.Oracle:
+                                case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                                     sb.Append("case when ((GoalMast.ForHODOnly = 1 And instr(AvlbHODlist, ApprWiseMxStage.w_Stage) > 0  OR GoalMast.ForHODOnly = 0) ");
                                     break;
                             }
@@ -104,11 +104,11 @@ namespace SynoDor
                         {
                             switch (WebConnection.SpineGlobal.GDatabaseType)
                             {
-                                case (int)SpineCommonData.DataBaseName.SQLServer:
+                                case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
                                     sb.Append("case when ((GoalMast.ForHODOnly = 1 And CHARINDEX(CAST(ApprWiseMxStage.w_Stage as VARCHAR),cast(AvlbHODlist as VARCHAR)) > 0 OR GoalMast.ForHODOnly = 0) ");
                                     break;
 
-                                case (int)SpineCommonData.DataBaseName.Oracle:
+                                case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                                     sb.Append("case when ((GoalMast.ForHODOnly = 1 And instr(AvlbHODlist, ApprWiseMxStage.w_Stage) > 0  OR GoalMast.ForHODOnly = 0) ");
                                     break;
                             }
@@ -442,7 +442,7 @@ namespace SynoDor
                         {
                             txt = (TextBox)GridView1.Rows[i].FindControl("txtSelfDesc");
                             _SelfDesc = HttpUtility.HtmlDecode(txt.Text);
-                            if (_SelfDesc.Length > 255 && WebConnection.SpineGlobal.GDatabaseType == (int)SpineCommonData.DataBaseName.PostGreSQL)
+                            if (_SelfDesc.Length > 255 && WebConnection.SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.PostGreSQL)
                             {
                                 _SelfDesc = _SelfDesc.Substring(0, 255);
                             }
@@ -463,7 +463,7 @@ namespace SynoDor
                             txt = (TextBox)GridView1.Rows[i].FindControl("txtSelfDesc");
 
                             _HeadDesc = HttpUtility.HtmlDecode(txt.Text);
-                            if (_HeadDesc.Length > 255 && WebConnection.SpineGlobal.GDatabaseType == (int)SpineCommonData.DataBaseName.PostGreSQL)
+                            if (_HeadDesc.Length > 255 && WebConnection.SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.PostGreSQL)
                             {
                                 _HeadDesc = _HeadDesc.Substring(0, 255);
                             }
@@ -484,7 +484,7 @@ namespace SynoDor
 
                             txt = (TextBox)GridView1.Rows[i].FindControl("txtSelfDesc");
                             _HRDesc = HttpUtility.HtmlDecode(txt.Text);
-                            if (_HRDesc.Length > 255 && WebConnection.SpineGlobal.GDatabaseType == (int)SpineCommonData.DataBaseName.PostGreSQL)
+                            if (_HRDesc.Length > 255 && WebConnection.SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.PostGreSQL)
                             {
                                 _HRDesc = _HRDesc.Substring(0, 255);
                             }

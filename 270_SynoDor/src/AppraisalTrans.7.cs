@@ -168,9 +168,9 @@ namespace SynoDor
                 // empty.
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.SpineGlobal.DT.Oledb:
-                    case (int)WebConnection.SpineGlobal.DT.SQlCeIphone:
-                    case (int)WebConnection.SpineGlobal.DT.SQlClient:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oledb:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQlCeIphone:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQlClient:
                         sb.Append(" SELECT Count(*) AS PendingHODCount, WorkFlow_EmpInfo.Apr_Emp_Code, empinfo_1.emp_name,");
                         sb.Append(" empinfo_1.emp_t_code, PMSCategory.PMSCategoryName FROM (empinfo AS empinfo_1 INNER JOIN (((empinfo INNER JOIN WorkFlow_EmpInfo");
                         sb.Append(" ON empinfo.emp_code = WorkFlow_EmpInfo.Emp_Code) INNER JOIN WorkFlow_Rule");
@@ -186,7 +186,7 @@ namespace SynoDor
 
                         break;
 
-                    case (int)WebConnection.SpineGlobal.DT.Mysql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Mysql:
                         sb.Append(" SELECT Count(*) AS PendingHODCount, WorkFlow_EmpInfo.Apr_Emp_Code, empinfo_1.emp_name,");
                         sb.Append(" empinfo_1.emp_t_code, PMSCategory.PMSCategoryName FROM ");
                         sb.Append(" empinfo AS empinfo_1,empinfo,WorkFlow_EmpInfo,WorkFlow_Rule,AppraisalSubmit,PMSCategory");
@@ -257,9 +257,9 @@ namespace SynoDor
                 sb = new StringBuilder();
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.SpineGlobal.DT.Oledb:
-                    case (int)WebConnection.SpineGlobal.DT.SQlCeIphone:
-                    case (int)WebConnection.SpineGlobal.DT.SQlClient:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oledb:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQlCeIphone:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQlClient:
 
                         sb.Append(" SELECT empinfo.emp_name, empinfo.emp_t_code, PMSCategory.PMSCategoryName, empinfo.gr_code, empinfo.br_code ");
                         sb.Append(" , empinfo.dept FROM (empinfo AS empinfo_1 INNER JOIN (((empinfo INNER JOIN WorkFlow_EmpInfo");
@@ -274,7 +274,7 @@ namespace SynoDor
                         sb.Append(" WHERE WorkFlow_Rule.WorkModule_ID=? AND (AppraisalSubmit.SubmitHRFlag=0 Or AppraisalSubmit.SubmitHRFlag Is Null)");
                         break;
 
-                    case (int)WebConnection.SpineGlobal.DT.Mysql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Mysql:
 
                         sb.Append(" SELECT empinfo.emp_name, empinfo.emp_t_code, PMSCategory.PMSCategoryName, empinfo.gr_code, empinfo.br_code ");
                         sb.Append(" , empinfo.dept FROM empinfo AS empinfo_1,empinfo,WorkFlow_EmpInfo,WorkFlow_Rule,AppraisalSubmit,PMSCategory");

@@ -39,9 +39,9 @@ namespace SynoDor
                 mSB2.Append(" ON empinfo.DesigId = DesigMaster.DesigId  ");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.SpineGlobal.SPINEDBServerType.SQLServer:
-                    case (int)WebConnection.SpineGlobal.SPINEDBServerType.Oracle:
-                    case (int)WebConnection.SpineGlobal.SPINEDBServerType.AccessClient:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.AccessClient:
                         mCmd1.Parameters.Clear();
                         if (calfrm == "pmsdashboard")
                         {
@@ -307,7 +307,7 @@ namespace SynoDor
                         }
                         break;
 
-                    case (int)WebConnection.SpineGlobal.SPINEDBServerType.MySQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
                         mCmd1.Parameters.Clear();
                         if (calfrm == "pmsdashboard")
                         {

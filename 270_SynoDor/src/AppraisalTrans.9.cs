@@ -11,25 +11,8 @@ namespace SynoDor
     using Microsoft.VisualBasic;
     using System.Data.Common;
     using WebConnection;
-    public class AppraisalTrans
+    public partial class AppraisalTrans
     {
-        private System.Data.OleDb.OleDbCommand mCmd1;
-        private System.Text.StringBuilder sb;
-        public Exception ex;
-        private string mProvider;
-        private byte _CompletedByHRFlag;
-        private double _FinalScoreVal;
-        private double _FinalScorePer;
-        private int _HREmp_Code;
-        private IDatabase objDB;
-        public int EmpCode { get; set; }
-        public int PeriodId { get; set; }
-        public byte SubmitHRFlag { get; set; }
-        public byte CompletedByHRFlag { get; set; }
-        public double FinalScoreVal { get; set; }
-        public double FinalScorePer { get; set; }
-        public double NormVal { get; set; }
-        public int HREmp_Code { get; set; }
 
         public DataSet HrAppraisalPendingList(int mPeriodId, int mPMSCategoryId, string mFilter, string strEmpStatus)
         {
@@ -314,33 +297,6 @@ namespace SynoDor
             }
         }
 
-        public double SelfValue { get; set; }
-
-        public double HeadValue { get; set; }
-        public double HRValue { get; set; }
-   
-      
-      
-        public string HeadDesc1 { get; set; }
-        public string HeadDesc2 { get; set; }
-        public string HeadDesc3 { get; set; }
-        public string HeadDesc4 { get; set; }
-        public string HeadDesc5 { get; set; }
-        public double HeadValue1 { get; set; }
-        public double HeadValue2 { get; set; }
-        public double HeadValue3 { get; set; }
-        public double HeadValue4 { get; set; }
-        public double HeadValue5 { get; set; }
-        public float GoalBaseVal { get; set; }
-
-        public byte ForHODOnly { get; set; }
-
-        public float GoalGraceVal { get; set; }
-        public string SelfDesc { get; set; }
-        public string HRDesc { get; set; }
-        public string HeadDesc { get; set; }
-        public int AppId { get; set; }
-        public int Max_w_stage { get; set; }
         public bool SaveAppraisalValuebySelf(string mAction)
         {
             try

@@ -566,7 +566,7 @@ namespace SynoDor
             DataTable DT = new DataTable();
             try
             {
-                WebConnection.BraneBex.GetCommand(ref mCmd1);
+                WebConnection.SpineGlobal.GetCommand(ref mCmd1);
                 sb = new StringBuilder();
                 sb.Append(" SELECT AppraisalValues.AppId, AppraisalValues.emp_code, AppraisalValues.SelfDesc, ");
                 sb.Append(" AppraisalValues.SelfValue");

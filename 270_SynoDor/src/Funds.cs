@@ -10,6 +10,7 @@ using System.Data.Common;
 using System.Data;
 using System.Web;
 using System.Linq;
+using DatabaseType = WebConnection.SpineGlobal.DatabaseType;
 namespace SynoDor
 {
     public class Funds

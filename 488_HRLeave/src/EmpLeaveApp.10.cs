@@ -9,26 +9,8 @@ using System.Text;
 
 namespace HRLeave
 {
-	public class EmpLeaveApp
+	public partial class EmpLeaveApp
 	{
-		#region Global Variable Declaration
-		OleDbCommand mCmd1;
-		StringBuilder sb;
-        private SpineDBCommon.Interface.IDatabase objDB;
-		#endregion
-
-		#region Properties
-		public string AppType { get; set; }
-		public string UserAppType { get; set; }
-		public float AppDay { get; set; }
-		public string LeaveType { get; set; }
-		public string Remarks { get; set; }
-		public string AppStatus { get; set; }
-		public float CO { get; set; }
-		public string AdminFeedback { get; set; }
-		public DateTime? ApprovedDate { get; set; }
-		public int RefTransNo  { get; set; }
-		#endregion
 
 		public DataTable getLeaveDetailsOld(string plvType, int pEmpCode, DateTime pfromDate, DateTime ptoDate, string pFilter)
 		{
@@ -53,15 +35,15 @@ namespace HRLeave
 				
 				switch  (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)EAppType.ConnectionType.Access:                    
-                    case (int)EAppType.ConnectionType.SQLAzure:
-                    case (int)EAppType.ConnectionType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Access:                    
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
 						sb.Append(" + ");
 						sb.Append(" '<span class=\"lvPrevMonth\"></span>' ");
 						sb.Append(" + ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
-					case (int)EAppType.ConnectionType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" || ");
 						sb.Append(" '<span class=\"lvPrevMonth\"></span>' ");
 						sb.Append(" || ");
@@ -94,13 +76,13 @@ namespace HRLeave
 				sb.Append(" CASE WHEN Remarks Is Null THEN '' ELSE Remarks END ");
 				switch  (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)EAppType.ConnectionType.Access:
-                    case (int)EAppType.ConnectionType.SQLAzure:
-                    case (int)EAppType.ConnectionType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
 						sb.Append(" + ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
-					case (int)EAppType.ConnectionType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" || ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
@@ -130,15 +112,15 @@ namespace HRLeave
 				sb.Append(" CASE WHEN Remarks Is Null THEN '' ELSE Remarks END ");
 				switch  (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)EAppType.ConnectionType.Access:
-                    case (int)EAppType.ConnectionType.SQLAzure:
-                    case (int)EAppType.ConnectionType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
 						sb.Append(" + ");
 						sb.Append(" '<span class=\"lvNextMonth\"></span>' ");
 						sb.Append(" + ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
-					case (int)EAppType.ConnectionType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" || ");
 						sb.Append(" '<span class=\"lvNextMonth\"></span>' ");
 						sb.Append(" || ");
@@ -237,15 +219,15 @@ namespace HRLeave
 				
 				switch  (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)EAppType.ConnectionType.Access:                    
-                    case (int)EAppType.ConnectionType.SQLAzure:
-                    case (int)EAppType.ConnectionType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Access:                    
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
 						sb.Append(" + ");
 						sb.Append(" '<span class=\"lvPrevMonth\"></span>' ");
 						sb.Append(" + ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
-					case (int)EAppType.ConnectionType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" || ");
 						sb.Append(" '<span class=\"lvPrevMonth\"></span>' ");
 						sb.Append(" || ");
@@ -279,13 +261,13 @@ namespace HRLeave
 				sb.Append(" CASE WHEN Remarks Is Null THEN '' ELSE Remarks END ");
 				switch  (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)EAppType.ConnectionType.Access:
-                    case (int)EAppType.ConnectionType.SQLAzure:
-                    case (int)EAppType.ConnectionType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
 						sb.Append(" + ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
-					case (int)EAppType.ConnectionType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" || ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
@@ -316,15 +298,15 @@ namespace HRLeave
 				sb.Append(" CASE WHEN Remarks Is Null THEN '' ELSE Remarks END ");
 				switch  (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)EAppType.ConnectionType.Access:
-                    case (int)EAppType.ConnectionType.SQLAzure:
-                    case (int)EAppType.ConnectionType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLAzure:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
 						sb.Append(" + ");
 						sb.Append(" '<span class=\"lvNextMonth\"></span>' ");
 						sb.Append(" + ");
 						sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 						break;
-					case (int)EAppType.ConnectionType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" || ");
 						sb.Append(" '<span class=\"lvNextMonth\"></span>' ");
 						sb.Append(" || ");
@@ -358,15 +340,15 @@ namespace HRLeave
 					sb.Append(" CASE WHEN Remarks Is Null THEN '' ELSE Remarks END ");
 					switch  (WebConnection.SpineGlobal.GDatabaseType)
 					{
-						case (int)EAppType.ConnectionType.Access:
-	                    case (int)EAppType.ConnectionType.SQLAzure:
-	                    case (int)EAppType.ConnectionType.SQLServer:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+	                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLAzure:
+	                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
 							sb.Append(" + ");
 							sb.Append(" '<span class=\"lvNextMonth\"></span>' ");
 							sb.Append(" + ");
 							sb.Append(" CASE WHEN RefTransNo IS NOT NULL THEN '<span class=\"lvCancel\">Cancelled</span>' ELSE '' END ");
 							break;
-						case (int)EAppType.ConnectionType.Oracle:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 							sb.Append(" || ");
 							sb.Append(" '<span class=\"lvNextMonth\"></span>' ");
 							sb.Append(" || ");

@@ -1,6 +1,5 @@
 using System;
 using SpineCommon;
-using SpineUserSetup;
 using System.Data.OleDb;
 using SpineDBCommon.Interface;
 

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Data.OleDb;
 using System.Text;
 using System.Web.UI;
-using DataAccess.Core;
 using SpineCommon;
 using WebConnection;
 using static Microsoft.VisualBasic.Conversion;
@@ -317,9 +316,9 @@ namespace HRLeave
 				// appended, so the SQL ends in "and" and does not parse.
 				switch (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)DI.GDBType.SQLServer:
-					case (int)DI.GDBType.MSAccess:
-					case (int)DI.GDBType.MySQL:
+					case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
 						{
 							// A leave year that does not start in January spans two calendar
 							// years. It is matched as (month >= start month in the start year) or
@@ -348,7 +347,7 @@ namespace HRLeave
 							break;
 						}
 
-					case (int)DI.GDBType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						{
 							if (!(MonIndex == 1))
 							{
@@ -397,9 +396,9 @@ namespace HRLeave
 
 				switch (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)DI.GDBType.SQLServer:
-					case (int)DI.GDBType.MSAccess:
-					case (int)DI.GDBType.MySQL:
+					case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
 						{
 							if (!(MonIndex == 1))
 							{
@@ -420,7 +419,7 @@ namespace HRLeave
 							break;
 						}
 
-					case (int)DI.GDBType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						{
 							if (!(MonIndex == 1))
 							{
@@ -566,9 +565,9 @@ namespace HRLeave
 
 				switch (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)DI.GDBType.SQLServer:
-					case (int)DI.GDBType.MSAccess:
-					case (int)DI.GDBType.MySQL:
+					case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
 						{
 							// "N" counts applications whose start or end falls in the calendar
 							// month. Any other value counts applications whose start or end falls
@@ -593,7 +592,7 @@ namespace HRLeave
 							break;
 						}
 
-					case (int)DI.GDBType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						{
 							if ((InstanceOnAttenPeriod == "N"))
 							{
@@ -641,9 +640,9 @@ namespace HRLeave
 
 				switch (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)DI.GDBType.SQLServer:
-					case (int)DI.GDBType.MSAccess:
-					case (int)DI.GDBType.MySQL:
+					case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
 						{
 							if ((InstanceOnAttenPeriod == "N"))
 							{
@@ -665,7 +664,7 @@ namespace HRLeave
 							break;
 						}
 
-					case (int)DI.GDBType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						{
 							if ((InstanceOnAttenPeriod == "N"))
 							{
@@ -790,9 +789,9 @@ namespace HRLeave
 
 				switch (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)DI.GDBType.SQLServer:
-					case (int)DI.GDBType.MSAccess:
-					case (int)DI.GDBType.MySQL:
+					case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
 						{
 							if ((InstanceOnAttenPeriod == "N"))
 							{
@@ -814,7 +813,7 @@ namespace HRLeave
 							break;
 						}
 
-					case (int)DI.GDBType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						{
 							if ((InstanceOnAttenPeriod == "N"))
 							{
@@ -862,9 +861,9 @@ namespace HRLeave
 
 				switch (WebConnection.SpineGlobal.GDatabaseType)
 				{
-					case (int)DI.GDBType.SQLServer:
-					case (int)DI.GDBType.MSAccess:
-					case (int)DI.GDBType.MySQL:
+					case (int)WebConnection.SpineGlobal.DatabaseType.SQLServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
 						{
 							if ((InstanceOnAttenPeriod == "N"))
 							{
@@ -886,7 +885,7 @@ namespace HRLeave
 							break;
 						}
 
-					case (int)DI.GDBType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						{
 							if ((InstanceOnAttenPeriod == "N"))
 							{

@@ -37,7 +37,7 @@ namespace HRLeave
             // start with "and".
             switch (WebConnection.SpineGlobal.GDatabaseType)
             {
-                case (int)WebConnection.CGDatabaseType.MSAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
 
                     sqlstr.Append("SELECT LeaveTrans.Transno, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days, Remarks,");
                     sqlstr.Append("iif(AppStatus='I','In Process',iif(AppStatus='O','On Hold',");
@@ -52,8 +52,8 @@ namespace HRLeave
                     sqlstr.Append(" and (RefTransNo is null ) ");
 
                     break;
-                case (int)WebConnection.CGDatabaseType.MSSql:
-                case (int)WebConnection.CGDatabaseType.MySql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
 
                     sqlstr.Append(" SELECT LeaveTrans.Transno, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days, LeaveTrans.Remarks,");
                     sqlstr.Append(" CASE AppStatus ");
@@ -87,7 +87,7 @@ namespace HRLeave
 
 
                     break;
-                case (int)WebConnection.CGDatabaseType.Oracle:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                     sqlstr.Append(" SELECT LeaveTrans.Transno, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days, LeaveTrans.Remarks,");
                     sqlstr.Append(" DECODE (AppStatus, ");
                     sqlstr.Append(" 'I','In Process', ");
@@ -256,7 +256,7 @@ namespace HRLeave
             {
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.CGDatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         sqlstr.Append(" SELECT LeaveTrans.TransNo, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days,Remarks, AdminFeedback,");
                         sqlstr.Append(" iif(AppStatus='I','In Process',iif(AppStatus='O','On Hold',");
                         sqlstr.Append(" iif(AppStatus='R','Rejected',iif(AppStatus='A','Approved',");
@@ -266,8 +266,8 @@ namespace HRLeave
                         sqlstr.Append(" FROM LeaveTrans WHERE Emp_Code=? and FromDate>? and (RefTransNo is null ) ");
                         sqlstr.Append(" and AppStatus = 'A' ");
                         break;
-                    case (int)WebConnection.CGDatabaseType.MSSql:
-                    case (int)WebConnection.CGDatabaseType.MySql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
 
                         sqlstr.Append("SELECT TransNo, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days,Remarks, AdminFeedback,");
                         sqlstr.Append(" CASE AppStatus ");
@@ -281,7 +281,7 @@ namespace HRLeave
                         sqlstr.Append(" FROM LeaveTrans WHERE  Emp_Code=? and FromDate>?  and RefTransNo is null");
                         sqlstr.Append(" and AppStatus = 'A' ");
                         break;
-                    case (int)WebConnection.CGDatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sqlstr.Append("SELECT TransNo, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days,Remarks, AdminFeedback,");
                         sqlstr.Append(" DECODE (AppStatus, ");
                         sqlstr.Append(" 'I','In Process', ");
@@ -344,7 +344,7 @@ namespace HRLeave
                 // "Cancelled Approved".
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.CGDatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         sqlstr.Append(" SELECT TransNo, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days,Remarks, AdminFeedback,");
                         sqlstr.Append(" iif(AppStatus='I','In Process',iif(AppStatus='O','On Hold',");
                         sqlstr.Append(" iif(AppStatus='R','Rejected',iif(AppStatus='A','Cancelled Approved',");
@@ -353,8 +353,8 @@ namespace HRLeave
                         sqlstr.Append(" UserAppType as LeaveType, RefTransNo ");
                         sqlstr.Append(" FROM LeaveTrans WHERE Emp_Code=?  and RefTransNo Is Not Null ");
                         break;
-                    case (int)WebConnection.CGDatabaseType.MSSql:
-                    case (int)WebConnection.CGDatabaseType.MySql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                         sqlstr.Append(" SELECT TransNo, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days,Remarks, AdminFeedback,");
                         sqlstr.Append(" CASE AppStatus ");
                         sqlstr.Append(" WHEN 'I' THEN 'In Process' ");
@@ -366,7 +366,7 @@ namespace HRLeave
                         sqlstr.Append(" UserAppType as LeaveType, RefTransNo ");
                         sqlstr.Append(" FROM LeaveTrans WHERE  Emp_Code=?  and RefTransNo  Is Not Null ");
                         break;
-                    case (int)WebConnection.CGDatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sqlstr.Append(" SELECT TransNo, FromDate as From_Date, ToDate as To_Date, AppDay * SLmode as App_Days,Remarks, AdminFeedback,");
                         sqlstr.Append(" DECODE (AppStatus, ");
                         sqlstr.Append(" 'I','In Process', ");

@@ -14,7 +14,6 @@ using SpineEssData;
 using SpineAttendance;
 using SpineCommon;
 
-using ESSModules;
 namespace HRLeave
 {
     /// <summary>
@@ -57,13 +56,13 @@ namespace HRLeave
                 {
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case GlobalClass.DBTypes .Access:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Access:
                             mSqlQry.Append("  TeamAppr.emp_t_code + ' - ' + TeamAppr.emp_name As TeamApr,");
                             break;
-                        case GlobalClass.DBTypes.MySQL:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
                             mSqlQry.Append("  concat(TeamAppr.emp_t_code ,' - ' , TeamAppr.emp_name) As TeamApr,");
                             break;
-                        case GlobalClass.DBTypes .Oracle:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                             mSqlQry.Append("  TeamAppr.emp_t_code || ' - ' || TeamAppr.emp_name As TeamApr,");
                             break;
                     }

@@ -370,7 +370,7 @@ namespace HRLeave
 
             switch (WebConnection.SpineGlobal.GDatabaseType)
             {
-                case WebConnection.GBDataBaseType.OLEDB:
+                case (int)WebConnection.SpineGlobal.DatabaseType.OLEDB:
 
                     lStr.Append(" SELECT empinfo.emp_t_code AS Emp_Code, empinfo.emp_name AS Emp_Name,");
                     lStr.Append(" LeaveTrans.Appdate as Apply_Date,LeaveTrans.FromDate AS From_Date,");
@@ -385,8 +385,8 @@ namespace HRLeave
                     lStr.Append(" And WorkFlow_Log.Apr_Emp_Code=?  ");
                     break;
 
-                case WebConnection.GBDataBaseType.MySql:
-                case WebConnection.GBDataBaseType.PostgreSQL:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.PostgreSQL:
                     lStr.Append(" SELECT empinfo.emp_t_code AS Emp_Code, empinfo.emp_name AS Emp_Name,");
                     lStr.Append(" LeaveTrans.Appdate as Apply_Date,LeaveTrans.FromDate AS From_Date,");
                     lStr.Append(" LeaveTrans.ToDate AS To_Date,LeaveTrans.Remarks,LeaveTrans.AppDay*SLmode AS Days,");
@@ -400,7 +400,7 @@ namespace HRLeave
                     lStr.Append(" And WorkFlow_Log.Apr_Emp_Code=?  ");
                     break;
 
-                case WebConnection.GBDataBaseType.ORACLE:
+                case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                     lStr.Append(" SELECT empinfo.emp_t_code AS Emp_Code, empinfo.emp_name AS Emp_Name,");
                     lStr.Append(" LeaveTrans.Appdate as Apply_Date,LeaveTrans.FromDate AS From_Date,");
                     lStr.Append(" LeaveTrans.ToDate AS To_Date,LeaveTrans.Remarks,LeaveTrans.AppDay*SLmode AS Days,");

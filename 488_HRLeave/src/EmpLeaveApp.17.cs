@@ -12,7 +12,6 @@ using SpineCommon;
 using SpineAttendance;
 using System.Web;
 using SpineWorkFlow;
-using SpineWorkFlow.BLL;
 using BridaFen;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;

@@ -548,7 +548,7 @@ namespace HRLeave
 
                             // check mar limit
 
-                            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(mPL, mCL, false), mSL, false), mOTH, false), mCO, false), mLWP, false), mL1, false), mL2, false), mL3, false), mL4, false), mL5, false), mAppDay, false)))
+                            if (Conversions.ToBoolean(Operators.ConditionalCompareObjectGreater(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(Operators.AddObject(mPL, mCL), mSL), mOTH), mCO), mLWP), mL1), mL2), mL3), mL4), mL5), mAppDay, false)))
                             {
                                 lblErrMsg = " * No of days for leave applied and the leave type days are not same.";
                                 return false;

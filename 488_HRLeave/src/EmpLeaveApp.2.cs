@@ -73,7 +73,7 @@ namespace HRLeave
 					// For a plain leave (no AppType, not OD), the per-type days must add up
 					// exactly to AppDay. For example, AppDay 3 needs a split such as CL 1 + PL 2;
 					// CL 1 + PL 1 is refused.
-					if (mAppType == "" & mLeaveType != LeaveType.O.ToString())
+					if (mAppType == "" & mLeaveType != HRLeave.LeaveType.O.ToString())
 					{
 						if (!(mOTH + mCO + mCL + mSL + mPL + mLWP + mL1 + mL2 + mL3 + mL4 + mL5 == mAppDay))
 						{
@@ -539,7 +539,7 @@ namespace HRLeave
 							var cc = new QuestionSheet(mProvider);
 							if (cc.CheckIfQASAnswerExists(mEmpCode, mQASGuid, ""))
 							{
-								if (!cc.SetQASApp_id(mTransNo, mEmpCode, Conversions.ToByte(WorkFlowModule.LeaveModule), mQASGuid, objDB))
+								if (!cc.SetQASApp_id(mTransNo, mEmpCode, Conversions.ToByte(SpineWorkFlow.WorkFlowRules.Modules.LeaveModule), mQASGuid, objDB))
 								{
 									objDB.RollbackTrans(true);
 									rVal = false;
@@ -598,16 +598,16 @@ namespace HRLeave
 				// The workflow action comes from the status the caller passed in, not from the "I"
 				// just stored. Any other status leaves mActionID unchanged.
 				if (mAppStatus == "I")
-					mActionID = ( byte ) WorkFlowUpdate.INSERT;
+					mActionID = ( byte ) SpineWorkFlow.WorkFlowRules.ActionID.InitPending;
 				else if (mAppStatus == "A")
-					mActionID = ( byte ) WorkFlowUpdate.APPROVE;
+					mActionID = ( byte ) SpineWorkFlow.WorkFlowRules.ActionID.Approved;
 				else if (mAppStatus == "R")
-					mActionID = ( byte ) WorkFlowUpdate.REJECT;
+					mActionID = ( byte ) SpineWorkFlow.WorkFlowRules.ActionID.Rejected;
 				else if (mAppStatus == "L")
-					mActionID = ( byte ) WorkFlowUpdate.LAPSE;
+					mActionID = ( byte ) SpineWorkFlow.WorkFlowRules.ActionID.Lapsed;
 
 				objWorkflow = new WorkFlowRules(objDB, mProvider);
-				objWorkflow.WorkModule_ID = Conversions.ToByte(WorkFlowModule.LeaveModule);
+				objWorkflow.WorkModule_ID = Conversions.ToByte(SpineWorkFlow.WorkFlowRules.Modules.LeaveModule);
 				objWorkflow.Feedback_Apr = mAdminFeedback;
 				objWorkflow.GUID = mGUID ?? "";
 
@@ -641,7 +641,7 @@ namespace HRLeave
                     objWorkflow.UserAppType = "LWP";
 
 				// An OD application overrides any type chosen above.
-				if (mLeaveType == LeaveType.O.ToString() & mAppType == "")
+				if (mLeaveType == HRLeave.LeaveType.O.ToString() & mAppType == "")
 					objWorkflow.UserAppType = "OD";
 
 				objWorkflow.ActualApproverCode = mActualApproverCode;
@@ -660,7 +660,7 @@ namespace HRLeave
 				if (IsCallFromHOD)
 				{
 					AppStatus = "A";
-					mActionID = ( byte ) WorkFlowUpdate.APPROVE;
+					mActionID = ( byte ) SpineWorkFlow.WorkFlowRules.ActionID.Approved;
 					stageNo = objWorkflow.GetEmployeeStage(objWorkflow.WorkModule_ID, HODEmpCode, EmpCode, "");
 					mFinalApproverEmpCode = HODEmpCode;
 				}
@@ -691,7 +691,7 @@ namespace HRLeave
 				string whatsAppMsg = "";
                 string doLogin = "%0a";
 
-				if (mLeaveType == LeaveType.O.ToString())
+				if (mLeaveType == HRLeave.LeaveType.O.ToString())
 				{
 					if (mAppType == "")
 						LeaveTypeMail = "OD";
@@ -733,13 +733,13 @@ namespace HRLeave
 						// Mail Content
 						msg = " has applied ";
 						if (mRefTransNo.HasValue)
-							msg += Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
+							msg += Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
 						else
 						{
-							msg += Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
+							msg += Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
 						}
 						msg += " for the period ";
-						msg += GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+						msg += GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 						msg = msg + " (" + mFromDate.ToString("ddd") + ")";
 
 						if (mhalftype1 == LeaveHalf.F.ToString())
@@ -747,7 +747,7 @@ namespace HRLeave
 						else if (mhalftype1 == LeaveHalf.S.ToString())
 							msg += " (Second Half) ";
 						msg += " to ";
-						msg += GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+						msg += GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 						msg = msg + " (" + mToDate.ToString("ddd") + ")";
 
 						// The end-date half label falls back to halftype1 when halftype2 is not
@@ -763,7 +763,7 @@ namespace HRLeave
 						msg = msg + "<br/>Leave Type : " + mUserAppType;
 						msg = msg + " for day(s) : " + Conversions.ToString(mAppDay);
 						if (AppType == LeaveAppType.CO.ToString())
-							msg = msg + "<br/>CO+ Adjustment Date : " + GlobalFunctions.FormatDate(Convert.ToString(mCOAdjDate), (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+							msg = msg + "<br/>CO+ Adjustment Date : " + GlobalFunctions.FormatDate(Convert.ToString(mCOAdjDate), (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
                         msg = msg + "<br/>Reason : " + HttpUtility.HtmlEncode(mRemarks);
 
 						if (!string.IsNullOrEmpty(objEmp.Branch) & LeaveTypeMail == "Leave application")
@@ -773,7 +773,7 @@ namespace HRLeave
 						string CO_OR_LWP_Balance_Text = msg;
 
                         // Show department and approver details to the approver for OD requests
-                        if (mLeaveType == LeaveType.O.ToString() & mAppType == "")
+                        if (mLeaveType == HRLeave.LeaveType.O.ToString() & mAppType == "")
                         {
                             if (Conversions.ToString(this.objUserSetup.PrintEmpDeptforODReq ?? "") == "Y")
                                 CO_OR_LWP_Balance_Text = CO_OR_LWP_Balance_Text + "<br/><br/> <b> Employee Dept: </b> " + objEmp.Dept;
@@ -873,17 +873,17 @@ namespace HRLeave
                                                 string sWhatsApp_Period = string.Empty;
                                                 string sWhatsApp_AppName = string.Empty;
 
-                                                sWhatsApp_Period += GlobalFunctions.FormatDate(mFromDate, (byte)Dateformat.DD_MMM_YYYY_WITH_SPACE);
+                                                sWhatsApp_Period += GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
                                                 sWhatsApp_Period = sWhatsApp_Period + " (" + mFromDate.ToString("ddd") + ")";
                                                 sWhatsApp_Period += " to ";
-                                                sWhatsApp_Period += GlobalFunctions.FormatDate(mToDate, (byte)Dateformat.DD_MMM_YYYY_WITH_SPACE);
+                                                sWhatsApp_Period += GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
                                                 sWhatsApp_Period = sWhatsApp_Period + " (" + mToDate.ToString("ddd") + ")";
 
                                                 if (mRefTransNo.HasValue)
-                                                    sWhatsApp_AppName = Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
+                                                    sWhatsApp_AppName = Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
                                                 else
                                                 {
-                                                    sWhatsApp_AppName = Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
+                                                    sWhatsApp_AppName = Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
                                                 }
 
                                                 // This rewrites mUserAppType itself, so every later
@@ -946,7 +946,7 @@ namespace HRLeave
 						msg += "Your ";
 						if (mRefTransNo.HasValue)
 						{
-                            msg = msg + Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
+                            msg = msg + Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
 							if (!this.CallFromCancelLeaveByHR)
 							{
 								msg += " cancellation ";
@@ -954,16 +954,16 @@ namespace HRLeave
 						}
 						else
 						{
-                            msg = msg + Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
+                            msg = msg + Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
 						}
 						msg += " for the period ";
-						msg += GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+						msg += GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 						if (mhalftype1 == LeaveHalf.F.ToString())
 							msg += " (First Half) ";
 						else if (mhalftype1 == LeaveHalf.S.ToString())
 							msg += " (Second Half) ";
 						msg += " to ";
-						msg += GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+						msg += GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 
 						if (mhalftype2 == LeaveHalf.F.ToString())
 							msg += " (First Half) ";
@@ -996,11 +996,11 @@ namespace HRLeave
                         msg = msg + "<br/>Leave Type : " + mUserAppType;
 						msg = msg + " for day(s) : " + Conversions.ToString(mAppDay);
 						if (AppType == LeaveAppType.CO.ToString())
-							msg = msg + "<br/>CO+ Adjustment Date : " + GlobalFunctions.FormatDate(Convert.ToString(mCOAdjDate), (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+							msg = msg + "<br/>CO+ Adjustment Date : " + GlobalFunctions.FormatDate(Convert.ToString(mCOAdjDate), (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 						msg = msg + "<br/>Reason : " + HttpUtility.HtmlEncode(mRemarks);
 
                         // Show department and approver details for OD requests
-                        if (mLeaveType == LeaveType.O.ToString() & mAppType == "")
+                        if (mLeaveType == HRLeave.LeaveType.O.ToString() & mAppType == "")
 						{
                             if (Conversions.ToString(this.objUserSetup.PrintEmpDeptforODReq ?? "") == "Y") 
                                 msg = msg + "<br/><br/> <b> Department: </b>: " + objEmp.Dept + "<br/>";
@@ -1023,22 +1023,22 @@ namespace HRLeave
 						{
 							if (this.CallFromCancelLeaveByHR)
 							{
-								mSMSBody = "Your " + (mLeaveType == LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period " + GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " to " + GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " has been Cancelled By HR. " + mLinkUrl;
+								mSMSBody = "Your " + (mLeaveType == HRLeave.LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period " + GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " has been Cancelled By HR. " + mLinkUrl;
 
-								whatsAppMsg = "Your " + (mLeaveType == LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period *" + GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " to " + GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + doLogin + "* has been *Cancelled* By HR. " + doLogin + doLogin + "Please do login with this link " + mLinkUrl;
+								whatsAppMsg = "Your " + (mLeaveType == HRLeave.LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period *" + GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + doLogin + "* has been *Cancelled* By HR. " + doLogin + doLogin + "Please do login with this link " + mLinkUrl;
 							}
 							else
 							{
-                                mSMSBody = "Your " + (mLeaveType == LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " cancellation application from the period " + GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " to " + GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " has been " + (mIsLeaveCancelAutoApprove ? "Auto " : "") + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + mLinkUrl;
+                                mSMSBody = "Your " + (mLeaveType == HRLeave.LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " cancellation application from the period " + GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " has been " + (mIsLeaveCancelAutoApprove ? "Auto " : "") + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + mLinkUrl;
 
-                                whatsAppMsg = "Your " + (mLeaveType == LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " cancellation application from the period *" + GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " to " + GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + "* has been *" + (mIsLeaveCancelAutoApprove ? "Auto " : "") + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + "* " + doLogin + doLogin + "Please do login with this link " + mLinkUrl;
+                                whatsAppMsg = "Your " + (mLeaveType == HRLeave.LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " cancellation application from the period *" + GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + "* has been *" + (mIsLeaveCancelAutoApprove ? "Auto " : "") + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + "* " + doLogin + doLogin + "Please do login with this link " + mLinkUrl;
 							}
 						}
 						else
 						{
-                            mSMSBody = "Your " + (mLeaveType == LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period " + GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " to " + GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " has been " + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + mLinkUrl;
+                            mSMSBody = "Your " + (mLeaveType == HRLeave.LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period " + GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " has been " + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + mLinkUrl;
 
-                            whatsAppMsg = "Your " + (mLeaveType == LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period *" + GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + " to " + GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE) + "* has been *" + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + "* " + doLogin + doLogin + "Please do login with this link " + mLinkUrl;
+                            whatsAppMsg = "Your " + (mLeaveType == HRLeave.LeaveType.O.ToString() ? (mAppType == "" ? "OD" : "CO+") : "Leave") + " from the period *" + GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + " to " + GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY) + "* has been *" + (mAppStatus == "A" ? "Approved." : (mAppStatus == "R" ? "Rejected." : "Lapsed.")) + "* " + doLogin + doLogin + "Please do login with this link " + mLinkUrl;
 						}
 
                         // Email Body
@@ -1207,25 +1207,25 @@ namespace HRLeave
 
 					if (mRefTransNo.HasValue)
 					{
-						msg = msg + Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
+						msg = msg + Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
 
-						LeaveType_Email = Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
+						LeaveType_Email = Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave")) + " cancellation";
 					}
 					else
 					{
-						msg += Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
+						msg += Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
 
-						LeaveType_Email = Conversions.ToString(Interaction.IIf(mLeaveType == LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
+						LeaveType_Email = Conversions.ToString(Interaction.IIf(mLeaveType == HRLeave.LeaveType.O.ToString(), Interaction.IIf(mAppType == "", "OD", "CO+"), "Leave"));
 					}
 
                     msg += " application request for the period ";
-					msg += GlobalFunctions.FormatDate(mFromDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+					msg += GlobalFunctions.FormatDate(mFromDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 					if (mhalftype1 == LeaveHalf.F.ToString())
 						msg += " (First Half) ";
 					else if (mhalftype1 == LeaveHalf.S.ToString())
 						msg += " (Second Half) ";
 					msg += " to ";
-					msg += GlobalFunctions.FormatDate(mToDate, (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+					msg += GlobalFunctions.FormatDate(mToDate, (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 
 					if (mhalftype2 == LeaveHalf.F.ToString())
 						msg += " (First Half) ";
@@ -1244,11 +1244,11 @@ namespace HRLeave
 
 					msg = msg + " for day(s) : " + Conversions.ToString(mAppDay);
 					if (AppType == LeaveAppType.CO.ToString())
-						msg = msg + "<br/>CO+ Adjustment Date : " + GlobalFunctions.FormatDate(Convert.ToString(mCOAdjDate), (byte) Dateformat.DD_MMM_YYYY_WITH_SPACE);
+						msg = msg + "<br/>CO+ Adjustment Date : " + GlobalFunctions.FormatDate(Convert.ToString(mCOAdjDate), (byte)SpineCommon.GlobalFunctions.DateFormats.DDMMMYYYY);
 					msg = msg + "<br/>Reason : " + HttpUtility.HtmlEncode(mRemarks);
 
                     // Show department and approver details for OD requests
-                    if (mLeaveType == LeaveType.O.ToString() & mAppType == "")
+                    if (mLeaveType == HRLeave.LeaveType.O.ToString() & mAppType == "")
 					{
                         if (Conversions.ToString(this.objUserSetup.PrintEmpDeptforODReq ?? "") == "Y") 
                             msg = msg + "<br/><br/> <b> Employee Dept: </b> " + objEmp.Dept;

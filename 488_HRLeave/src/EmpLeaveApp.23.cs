@@ -11,7 +11,6 @@ using SpineDBCommon;
 using System.Runtime.CompilerServices;
 using SpineCommon;
 using BridaFen;
-using SpineUserSetup;
 using WebConnection;
 
 namespace HRLeave

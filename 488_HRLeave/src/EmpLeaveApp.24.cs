@@ -102,10 +102,10 @@ namespace HRLeave
 				SpineGlobal.GetCommand(ref mCmd1);
 				sb = new StringBuilder();
 				switch (SpineGlobal.GDatabaseType) {
-					case (int)EnumCommon.DatabaseType.PostgreSQL:
+					case (int)WebConnection.SpineGlobal.DatabaseType.PostgreSQL:
 						sb.Append(" SELECT dt,to_number(Portion) as portion ");
 						break;
-					case (int)EnumCommon.DatabaseType.MSAccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
 						sb.Append(" SELECT dt,portion ");
 						break;
 				}

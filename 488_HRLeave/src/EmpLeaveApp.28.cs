@@ -8,7 +8,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.CompilerServices;
 using WebConnection;
 using SpineDBCommon;
-using SpineUserSetup;
 
 namespace HRLeave
 {

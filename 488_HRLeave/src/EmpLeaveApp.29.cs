@@ -97,13 +97,13 @@ namespace HRLeave
                 // concatenation syntax of the configured engine.
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)SpineGlobal.gDatabaseType.MSSQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLServer:
                         sb.Append(" (LeaveAdjTrans.Remark + ' ' + LeaveAdjTrans.Appr_Remark) as Remark, ");
                         break;
-                    case (int)SpineGlobal.gDatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         sb.Append(" (LeaveAdjTrans.Remark || ' ' || LeaveAdjTrans.Appr_Remark) as Remark, ");
                         break;
-                    case (int)SpineGlobal.gDatabaseType.MySQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
                         sb.Append(" CONCAT(LeaveAdjTrans.Remark,' ',LeaveAdjTrans.Appr_Remark) as Remark, ");
                         break;
                 }
@@ -282,13 +282,13 @@ namespace HRLeave
                 sb.Append(" LeaveAdjTrans.UserAppType as UAttenType, ");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)SpineGlobal.gDatabaseType.MSSQLServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLServer:
                         sb.Append(" (LeaveAdjTrans.Remark + ' ' + LeaveAdjTrans.Appr_Remark) as Remark, ");
                         break;
-                    case (int)SpineGlobal.gDatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         sb.Append(" (LeaveAdjTrans.Remark || ' ' || LeaveAdjTrans.Appr_Remark) as Remark, ");
                         break;
-                    case (int)SpineGlobal.gDatabaseType.MySQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySQL:
                         sb.Append(" CONCAT(LeaveAdjTrans.Remark,' ',LeaveAdjTrans.Appr_Remark) as Remark, ");
                         break;
                 }

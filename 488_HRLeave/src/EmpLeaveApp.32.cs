@@ -17,17 +17,6 @@ namespace HRLeave
 	public partial class EmpLeaveApp
 	{
 
-		public float LeaveVirtualConsumedBalance_PL
-		{
-			get
-			{
-				return this._LeaveVirtualConsumedBalance_PL;
-			}
-			set
-			{
-				this._LeaveVirtualConsumedBalance_PL = value;
-			}
-		}
 
 
 

@@ -171,11 +171,11 @@ namespace HRLeave
                 mSqlDataSource1.SelectParameters.Clear();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)SpineBase.DatabaseType.Oracle:
-                    case (int)SpineBase.DatabaseType.Sql:
-                    case (int)SpineBase.DatabaseType.MySql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Sql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                         udate = "EXCEPT"; break;
-                    case (int)SpineBase.DatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         udate = "MINUS"; break;
                     default:
                         udate = "EXCEPT"; break;
@@ -278,13 +278,13 @@ namespace HRLeave
                 sb.Append(" CASE WHEN Apptype = '' THEN 'OD' ELSE AppType END As AppType, ");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)SpineBase.DatabaseType.Oracle:
-                    case (int)SpineBase.DatabaseType.Sql:
-                    case (int)SpineBase.DatabaseType.MySql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Sql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                         sb.Append(" CASE WHEN Fromdate = ToDate THEN REPLACE(CONVERT(VARCHAR(50),Fromdate,106),' ','-') ");
                         sb.Append(" ELSE CONCAT(REPLACE(CONVERT(VARCHAR(50),Fromdate,106),' ','-') , ' To ' ,REPLACE(CONVERT(VARCHAR(50),ToDate,106),' ','-')) END AS LeaveDate ");
                         break;
-                    case (int)SpineBase.DatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
                         sb.Append(" CASE WHEN Fromdate = ToDate THEN TO_CHAR(Fromdate, 'dd-Mon-yyyy') ");
                         sb.Append(" ELSE CONCAT(CONCAT(TO_CHAR(Fromdate, 'dd-Mon-yyyy'), ' To '),TO_CHAR(ToDate, 'dd-Mon-yyyy')) END AS LeaveDate ");
                         break;
@@ -355,7 +355,7 @@ namespace HRLeave
                     sb.Append(" FROM WorkFlowEmpInfo ,WorkFlow_Rule ");
                     sb.Append(" Where WorkFlowEmpInfo.Apr_Level_Id = WorkFlow_Rule.Apr_level_Id ");
                     sb.Append(" And WorkFlow_Rule.WorkModule_ID =");
-                    sb.Append((int)WebConnection.GlobalFunctionCommon.WFModuleID.LeaveApplication);
+                    sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.LeaveApplication);
                     sb.Append(" And WorkFlowEmpInfo.Apr_Emp_Code = ");
                     sb.Append(mApproverEmpCode);
                     sb.Append(" and WorkFlowEmpInfo.Apr_Level_Id > 1 )");

@@ -46,9 +46,9 @@ namespace HRLeave
                 // columns up by name. Any database type not listed leaves the command text empty.
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case WebConnection.SpineGlobal.DBType.Access:
-                    case WebConnection.SpineGlobal.DBType.MSSQL:
-                    case WebConnection.SpineGlobal.DBType.SQLite:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Access:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.SQLite:
                         {
                             L.Append("SELECT Admin1.emp_name AS Admin1Name, Admin2.emp_name AS Admin2Name,");
                             L.Append("LeaveTrans.*, DesigMaster.DesigName, DivisionMaster.DivisionName,");
@@ -72,7 +72,7 @@ namespace HRLeave
                             break;
                         }
 
-                    case WebConnection.SpineGlobal.DBType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         {
                             L.Append(" SELECT Admin1.emp_name AS Admin1Name, Admin2.emp_name AS Admin2Name,");
                             L.Append(" LeaveTrans.*, DesigMaster.DesigName, DivisionMaster.DivisionName,");

@@ -145,26 +145,26 @@ namespace HRLeave
                     // payperiodfrom is reset to the first day of the master row's year1 month. It
                     // later bounds the pending and adjustment queries in the processed branch. If
                     // no master row is found, it keeps the first day of mFromPeriod.
-                    payperiodfrom = Conversions.ToDate(Strings.Val($"{objRdr["year1"]}").ToString().Substring(4, 2) + "/01/" + Strings.Val("" + objRdr["year1"]).ToString().Substring(0, 4));
+                    payperiodfrom = Conversions.ToDate(Conversion.Val($"{objRdr["year1"]}").ToString().Substring(4, 2) + "/01/" + Conversion.Val("" + objRdr["year1"]).ToString().Substring(0, 4));
                     // When ExcludeProcessLeave is "1", the opening entitlement columns are used.
                     // The date range and the tFrom/tTo accrual window are then reset from the
                     // master row's own year1 and year2. Otherwise the processed bal_ columns are
                     // used, and the range stays as passed in.
                     if (Operators.CompareString(objWS.ExcludeProcessLeave, "1", false) == 0)
                     {
-                        mBalPL = (float)Math.Round(Strings.Val($"{objRdr["priv_leave"]}"), 2);
+                        mBalPL = (float)Math.Round(Conversion.Val($"{objRdr["priv_leave"]}"), 2);
                         // When SLHalfMode is "1", sick leave is doubled on load. For example, 5
                         // becomes 10. The accrual at line 624 applies the same doubling so the two
                         // stay in the same unit.
-                        mBalSL = Conversions.ToSingle(Math.Round(Conversions.ToDouble(Interaction.IIf(Operators.CompareString(SLHalfMode, "1", false) == 0, (Strings.Val($"{objRdr["sk_leave"]}") * 2) / (double)1, Strings.Val($"{objRdr["sk_leave"]}"))), 2));
-                        mBalCL = (float)Math.Round(Strings.Val($"{objRdr["cas_leave"]}"), 2);
-                        mBalCO = (float)Math.Round(Strings.Val($"{objRdr["compen_leave"]}"), 2);
-                        mBalOTH = (float)Math.Round(Strings.Val($"{objRdr["OthLeave"]}"), 2);
-                        mBalL1 = (float)Math.Round(Strings.Val($"{objRdr["L1_leave"]}"), 2);
-                        mBalL2 = (float)Math.Round(Strings.Val($"{objRdr["L2_leave"]}"), 2);
-                        mBalL3 = (float)Math.Round(Strings.Val($"{objRdr["L3_leave"]}"), 2);
-                        mBalL4 = (float)Math.Round(Strings.Val($"{objRdr["L4_leave"]}"), 2);
-                        mBalL5 = (float)Math.Round(Strings.Val($"{objRdr["L5_leave"]}"), 2);
+                        mBalSL = Conversions.ToSingle(Math.Round(Conversions.ToDouble(Interaction.IIf(Operators.CompareString(SLHalfMode, "1", false) == 0, (Conversion.Val($"{objRdr["sk_leave"]}") * 2) / (double)1, Conversion.Val($"{objRdr["sk_leave"]}"))), 2));
+                        mBalCL = (float)Math.Round(Conversion.Val($"{objRdr["cas_leave"]}"), 2);
+                        mBalCO = (float)Math.Round(Conversion.Val($"{objRdr["compen_leave"]}"), 2);
+                        mBalOTH = (float)Math.Round(Conversion.Val($"{objRdr["OthLeave"]}"), 2);
+                        mBalL1 = (float)Math.Round(Conversion.Val($"{objRdr["L1_leave"]}"), 2);
+                        mBalL2 = (float)Math.Round(Conversion.Val($"{objRdr["L2_leave"]}"), 2);
+                        mBalL3 = (float)Math.Round(Conversion.Val($"{objRdr["L3_leave"]}"), 2);
+                        mBalL4 = (float)Math.Round(Conversion.Val($"{objRdr["L4_leave"]}"), 2);
+                        mBalL5 = (float)Math.Round(Conversion.Val($"{objRdr["L5_leave"]}"), 2);
                         // These lines replace the caller's range with the master row's own range.
                         // Every later query in this branch therefore covers the full leave year,
                         // not the requested months.
@@ -175,18 +175,18 @@ namespace HRLeave
                     }
                     else
                     {
-                        mBalPL = (float)Math.Round(Strings.Val($"{objRdr["bal_priv_leave"]}"), 2);
+                        mBalPL = (float)Math.Round(Conversion.Val($"{objRdr["bal_priv_leave"]}"), 2);
                         // In this branch the doubled sick leave balance is not rounded to two
                         // places, unlike the other types.
-                        mBalSL = Conversions.ToSingle(Interaction.IIf(Operators.CompareString(SLHalfMode, "1", false) == 0, (Strings.Val($"{objRdr["bal_sk_leave"]}") * (float)2), Strings.Val($"{objRdr["bal_sk_leave"]}")));
-                        mBalCL = (float)Math.Round(Strings.Val($"{objRdr["bal_cas_leave"]}"), 2);
-                        mBalCO = (float)Math.Round(Strings.Val($"{objRdr["bal_compen_leave"]}"), 2);
-                        mBalOTH = (float)Math.Round(Strings.Val($"{objRdr["bal_Oth_leave"]}"), 2);
-                        mBalL1 = (float)Math.Round(Strings.Val($"{objRdr["bal_L1_leave"]}"), 2);
-                        mBalL2 = (float)Math.Round(Strings.Val($"{objRdr["bal_L2_leave"]}"), 2);
-                        mBalL3 = (float)Math.Round(Strings.Val($"{objRdr["bal_L3_leave"]}"), 2);
-                        mBalL4 = (float)Math.Round(Strings.Val($"{objRdr["bal_L4_leave"]}"), 2);
-                        mBalL5 = (float)Math.Round(Strings.Val($"{objRdr["bal_L5_leave"]}"), 2);
+                        mBalSL = Conversions.ToSingle(Interaction.IIf(Operators.CompareString(SLHalfMode, "1", false) == 0, (Conversion.Val($"{objRdr["bal_sk_leave"]}") * (float)2), Conversion.Val($"{objRdr["bal_sk_leave"]}")));
+                        mBalCL = (float)Math.Round(Conversion.Val($"{objRdr["bal_cas_leave"]}"), 2);
+                        mBalCO = (float)Math.Round(Conversion.Val($"{objRdr["bal_compen_leave"]}"), 2);
+                        mBalOTH = (float)Math.Round(Conversion.Val($"{objRdr["bal_Oth_leave"]}"), 2);
+                        mBalL1 = (float)Math.Round(Conversion.Val($"{objRdr["bal_L1_leave"]}"), 2);
+                        mBalL2 = (float)Math.Round(Conversion.Val($"{objRdr["bal_L2_leave"]}"), 2);
+                        mBalL3 = (float)Math.Round(Conversion.Val($"{objRdr["bal_L3_leave"]}"), 2);
+                        mBalL4 = (float)Math.Round(Conversion.Val($"{objRdr["bal_L4_leave"]}"), 2);
+                        mBalL5 = (float)Math.Round(Conversion.Val($"{objRdr["bal_L5_leave"]}"), 2);
                     }
                 }
                 // The reader must be closed before the command runs again on the same connection.
@@ -234,50 +234,50 @@ namespace HRLeave
                             if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(objRdr["AppStatus"], "A", false), Operators.CompareObjectEqual(objRdr["AppStatus"], "C", false))))
                             {
                                 if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                    mBalPL = (float)(mBalPL - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalPL = (float)(mBalPL - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                    mBalSL = (float)(mBalSL - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalSL = (float)(mBalSL - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                    mBalCL = (float)(mBalCL - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalCL = (float)(mBalCL - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                    mBalCO = (float)(mBalCO - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalCO = (float)(mBalCO - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                    mBalOTH = (float)(mBalOTH - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalOTH = (float)(mBalOTH - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                    mBalL1 = (float)(mBalL1 - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL1 = (float)(mBalL1 - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                    mBalL2 = (float)(mBalL2 - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL2 = (float)(mBalL2 - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                    mBalL3 = (float)(mBalL3 - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL3 = (float)(mBalL3 - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                    mBalL4 = (float)(mBalL4 - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL4 = (float)(mBalL4 - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                    mBalL5 = (float)(mBalL5 - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL5 = (float)(mBalL5 - Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO+", false))
-                                    mBalCO = (float)(mBalCO + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalCO = (float)(mBalCO + Conversion.Val("" + objRdr["tolAppDay"]));
                             }
                             else if (Operators.ConditionalCompareObjectEqual(objRdr["AppStatus"], "I", false))
                             {
                                 if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                    mAppPL = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppPL = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                    mAppSL = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppSL = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                    mAppCL = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppCL = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                    mAppCO = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppCO = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                    mAppOTH = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppOTH = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                    mAppL1 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL1 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                    mAppL2 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL2 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                    mAppL3 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL3 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                    mAppL4 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL4 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                    mAppL5 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL5 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                             }
                         }
                     }
@@ -305,27 +305,27 @@ namespace HRLeave
                         while (objRdr.Read())
                         {
                             if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                mBalPL = (float)(mBalPL + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalPL = (float)(mBalPL + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                mBalSL = (float)(mBalSL + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalSL = (float)(mBalSL + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                mBalCL = (float)(mBalCL + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalCL = (float)(mBalCL + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                mBalCO = (float)(mBalCO + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalCO = (float)(mBalCO + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                mBalOTH = (float)(mBalOTH + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalOTH = (float)(mBalOTH + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                mBalL1 = (float)(mBalL1 + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalL1 = (float)(mBalL1 + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                mBalL2 = (float)(mBalL2 + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalL2 = (float)(mBalL2 + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                mBalL3 = (float)(mBalL3 + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalL3 = (float)(mBalL3 + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                mBalL4 = (float)(mBalL4 + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalL4 = (float)(mBalL4 + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                mBalL5 = (float)(mBalL5 + Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalL5 = (float)(mBalL5 + Conversion.Val("" + objRdr["tolAppDay"]));
                             else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO+", false))
-                                mBalCO = (float)(mBalCO - Strings.Val("" + objRdr["tolAppDay"]));
+                                mBalCO = (float)(mBalCO - Conversion.Val("" + objRdr["tolAppDay"]));
                         }
                     }
                     objRdr.Close();
@@ -420,27 +420,27 @@ namespace HRLeave
                                 if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(objRdr["AppStatus"], "A", false), Operators.CompareObjectEqual(objRdr["AppStatus"], "C", false))))
                                 {
                                     if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                        mBalPL = (float)(mBalPL - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalPL = (float)(mBalPL - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                        mBalSL = (float)(mBalSL - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalSL = (float)(mBalSL - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                        mBalCL = (float)(mBalCL - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalCL = (float)(mBalCL - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                        mBalCO = (float)(mBalCO - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalCO = (float)(mBalCO - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                        mBalOTH = (float)(mBalOTH - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalOTH = (float)(mBalOTH - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                        mBalL1 = (float)(mBalL1 - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalL1 = (float)(mBalL1 - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                        mBalL2 = (float)(mBalL2 - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalL2 = (float)(mBalL2 - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                        mBalL3 = (float)(mBalL3 - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalL3 = (float)(mBalL3 - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                        mBalL4 = (float)(mBalL4 - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalL4 = (float)(mBalL4 - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                        mBalL5 = (float)(mBalL5 - Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalL5 = (float)(mBalL5 - Conversion.Val("" + objRdr["tolAppDay"]));
                                     else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO+", false))
-                                        mBalCO = (float)(mBalCO + Strings.Val("" + objRdr["tolAppDay"]));
+                                        mBalCO = (float)(mBalCO + Conversion.Val("" + objRdr["tolAppDay"]));
                                 }
                             }
                         }
@@ -517,27 +517,27 @@ namespace HRLeave
                                     while (objRdr.Read())
                                     {
                                         if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                            mBalPL = (float)(mBalPL - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalPL = (float)(mBalPL - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                            mBalSL = (float)(mBalSL - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalSL = (float)(mBalSL - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                            mBalCL = (float)(mBalCL - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalCL = (float)(mBalCL - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                            mBalCO = (float)(mBalCO - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalCO = (float)(mBalCO - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                            mBalOTH = (float)(mBalOTH - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalOTH = (float)(mBalOTH - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                            mBalL1 = (float)(mBalL1 - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL1 = (float)(mBalL1 - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                            mBalL2 = (float)(mBalL2 - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL2 = (float)(mBalL2 - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                            mBalL3 = (float)(mBalL3 - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL3 = (float)(mBalL3 - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                            mBalL4 = (float)(mBalL4 - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL4 = (float)(mBalL4 - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                            mBalL5 = (float)(mBalL5 - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL5 = (float)(mBalL5 - Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO+", false))
-                                            mBalCO = (float)(mBalCO - Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalCO = (float)(mBalCO - Conversion.Val("" + objRdr["tolAppDay"]));
                                     }
                                 }
                                 objRdr.Close();
@@ -599,27 +599,27 @@ namespace HRLeave
                                     while (objRdr.Read())
                                     {
                                         if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                            mBalPL = (float)(mBalPL + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalPL = (float)(mBalPL + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                            mBalSL = (float)(mBalSL + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalSL = (float)(mBalSL + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                            mBalCL = (float)(mBalCL + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalCL = (float)(mBalCL + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                            mBalCO = (float)(mBalCO + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalCO = (float)(mBalCO + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                            mBalOTH = (float)(mBalOTH + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalOTH = (float)(mBalOTH + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                            mBalL1 = (float)(mBalL1 + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL1 = (float)(mBalL1 + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                            mBalL2 = (float)(mBalL2 + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL2 = (float)(mBalL2 + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                            mBalL3 = (float)(mBalL3 + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL3 = (float)(mBalL3 + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                            mBalL4 = (float)(mBalL4 + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL4 = (float)(mBalL4 + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                            mBalL5 = (float)(mBalL5 + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalL5 = (float)(mBalL5 + Conversion.Val("" + objRdr["tolAppDay"]));
                                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO+", false))
-                                            mBalCO = (float)(mBalCO + Strings.Val("" + objRdr["tolAppDay"]));
+                                            mBalCO = (float)(mBalCO + Conversion.Val("" + objRdr["tolAppDay"]));
                                     }
                                 }
                                 objRdr.Close();
@@ -653,25 +653,25 @@ namespace HRLeave
                             while (objRdr.Read())
                             {
                                 if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                    mAppPL = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppPL = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                    mAppSL = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppSL = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                    mAppCL = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppCL = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                    mAppCO = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppCO = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                    mAppOTH = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppOTH = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                    mAppL1 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL1 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                    mAppL2 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL2 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                    mAppL3 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL3 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                    mAppL4 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL4 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                    mAppL5 = (float)Strings.Val("" + objRdr["tolAppDay"]);
+                                    mAppL5 = (float)Conversion.Val("" + objRdr["tolAppDay"]);
                             }
                         }
                         objRdr.Close();
@@ -698,27 +698,27 @@ namespace HRLeave
                             while (objRdr.Read())
                             {
                                 if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                                    mBalPL = (float)(mBalPL + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalPL = (float)(mBalPL + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                                    mBalSL = (float)(mBalSL + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalSL = (float)(mBalSL + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                                    mBalCL = (float)(mBalCL + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalCL = (float)(mBalCL + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                                    mBalCO = (float)(mBalCO + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalCO = (float)(mBalCO + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                                    mBalOTH = (float)(mBalOTH + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalOTH = (float)(mBalOTH + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                                    mBalL1 = (float)(mBalL1 + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL1 = (float)(mBalL1 + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                                    mBalL2 = (float)(mBalL2 + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL2 = (float)(mBalL2 + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                                    mBalL3 = (float)(mBalL3 + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL3 = (float)(mBalL3 + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                                    mBalL4 = (float)(mBalL4 + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL4 = (float)(mBalL4 + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                                    mBalL5 = (float)(mBalL5 + Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalL5 = (float)(mBalL5 + Conversion.Val("" + objRdr["tolAppDay"]));
                                 else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO+", false))
-                                    mBalCO = (float)(mBalCO - Strings.Val("" + objRdr["tolAppDay"]));
+                                    mBalCO = (float)(mBalCO - Conversion.Val("" + objRdr["tolAppDay"]));
                             }
                         }
                         objRdr.Close();
@@ -748,18 +748,18 @@ namespace HRLeave
                     {
                         while (objRdr.Read())
                         {
-                            mBalPL = (float)(mBalPL + Strings.Val("" + objRdr["tolPL"]));
+                            mBalPL = (float)(mBalPL + Conversion.Val("" + objRdr["tolPL"]));
                             // The accrued sick leave is doubled under mSLHalfMode so it matches
                             // the unit of the opening sick leave balance.
-                            mBalSL = Conversions.ToSingle(Operators.AddObject(mBalSL, Interaction.IIf(Operators.CompareString(mSLHalfMode, "1", false) == 0, (Strings.Val($"{objRdr["tolSL"]}") * 2) / (double)1, Strings.Val($"{objRdr["tolSL"]}"))));
-                            mBalCL = (float)(mBalCL + Strings.Val("" + objRdr["tolCL"]));
-                            mBalCO = (float)(mBalCO + Strings.Val("" + objRdr["tolCO"]));
-                            mBalOTH = (float)(mBalOTH + Strings.Val("" + objRdr["tolOTH"]));
-                            mBalL1 = (float)(mBalL1 + Strings.Val("" + objRdr["tolL1"]));
-                            mBalL2 = (float)(mBalL2 + Strings.Val("" + objRdr["tolL2"]));
-                            mBalL3 = (float)(mBalL3 + Strings.Val("" + objRdr["tolL3"]));
-                            mBalL4 = (float)(mBalL4 + Strings.Val("" + objRdr["tolL4"]));
-                            mBalL5 = (float)(mBalL5 + Strings.Val("" + objRdr["tolL5"]));
+                            mBalSL = Conversions.ToSingle(Operators.AddObject(mBalSL, Interaction.IIf(Operators.CompareString(mSLHalfMode, "1", false) == 0, (Conversion.Val($"{objRdr["tolSL"]}") * 2) / (double)1, Conversion.Val($"{objRdr["tolSL"]}"))));
+                            mBalCL = (float)(mBalCL + Conversion.Val("" + objRdr["tolCL"]));
+                            mBalCO = (float)(mBalCO + Conversion.Val("" + objRdr["tolCO"]));
+                            mBalOTH = (float)(mBalOTH + Conversion.Val("" + objRdr["tolOTH"]));
+                            mBalL1 = (float)(mBalL1 + Conversion.Val("" + objRdr["tolL1"]));
+                            mBalL2 = (float)(mBalL2 + Conversion.Val("" + objRdr["tolL2"]));
+                            mBalL3 = (float)(mBalL3 + Conversion.Val("" + objRdr["tolL3"]));
+                            mBalL4 = (float)(mBalL4 + Conversion.Val("" + objRdr["tolL4"]));
+                            mBalL5 = (float)(mBalL5 + Conversion.Val("" + objRdr["tolL5"]));
                         }
                     }
                     objRdr.Close();
@@ -811,25 +811,25 @@ namespace HRLeave
                     while (objRdr.Read())
                     {
                         if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "PL", false))
-                            mEnch_AdjPL += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjPL += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "SL", false))
-                            mEnch_AdjSL += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjSL += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CL", false))
-                            mEnch_AdjCL += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjCL += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO-", false), Operators.CompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "CO", false))))
-                            mEnch_AdjCO += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjCO += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "OL", false))
-                            mEnch_AdjOTH += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjOTH += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L1", false))
-                            mEnch_AdjL1 += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjL1 += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L2", false))
-                            mEnch_AdjL2 += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjL2 += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L3", false))
-                            mEnch_AdjL3 += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjL3 += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L4", false))
-                            mEnch_AdjL4 += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjL4 += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                         else if (Operators.ConditionalCompareObjectEqual(Operators.ConcatenateObject(objRdr["AppType"], ""), "L5", false))
-                            mEnch_AdjL5 += (float)Strings.Val("" + objRdr["tolAppDay"]);
+                            mEnch_AdjL5 += (float)Conversion.Val("" + objRdr["tolAppDay"]);
                     }
                 }
                 objRdr.Close();

@@ -52,11 +52,11 @@ namespace HRLeave
                 obj.EmpCode = mEmpCode;
                 obj.FromYear = mFromPeriod;
                 obj.ToYear = mToPeriod;
-                dsPL = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.PrivilegeLeave, ref mMsg);
-                dsCL = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.CausalLeave, ref mMsg);
-                dsSL = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.SickLeave, ref mMsg);
-                dsCO = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.CompOff, ref mMsg);
-                dsOTH = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.OthersLeave, ref mMsg);
+                dsPL = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.PL, ref mMsg);
+                dsCL = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.CL, ref mMsg);
+                dsSL = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.SL, ref mMsg);
+                dsCO = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.CO, ref mMsg);
+                dsOTH = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.OTH, ref mMsg);
                 dsL1 = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.L1, ref mMsg);
                 dsL2 = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.L2, ref mMsg);
                 dsL3 = obj.GetLeaveLedger(BridaFen.EmpLeave.LeaveType.L3, ref mMsg);

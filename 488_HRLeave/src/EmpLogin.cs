@@ -579,7 +579,7 @@ namespace HRLeave
                             validateUser = false;
                             return validateUser;
                         }
-                        if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_SQLSERVER)
+                        if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER)
                         {
                             ErrorMsg = "Invalid database type selected in connection string from SQL SERVER.";
                             validateUser = false;
@@ -594,7 +594,7 @@ namespace HRLeave
                             validateUser = false;
                             return validateUser;
                         }
-                        if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_ORACLE)
+                        if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_ORACLE)
                         {
                             ErrorMsg = "Invalid database type selected in connection string from ORACLE.";
                             validateUser = false;
@@ -603,7 +603,7 @@ namespace HRLeave
                     }
                     else if (mSysDbType.ToLower() == "m")
                     {
-                        if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_MYSQL)
+                        if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_MYSQL)
                         {
                             ErrorMsg = "Invalid database type selected in connection string from MY SQL.";
                             validateUser = false;
@@ -618,7 +618,7 @@ namespace HRLeave
                     }
                 }
 
-                if (SpineGlobal.GDatabaseType == SpineGlobal.SpineBDType.DBTYPE_NONE)
+                if (SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_NONE)
                 {
                     ErrorMsg = "Invalid database type selected in connection string.";
                     validateUser = false;
@@ -667,7 +667,7 @@ namespace HRLeave
                         sb.Append(" from Empinfo, EmpUserLogin ");
                         switch (SpineGlobal.GDatabaseType)
                         {
-                            case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                                 {
                                     sb.Append(" WITH (NOLOCK) ");
                                     break;
@@ -686,7 +686,7 @@ namespace HRLeave
                         sb.Append(" from Empinfo, EmpUserLogin ");
                         switch (SpineGlobal.GDatabaseType)
                         {
-                            case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                                 {
                                     sb.Append(" WITH (NOLOCK) ");
                                     break;
@@ -710,7 +710,7 @@ namespace HRLeave
                         sb.Append(" from Empinfo, EmpUserLogin ");
                         switch (SpineGlobal.GDatabaseType)
                         {
-                            case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                                 {
                                     sb.Append(" WITH (NOLOCK) ");
                                     break;
@@ -724,7 +724,7 @@ namespace HRLeave
                         sb.Append(" where Empinfo.emp_code = EmpUserLogin.emp_code ");
                         sb.Append(" And Empinfo.emp_t_code = ? ");
                     }
-                    if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_SINGLE) sb.Append(" order by Pos ");
+                    if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SINGLE) sb.Append(" order by Pos ");
                     SpineGlobal.GetCommand(ref mCmd1);
                     mCmd1.CommandText = sb.ToString();
                     mCmd1.Parameters.Clear();
@@ -910,14 +910,14 @@ namespace HRLeave
 
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                             {
                                 mCmd1.CommandText = " Select UserInst,emp_code from EmpUserLogin WITH (NOLOCK) where UserInst=? ";
                                 break;
                             }
 
-                        case SpineGlobal.SpineBDType.DBTYPE_ORACLE:
-                        case SpineGlobal.SpineBDType.DBTYPE_MYSQL:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_ORACLE:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_MYSQL:
                             {
                                 mCmd1.CommandText = " Select UserInst,emp_code from EmpUserLogin where UserInst=? ";
                                 break;
@@ -1026,7 +1026,7 @@ namespace HRLeave
                             validateUser = false;
                             return validateUser;
                         }
-                        if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_SQLSERVER)
+                        if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER)
                         {
                             ErrorMsg = "Invalid database type selected in connection string from SQL SERVER.";
                             validateUser = false;
@@ -1041,7 +1041,7 @@ namespace HRLeave
                             validateUser = false;
                             return validateUser;
                         }
-                        if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_ORACLE)
+                        if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_ORACLE)
                         {
                             ErrorMsg = "Invalid database type selected in connection string from ORACLE.";
                             validateUser = false;
@@ -1050,7 +1050,7 @@ namespace HRLeave
                     }
                     else if (mSysDbType.ToLower() == "m")
                     {
-                        if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_MYSQL)
+                        if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_MYSQL)
                         {
                             ErrorMsg = "Invalid database type selected in connection string from MY SQL.";
                             validateUser = false;
@@ -1065,7 +1065,7 @@ namespace HRLeave
                     }
                 }
 
-                if (SpineGlobal.GDatabaseType == SpineGlobal.SpineBDType.DBTYPE_NONE)
+                if (SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_NONE)
                 {
                     ErrorMsg = "Invalid database type selected in connection string.";
                     validateUser = false;
@@ -1090,7 +1090,7 @@ namespace HRLeave
                         sb.Append(" from Empinfo, EmpUserLogin ");
                         switch (SpineGlobal.GDatabaseType)
                         {
-                            case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                                 {
                                     sb.Append(" WITH (NOLOCK) ");
                                     break;
@@ -1109,7 +1109,7 @@ namespace HRLeave
                         sb.Append(" from Empinfo, EmpUserLogin ");
                         switch (SpineGlobal.GDatabaseType)
                         {
-                            case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                                 {
                                     sb.Append(" WITH (NOLOCK) ");
                                     break;
@@ -1132,7 +1132,7 @@ namespace HRLeave
                         sb.Append(" from Empinfo, EmpUserLogin ");
                         switch (SpineGlobal.GDatabaseType)
                         {
-                            case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                            case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                                 {
                                     sb.Append(" WITH (NOLOCK) ");
                                     break;
@@ -1146,7 +1146,7 @@ namespace HRLeave
                         sb.Append(" where Empinfo.emp_code = EmpUserLogin.emp_code ");
                         sb.Append(" And Empinfo.emp_t_code = ? ");
                     }
-                    if (SpineGlobal.GDatabaseType != SpineGlobal.SpineBDType.DBTYPE_SINGLE) sb.Append(" order by Pos ");
+                    if (SpineGlobal.GDatabaseType != (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SINGLE) sb.Append(" order by Pos ");
                     SpineGlobal.GetCommand(ref mCmd1);
                     mCmd1.CommandText = sb.ToString();
                     mCmd1.Parameters.Clear();
@@ -1380,7 +1380,7 @@ namespace HRLeave
                 sb.Append(" from Empinfo, EmpUserLogin ");
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                         {
                             sb.Append(" WITH (NOLOCK) ");
                             break;
@@ -1434,14 +1434,14 @@ namespace HRLeave
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
                         {
                             mCmd1.CommandText = " Select UserInst, emp_t_code, Email from Empinfo, EmpUserLogin WITH (NOLOCK) where Empinfo.emp_code = EmpUserLogin.emp_code and UserInst = ? ";
                             break;
                         }
 
-                    case SpineGlobal.SpineBDType.DBTYPE_ORACLE:
-                    case SpineGlobal.SpineBDType.DBTYPE_MYSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_MYSQL:
                         {
                             mCmd1.CommandText = " Select UserInst, emp_t_code, Email from Empinfo, EmpUserLogin where Empinfo.emp_code = EmpUserLogin.emp_code and UserInst = ? ";
                             break;
@@ -1671,10 +1671,10 @@ namespace HRLeave
                 sb.Remove(0, sb.Length);
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobal.SpineBDType.DBTYPE_ORACLE:
-                    case SpineGlobal.SpineBDType.DBTYPE_SINGLE:
-                    case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
-                    case SpineGlobal.SpineBDType.DBTYPE_MYSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SINGLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_MYSQL:
                         {
                             sb.Append(" Update empinfo set webpass=?, FirstLogFlag='N', PassExpFlag='N', LstPassDt=? where emp_code=?");
                             break;
@@ -2338,8 +2338,8 @@ namespace HRLeave
                     Rs.Read();
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
-                        case SpineGlobal.SpineBDType.DBTYPE_MYSQL:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_MYSQL:
                             {
                                 if (Convert.ToString(Rs["RestrictGR"] + "").Length > 0)
                                 {
@@ -2362,7 +2362,7 @@ namespace HRLeave
                                 break;
                             }
 
-                        case SpineGlobal.SpineBDType.DBTYPE_ORACLE:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_ORACLE:
                             {
                                 if (Convert.ToString(Rs["RestrictGR"] + "").Length > 0)
                                 {
@@ -2412,8 +2412,8 @@ namespace HRLeave
 
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case SpineGlobal.SpineBDType.DBTYPE_SQLSERVER:
-                        case SpineGlobal.SpineBDType.DBTYPE_MYSQL:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_SQLSERVER:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_MYSQL:
                             {
                                 if (Convert.ToString(Rs["AllowGR"] + "").Length > 0)
                                 {
@@ -2436,7 +2436,7 @@ namespace HRLeave
                                 break;
                             }
 
-                        case SpineGlobal.SpineBDType.DBTYPE_ORACLE:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.DBTYPE_ORACLE:
                             {
                                 if (Convert.ToString(Rs["AllowGR"] + "").Length > 0)
                                 {

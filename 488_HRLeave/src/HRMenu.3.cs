@@ -8,7 +8,6 @@ using System.Text;
 using System.Web.UI.WebControls;
 using System.Web.UI;
 using WebConnection;
-using SpineCommon.HR2;
 using System.Data.SqlClient;
 
 namespace HRLeave
@@ -300,12 +299,12 @@ namespace HRLeave
                 SpineGlobal.GetCommand(ref mCmd);
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)SpinEnums.DatabaseTypes.MS_ACCESS:
-                    case (int)SpinEnums.DatabaseTypes.MS_EXPRESS:
-                    case (int)SpinEnums.DatabaseTypes.MS_SQLSERVER:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MS_ACCESS:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MS_EXPRESS:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MS_SQLSERVER:
                         mCmd.CommandText = "Select distinct ModuleID from Menu_Info where menu_allow='Y' and moduleId <>'' order by ModuleID";
                         break;
-                    case (int)SpinEnums.DatabaseTypes.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         mCmd.CommandText = "Select distinct ModuleID from Menu_Info where menu_allow='Y' and moduleId is not null order by ModuleID ";
                         break;
                 }

@@ -412,7 +412,7 @@ namespace HRLeave
                 sb = new StringBuilder();
                 // SQL Server and MySQL use Left() and exclude both NULL and '' sub-menu ids. The
                 // top-level menu is matched on the first two characters of Sub_Menu_id.
-                if (SpineGlobal.GDatabaseType == Spine.Common.DatabaseType.MicrosoftSQL || SpineGlobal.GDatabaseType == Spine.Common.DatabaseType.MySQL)
+                if (SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.MicrosoftSQL || SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.MySQL)
                 {
                     sb.Append(" Select Menu_Info.Menu_Title AS ColId, Menu_Info.SrID, TopLevel.Menu_Title AS Top_Menu, MidLevel.Menu_Title AS Mid_Level ,Menu_Info.Menu_Title ");
                     sb.Append(" From Menu_Info INNER JOIN Menu_Info MidLevel ");
@@ -421,7 +421,7 @@ namespace HRLeave
                     sb.Append(" Where (Menu_Info.Sub_Menu_id<>'' AND Menu_Info.Sub_Menu_id IS NOT NULL) AND Menu_Info.menu_allow='Y' ");
 
                 }
-                else if (SpineGlobal.GDatabaseType == Spine.Common.DatabaseType.Oracle)
+                else if (SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.Oracle)
                 {
                     sb.Append(" Select Menu_Info.Menu_Title AS ColId, Menu_Info.SrID, TopLevel.Menu_Title AS Top_Menu, MidLevel.Menu_Title AS Mid_Level ,Menu_Info.Menu_Title ");
                     sb.Append(" From Menu_Info INNER JOIN Menu_Info MidLevel ");

@@ -434,20 +434,20 @@ namespace HRLeave
 					sb.Append(" LeaveAdjTrans.AppType,Remark, empinfo.emp_code");
 					switch (SpineGlobal.GDatabaseType)
 					{
-						case (int)GlobalEnum.DataBaseType.ms_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.ms_sql:
 							sb.Append(" ,iif(Action_ID=0,'In Process',");
 							sb.Append(" iif(AppStatus=2,'Approved',iif(Action_ID=3,'Rejected',");
 							sb.Append(" iif(Action_ID=4,'Lapsed')))) AS AppStatus ");
 							break;
-						case (int)GlobalEnum.DataBaseType.My_sql:
-						case (int)GlobalEnum.DataBaseType.Postgre_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.My_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Postgre_Sql:
 							sb.Append(" ,CASE Action_ID ");
 							sb.Append(" WHEN 0 THEN 'In Process' ");
 							sb.Append(" WHEN 2 THEN 'Approved'");
 							sb.Append(" WHEN 3 THEN 'Rejected'");
 							sb.Append(" WHEN 4 THEN 'Lapsed' END AS AppStatus");
 							break;
-						case (int)GlobalEnum.DataBaseType.Oracle_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Oracle_Sql:
 							sb.Append(" ,DECODE (Action_ID, ");
 							sb.Append(" 0,'In Process', ");
 							sb.Append(" 2,'Approved',");
@@ -458,13 +458,13 @@ namespace HRLeave
 					sb.Append(" ,Feedback_Apr,Action_ID ");
 					switch (SpineGlobal.GDatabaseType)
 					{
-						case (int)GlobalEnum.DataBaseType.ms_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.ms_sql:
 							sb.Append(" ,iif(AppStatus='I','In Process',iif(AppStatus='O','On Hold',");
 							sb.Append(" iif(AppStatus='R','Rejected',iif(AppStatus='A','Approved',");
 							sb.Append(" iif(AppStatus='L','Lapsed'))))) AS AppFlag ");
 							break;
-						case (int)GlobalEnum.DataBaseType.My_sql:
-						case (int)GlobalEnum.DataBaseType.Postgre_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.My_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Postgre_Sql:
 							sb.Append(" ,CASE AppStatus ");
 							sb.Append(" WHEN 'I' THEN 'In Process' ");
 							sb.Append(" WHEN 'O' THEN 'On Hold' ");
@@ -472,7 +472,7 @@ namespace HRLeave
 							sb.Append(" WHEN 'A' THEN 'Approved'");
 							sb.Append(" WHEN 'L' THEN 'Lapsed' END AS AppFlag");
 							break;
-						case (int)GlobalEnum.DataBaseType.Oracle_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Oracle_Sql:
 							sb.Append(" ,DECODE (AppStatus, ");
 							sb.Append(" 'I','In Process', ");
 							sb.Append(" 'O','On Hold',");
@@ -524,20 +524,20 @@ namespace HRLeave
 
 					switch (SpineGlobal.GDatabaseType)
 					{
-						case (int)GlobalEnum.DataBaseType.ms_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.ms_sql:
 							sb.Append(" ,iif(Action_ID=0,'In Process',");
 							sb.Append(" iif(AppStatus=2,'Approved',iif(Action_ID=3,'Rejected',");
 							sb.Append(" iif(Action_ID=4,'Lapsed')))) AS AppStatus ");
 							break;
-						case (int)GlobalEnum.DataBaseType.My_sql:
-						case (int)GlobalEnum.DataBaseType.Postgre_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.My_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Postgre_Sql:
 							sb.Append(" ,CASE Action_ID ");
 							sb.Append(" WHEN 0 THEN 'In Process' ");
 							sb.Append(" WHEN 2 THEN 'Approved'");
 							sb.Append(" WHEN 3 THEN 'Rejected'");
 							sb.Append(" WHEN 4 THEN 'Lapsed' END AS AppStatus");
 							break;
-						case (int)GlobalEnum.DataBaseType.Oracle_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Oracle_Sql:
 							sb.Append(" ,DECODE (Action_ID, ");
 							sb.Append(" 0,'In Process', ");
 							sb.Append(" 2,'Approved',");
@@ -548,13 +548,13 @@ namespace HRLeave
 					sb.Append(" ,Feedback_Apr,Action_ID ");
 					switch (SpineGlobal.GDatabaseType)
 					{
-						case (int)GlobalEnum.DataBaseType.ms_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.ms_sql:
 							sb.Append(" ,iif(AppStatus='I','In Process',iif(AppStatus='O','On Hold',");
 							sb.Append(" iif(AppStatus='R','Rejected',iif(AppStatus='A','Approved',");
 							sb.Append(" iif(AppStatus='L','Lapsed'))))) AS AppFlag ");
 							break;
-						case (int)GlobalEnum.DataBaseType.My_sql:
-						case (int)GlobalEnum.DataBaseType.Postgre_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.My_sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Postgre_Sql:
 							sb.Append(" ,CASE AppStatus ");
 							sb.Append(" WHEN 'I' THEN 'In Process' ");
 							sb.Append(" WHEN 'O' THEN 'On Hold' ");
@@ -562,7 +562,7 @@ namespace HRLeave
 							sb.Append(" WHEN 'A' THEN 'Approved'");
 							sb.Append(" WHEN 'L' THEN 'Lapsed' END AS AppFlag");
 							break;
-						case (int)GlobalEnum.DataBaseType.Oracle_Sql:
+						case (int)WebConnection.SpineGlobal.DatabaseType.Oracle_Sql:
 							sb.Append(" ,DECODE (AppStatus, ");
 							sb.Append(" 'I','In Process', ");
 							sb.Append(" 'O','On Hold',");
@@ -640,13 +640,13 @@ namespace HRLeave
 				sb.Append(" select TransNo, RequestDt, empinfo.emp_t_code, empinfo.emp_name, UserAppType, EnchDays, AppType, Remark, empinfo.emp_code, Appr_Remark ");
 				switch (SpineGlobal.GDatabaseType)
 				{
-					case (int)GlobalEnum.DataBaseType.ms_sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.ms_sql:
 						sb.Append(" ,iif(AppStatus='I','In Process',iif(AppStatus='O','On Hold',");
 						sb.Append(" iif(AppStatus='R','Rejected',iif(AppStatus='A','Approved',");
 						sb.Append(" iif(AppStatus='L','Lapsed'))))) AS AppFlag ");
 						break;
-					case (int)GlobalEnum.DataBaseType.My_sql:
-					case (int)GlobalEnum.DataBaseType.Postgre_Sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.My_sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Postgre_Sql:
 						sb.Append(" ,CASE AppStatus ");
 						sb.Append(" WHEN 'I' THEN 'In Process' ");
 						sb.Append(" WHEN 'O' THEN 'On Hold' ");
@@ -654,7 +654,7 @@ namespace HRLeave
 						sb.Append(" WHEN 'A' THEN 'Approved'");
 						sb.Append(" WHEN 'L' THEN 'Lapsed' END AS AppFlag");
 						break;
-					case (int)GlobalEnum.DataBaseType.Oracle_Sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle_Sql:
 						sb.Append(" ,DECODE (AppStatus, ");
 						sb.Append(" 'I','In Process', ");
 						sb.Append(" 'O','On Hold',");
@@ -1639,13 +1639,13 @@ namespace HRLeave
 				sb.Append(" ,'' as MonthYear,emAppr.emp_name as ApprName,LeaveAdjTrans.Appr_Remark,LeaveAdjTrans.Appr_Date ");
 				switch (SpineGlobal.GDatabaseType)
 				{
-					case (int)GlobalEnum.DataBaseType.ms_sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.ms_sql:
 						sb.Append(" ,iif(AppStatus='I','In Process',iif(AppStatus='O','On Hold',");
 						sb.Append(" iif(AppStatus='R','Rejected',iif(AppStatus='A','Approved',");
 						sb.Append(" iif(AppStatus='L','Lapsed'))))) AS AppStatus ");
 						break;
-					case (int)GlobalEnum.DataBaseType.My_sql:
-					case (int)GlobalEnum.DataBaseType.Postgre_Sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.My_sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Postgre_Sql:
 						sb.Append(" ,CASE AppStatus ");
 						sb.Append(" WHEN 'I' THEN 'In Process' ");
 						sb.Append(" WHEN 'O' THEN 'On Hold' ");
@@ -1653,7 +1653,7 @@ namespace HRLeave
 						sb.Append(" WHEN 'A' THEN 'Approved'");
 						sb.Append(" WHEN 'L' THEN 'Lapsed' END AS AppStatus");
 						break;
-					case (int)GlobalEnum.DataBaseType.Oracle_Sql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle_Sql:
 						sb.Append(" ,DECODE (AppStatus, ");
 						sb.Append(" 'I','In Process', ");
 						sb.Append(" 'O','On Hold',");

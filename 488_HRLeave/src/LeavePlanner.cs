@@ -264,16 +264,16 @@ namespace HRLeave
 			try {
 				SpineGlobal.GetCommand(ref mCmd1);
 				switch (SpineGlobal.GDatabaseType) {
-					case SpineGlobal.CDatabaseType.SqlServer:
-					case SpineGlobal.CDatabaseType.Msaccess:
-					case SpineGlobal.CDatabaseType.MySql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.SqlServer:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Msaccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
 						sb.Append(" select distinct YEAR(fromdate) as Yrs ");
 						sb.Append(" from LeavePlannerMast  ");
 						sb.Append(" where Year(FromDate) < ? And Emp_code = ? " );
 						sb.Append(" group by YEAR(fromdate) " );
 						sb.Append(" order by YEAR(fromdate) " );
 						break;
-					case SpineGlobal.CDatabaseType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" select distinct Extract(Year From fromdate) as Yrs ");
 						sb.Append(" from LeavePlannerMast  ");
 						sb.Append(" where Extract(Year From fromdate) < ? And Emp_code = ? " );
@@ -398,11 +398,11 @@ namespace HRLeave
 				// On Oracle a null AppType would fail the <> test, so nulls are let through
 				// explicitly. The SqlServer database type adds no filter here.
 				switch (SpineGlobal.GDatabaseType) {
-					case SpineGlobal.CDatabaseType.Msaccess:
-					case SpineGlobal.CDatabaseType.MySql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Msaccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
 						sb.Append(" AND AppType<>'CO+' " );
 						break;
-					case SpineGlobal.CDatabaseType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 						sb.Append(" AND (AppType<>'CO+' OR AppType IS NULL) " );
 						break;
 				}
@@ -497,11 +497,11 @@ namespace HRLeave
                 // gets an unsorted union.
                 switch (SpineGlobal.GDatabaseType)
                 {
-					case SpineGlobal.CDatabaseType.Msaccess:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Msaccess:
 					    sb.Append (" ORDER BY empinfo.emp_name, LeaveTrans.fromDate " );
 						break;
-					case SpineGlobal.CDatabaseType.MySql:
-					case SpineGlobal.CDatabaseType.Oracle:
+					case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
+					case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
 					    sb.Append (" ORDER BY emp_name, fromDate " );
 						break;
 				}

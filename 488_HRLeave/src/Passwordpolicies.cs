@@ -479,19 +479,19 @@ namespace HRLeave
 							if (mStrPassword.ToLower().Contains("aadharno_new"))
 							{
 								text2 = Conversions.ToString(dataTable.Rows[num]["aadharno_new"]);
-								text2 = SpineCommon.GlobalFunctions.dCodePwd(text2, 27);
+								text2 = SpineCommonLib.GlobalFunctions.dCodePwd(text2, 27);
 								passwordExpression = mStrPassword.Replace("aadharno_new", "'" + text2.Replace("'", "''") + "' ");
 							}
 							if (mStrPassword.ToLower().Contains("right(pan_no_new, 5)"))
 							{
 								text = Conversions.ToString(dataTable.Rows[num]["pan_no_new"]);
-								text = SpineCommon.GlobalFunctions.dCodePwd(text, 27);
+								text = SpineCommonLib.GlobalFunctions.dCodePwd(text, 27);
 								passwordExpression = mStrPassword.Replace("Right(pan_no_new, 5)", "'" + text.Substring(text.Length - 5).Replace("'", "''") + "'");
 							}
 							else if (mStrPassword.ToLower().Contains("pan_no_new"))
 							{
 								text = Conversions.ToString(dataTable.Rows[num]["pan_no_new"]);
-								text = SpineCommon.GlobalFunctions.dCodePwd(text, 27);
+								text = SpineCommonLib.GlobalFunctions.dCodePwd(text, 27);
 								passwordExpression = mStrPassword.Replace("pan_no_new", "'" + text.Replace("'", "''") + "'");
 							}
 							stringBuilder.Remove(0, stringBuilder.Length);
@@ -514,7 +514,7 @@ namespace HRLeave
 				}
 				else
 				{
-					if (WebConnection.SpineGlobal.GDatabaseType == SpineDBCommon.Factory.DatabaseTypes.DBTypeOracle)
+					if (WebConnection.SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.DBTypeOracle)
 					{
 						stringBuilder.Remove(0, stringBuilder.Length);
 						stringBuilder.Append("Update empinfo set WebPass = ");
@@ -745,19 +745,19 @@ namespace HRLeave
 							if (mStrPassword.ToLower().Contains("aadharno_new"))
 							{
 								text3 = Conversions.ToString(dataTable2.Rows[num]["aadharno_new"]);
-								text3 = SpineCommon.GlobalFunctions.dCodePwd(text3, 27);
+								text3 = SpineCommonLib.GlobalFunctions.dCodePwd(text3, 27);
 								text = mStrPassword.Replace("aadharno_new", "'" + text3.Replace("'", "''") + "' ");
 							}
 							if (mStrPassword.ToLower().Contains("right(pan_no_new, 5)"))
 							{
 								text2 = Conversions.ToString(dataTable2.Rows[num]["pan_no_new"]);
-								text2 = SpineCommon.GlobalFunctions.dCodePwd(text2, 27);
+								text2 = SpineCommonLib.GlobalFunctions.dCodePwd(text2, 27);
 								text = mStrPassword.Replace("Right(pan_no_new, 5)", "'" + text2.Substring(text2.Length - 5).Replace("'", "''") + "'");
 							}
 							else if (mStrPassword.ToLower().Contains("pan_no_new"))
 							{
 								text2 = Conversions.ToString(dataTable2.Rows[num]["pan_no_new"]);
-								text2 = SpineCommon.GlobalFunctions.dCodePwd(text2, 27);
+								text2 = SpineCommonLib.GlobalFunctions.dCodePwd(text2, 27);
 								text = mStrPassword.Replace("pan_no_new", "'" + text2.Replace("'", "''") + "'");
 							}
 							stringBuilder.Remove(0, stringBuilder.Length);
@@ -780,7 +780,7 @@ namespace HRLeave
 				}
 				else
 				{
-					if (WebConnection.SpineGlobal.GDatabaseType == SpineDBCommon.Factory.DatabaseTypes.DBTypeOracle)
+					if (WebConnection.SpineGlobal.GDatabaseType == (int)WebConnection.SpineGlobal.DatabaseType.DBTypeOracle)
 					{
 						stringBuilder.Remove(0, stringBuilder.Length);
 						stringBuilder.Append("Update empinfo set WebPass = ");
@@ -1315,11 +1315,11 @@ namespace HRLeave
 				WebConnection.SpineGlobal.GetCommand(ref dbCommand);
 				switch (WebConnection.SpineGlobal.GDatabaseType)
 				{
-				case SpineDBCommon.Factory.DatabaseTypes.DBTypeSQLServer:
+				case (int)WebConnection.SpineGlobal.DatabaseType.DBTypeSQLServer:
 					stringBuilder.Append(" SELECT CHARACTER_MAXIMUM_LENGTH FROM INFORMATION_SCHEMA.COLUMNS ");
 					stringBuilder.Append(" WHERE TABLE_NAME = ? AND COLUMN_NAME = ?  ");
 					break;
-				case SpineDBCommon.Factory.DatabaseTypes.DBTypeOracle:
+				case (int)WebConnection.SpineGlobal.DatabaseType.DBTypeOracle:
 					stringBuilder.Append(" SELECT CHAR_LENGTH FROM USER_TAB_COLUMNS ");
 					stringBuilder.Append(" WHERE TABLE_NAME =? AND COLUMN_NAME = ? ");
 					break;

@@ -88,8 +88,8 @@ namespace HRLeave
                 StringBuilder sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.DatabaseType.MSAccess:
-                    case (int)WebConnection.DatabaseType.MSSqlServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSqlServer:
                         if (AddEmptyValue)
                         {
                             sb.Append(" SELECT 0 TeamId,'' TeamName,NULL TeamDesc ");
@@ -98,7 +98,7 @@ namespace HRLeave
                         sb.Append(" SELECT TeamId,TeamName,TeamDesc from TeamMast ");
                         sb.Append(" Order by 1 ");
                         break;
-                    case (int)WebConnection.DatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         if (AddEmptyValue)
                         {
                             sb.Append(" SELECT 0 TeamId,'' TeamName,NULL TeamDesc FROM DUAL ");
@@ -695,14 +695,14 @@ namespace HRLeave
                 sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.DatabaseType.MSAccess:
-                    case (int)WebConnection.DatabaseType.MSSqlServer:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSAccess:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSqlServer:
                         sb.Append(" SELECT DISTINCT empinfo.emp_t_code + ' - '+  empinfo.emp_name As emp_name,empinfo.emp_code  ");
                         break;
-                    case (int)WebConnection.DatabaseType.MySql:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                         sb.Append(" SELECT DISTINCT CONCAT(empinfo.emp_t_code ,' - ' ,empinfo.emp_name) As emp_name, empinfo.emp_code  ");
                         break;
-                    case (int)WebConnection.DatabaseType.Oracle:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.Oracle:
                         sb.Append(" SELECT DISTINCT empinfo.emp_t_code || ' - ' ||  empinfo.emp_name As emp_name,empinfo.emp_code  ");
                         break;
                 }

@@ -286,7 +286,7 @@ namespace CyleZa
                 objlog.UserType = (byte)WebConnection.UserType.EmployeeEnd;
                 // Rebuilt from its parts to drop the fractional second.
                 objlog.LogDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second);
-                objlog.ActionId = (byte)UserActions.DeleteRecord;
+                objlog.ActionId = (byte)WebConnection.UserActions.DeleteRecord;
 
                 objlog.UserIP = System.Web.HttpContext.Current.Request.UserHostAddress;
 

@@ -234,9 +234,9 @@ namespace CyleZa
             {
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case ((int)Database.MSAccess):
-                    case ((int)Database.SQLServer):
-                    case ((int)Database.MySQL):
+                    case ((int)WebConnection.SpineGlobal.DatabaseType.MSAccess):
+                    case ((int)WebConnection.SpineGlobal.DatabaseType.SQLServer):
+                    case ((int)WebConnection.SpineGlobal.DatabaseType.MySQL):
                         sb.Append(" SELECT SrNo, cm.CandidateID, OrgName, ");
                         sb.Append(" DesigName, ExpYears, FromDt, ToDt, ");
                         sb.Append(" cq.AttDoc1, cq.AttDoc2, ");
@@ -248,7 +248,7 @@ namespace CyleZa
                         break;
                     // Same query with the join written in the WHERE clause. Both branches must
                     // return the same columns in the same order for the bound controls.
-                    case ((int)Database.Oracle):
+                    case ((int)WebConnection.SpineGlobal.DatabaseType.Oracle):
                         sb.Append(" SELECT SrNo, cm.CandidateID, OrgName, ");
                         sb.Append(" DesigName, ExpYears, FromDt, ToDt, ");
                         sb.Append(" cq.AttDoc1, cq.AttDoc2, ");

@@ -15,7 +15,6 @@ using HRLeave;
 using HRUserSetup;
 using SpineWorkFlow;
 using BridaFen;
-using SpineUserSetup;
 
 namespace CyleZa
 {

@@ -310,7 +310,7 @@ namespace CyleZa
             {
                 switch(SpineGlobal.GDatabaseType)
 	            {
-                    case  GlobalVariable.OracleDB: //For Oracle
+                    case  (int)WebConnection.SpineGlobal.DatabaseType.OracleDB: //For Oracle
                         sb.Append(" SELECT ");
                         sb.Append(" 0 as Joined, 0 as SortListHR, 0 as Recruited, 0 as Interviewed, ");
                         if(IsCallForSummary)
@@ -347,7 +347,7 @@ namespace CyleZa
                         sb.Append(" ON VacancyMaster.CategoryId=empcategory.CategoryId ");
 		                sb.Append(" where 1=1 ");
 		                break;
-	                case GlobalVariable.SqlDB : //For Sql Server
+	                case (int)WebConnection.SpineGlobal.DatabaseType.SqlDB : //For Sql Server
                         sb.Append(" SELECT ");
                         sb.Append(" 0 as Joined, 0 as SortListHR, 0 as Recruited, 0 as Interviewed, ");
                         if(IsCallForSummary)
@@ -374,7 +374,7 @@ namespace CyleZa
                         sb.Append(" LEFT JOIN empinfo EmpInfo1 ON VacancyMaster.Apr_emp_code = EmpInfo1.Emp_Code ");
 		                sb.Append(" where 1=1 ");
 		                break;
-                    case GlobalVariable.MysqlDB :      //For Mysql Server
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MysqlDB :      //For Mysql Server
                         sb.Append(" SELECT ");
                         sb.Append(" 0 as Joined, 0 as SortListHR, 0 as Recruited, 0 as Interviewed, ");
                         if(IsCallForSummary)
@@ -411,7 +411,7 @@ namespace CyleZa
                         sb.Append(" ON VacancyMaster.CategoryId=empcategory.CategoryId ");
 		                sb.Append(" where 1=1 ");
 		                break;
-                    case GlobalVariable.RedshiftDB : //For Redshift
+                    case (int)WebConnection.SpineGlobal.DatabaseType.RedshiftDB : //For Redshift
                         sb.Append(" SELECT ");
                         sb.Append(" 0 as Joined, 0 as SortListHR, 0 as Recruited, 0 as Interviewed, ");
                         if (IsCallForSummary)
@@ -866,22 +866,22 @@ namespace CyleZa
             sb.Append(" Select ");
             switch (SpineGlobal.GDatabaseType)
             {
-                case GlobalVariable.SqlDB: //for SqlServer
+                case (int)WebConnection.SpineGlobal.DatabaseType.SqlDB: //for SqlServer
                     sb.Append("CanName +' '+CanMiddleName+' '+CanLastName as Name, ");
                     sb.Append("IIf(CandidateType='E','Exp.',IIf(CandidateType='F','Fresher')) as Type,");
                     sb.Append("IIf(RefBy='I','Internal',IIf(RefBy='C','Staffing Partner',IIf(RefBy='A','Social Media'))) as Ref_by,");
                     break;
-                case GlobalVariable.MysqlDB: // for MySql
+                case (int)WebConnection.SpineGlobal.DatabaseType.MysqlDB: // for MySql
                     sb.Append("CONCAT(CanName ,' ',CanMiddleName,' ',CanLastName) as Name, CandidateMaster.CandidateID as Can_id, ");
                     sb.Append("case CandidateType When 'E' then 'Exp.' when 'F' then 'Fresher' end as Type,");
                     sb.Append("case RefBy When 'I' then 'Internal' when 'C' then 'Staffing Partner' when 'A' then 'Social Media' end as Ref_by,");
                     break;
-                case GlobalVariable.RedshiftDB: // for Redshift
+                case (int)WebConnection.SpineGlobal.DatabaseType.RedshiftDB: // for Redshift
                     sb.Append("CONCAT(CanName ,' ',CanMiddleName,' ',CanLastName) as Name, ");
                     sb.Append("case CandidateType When 'E' then 'Exp.' when 'F' then 'Fresher' end as Type,");
                     sb.Append("case RefBy When 'I' then 'Internal' when 'C' then 'Staffing Partner' when 'A' then 'Social Media.' end as Ref_by,");
                     break;
-                case GlobalVariable.OracleDB: // for Oracle
+                case (int)WebConnection.SpineGlobal.DatabaseType.OracleDB: // for Oracle
                     sb.Append("CanName ||' '||CanMiddleName||' '||CanLastName as Name, CandidateMaster.CandidateID as Can_id, ");
                     sb.Append("DECODE(CandidateType,'E','Exp.','F','Fresher') as Type,");
                     sb.Append("DECODE(RefBy,'I','Internal','C','Staffing Partner','A','Social Media.') as Ref_by,");

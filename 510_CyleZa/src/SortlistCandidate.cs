@@ -11,15 +11,12 @@ using System.Web.Configuration;
 using System.Text;
 using System.Net.Mime;
 using System.IO.Compression;
-using SpineDBCommon.Interface.SpInterfaces;
 using SpineDBCommon.Interface;
 using System.Data.Common;
 using SpineCommon;
 using WebConnection;
-using static SpineDBCommon.Interface.SpInterfaces.SpInterfaces;
 using HRLeave;
 using HRUserSetup;
-using SpineUserSetup;
 using SpineEssData;
 
 namespace CyleZa

@@ -14,6 +14,7 @@ using HRUserSetup;
 using System.Linq;
 
 
+using DatabaseType = WebConnection.SpineGlobal.DatabaseType;
 namespace CyleZa
 {
     public partial class VacancyMaster
@@ -239,7 +240,7 @@ namespace CyleZa
                         sb.Append( " And WorkFlow_Log.Apr_Emp_Code = ? "  );
                         mCmd1.Parameters.Add("@emp_code", OleDbType.Integer).Value = mEmpCode.ToString();
                         sb.Append(" And WorkModule_ID =");
-                        sb.Append((int)HRLeave.SpineMenu.Modules.Recruitment);
+                        sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Recruitment);
                     }
 
                     sb.Append(" and IsApproved=1 ");
@@ -367,7 +368,7 @@ namespace CyleZa
                         sb.Append(" And WorkFlow_Log.Apr_Emp_Code = ? ");
                         mCmd1.Parameters.Add("@emp_code", OleDbType.Integer).Value = mEmpCode.ToString();
                         sb.Append(" And WorkModule_ID = ");
-                        sb.Append((int)HRLeave.SpineMenu.Modules.Recruitment);
+                        sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Recruitment);
                     }
                     sb.Append(" and IsApproved=1 ");
                     if (mVacancyStatus == "Open")

@@ -12,7 +12,6 @@ using SpineDBCommon.Interface;
 
 
 using SpineDBCommon;
-using SpineUserSetup;
 
 
 namespace CyleZa
@@ -34,8 +33,8 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.Constants.DatabaseType.MSSQL:
-                    case (int)WebConnection.Constants.DatabaseType.MSSQLStar:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLStar:
                         sb.Append(" SELECT  DISTINCT col_code ");
                         // SQL Server sort key. The text before the first digit is the prefix, and
                         // the rest is converted to int. So 'v2' sorts before 'v10', where plain
@@ -49,7 +48,7 @@ namespace CyleZa
                         sb.Append(" patindex('%[0-9]%',col_code),len(col_code))) ");
                         break;
 
-                    case (int)WebConnection.Constants.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" SELECT  DISTINCT col_code FROM col_mast  ");
                         // Oracle reaches a similar order by sorting on length first. 'v2' (2
                         // characters) comes before 'v10' (3 characters), and codes of equal length
@@ -115,8 +114,8 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)Constants.DatabaseType.MSSQL:
-                    case (int)Constants.DatabaseType.MSSQLStar:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLStar:
                         sb.Append(" SELECT MonthName as 'label',");
                         // Both operands are cast to float so the average keeps its fraction. For
                         // example, 10 days over 4 candidates gives 2.5, not the integer result 2,
@@ -149,7 +148,7 @@ namespace CyleZa
                         sb.Append(" order by JoinMonth ");
                         break;
 
-                    case (int)Constants.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         // to_char with '9999999990.99' always prints two decimals and a leading
                         // zero, for example 0.50 rather than .50. Numbers wider than ten integer
                         // digits print as '#' characters.
@@ -209,8 +208,8 @@ namespace CyleZa
                 sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)Constants.DatabaseType.MSSQL:
-                    case (int)Constants.DatabaseType.MSSQLStar:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLStar:
                         sb.Append(" SELECT JoinYear as 'label' ,");
                         // Cast to float so the division is not an integer division. For example,
                         // 45 days over 6 candidates gives 7.5.
@@ -235,7 +234,7 @@ namespace CyleZa
                         sb.Append(" ORDER BY JoinYear ");
                         break;
 
-                    case (int)Constants.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" SELECT JoinYear label, to_char(SUM(DiffDays) / COUNT(CandidateID),'9999999990.99') value ");
                         sb.Append(" FROM RecrTime_CostHire where JoinDT >= ? and JoinDT <= ? ");
 
@@ -289,8 +288,8 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)Constants.DatabaseType.MSSQL:
-                    case (int)Constants.DatabaseType.MSSQLStar:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLStar:
                         sb.Append(" SELECT MonthName as 'Month', ");
                         sb.Append("convert(varchar, ROUND(CAST(SUM(RecrCost)as FLOAT) /");
                         // The divisor counts distinct candidates, so a candidate on several rows
@@ -317,7 +316,7 @@ namespace CyleZa
                         sb.Append(" ORDER BY JoinMonth ");
                         break;
 
-                    case (int)Constants.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" SELECT MonthName label, SUM(RecrCost) RecrCost, to_char(SUM(RecrCost) /");
                         sb.Append(" COUNT(DISTINCT candidateid),'9999999990.99') value ");
                         sb.Append(" FROM RecrTime_CostHire  WHERE JoinDT >= ? AND JoinDT <= ? ");
@@ -372,8 +371,8 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)Constants.DatabaseType.MSSQL:
-                    case (int)Constants.DatabaseType.MSSQLStar:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLStar:
                         sb.Append(" SELECT JoinYear as 'Year', ");
                         sb.Append("convert(varchar,ROUND(CAST(SUM(RecrCost)as FLOAT)/ ");
                         sb.Append("CAST(COUNT(CandidateID)as FLOAT),2)) as 'CostToHire',");
@@ -397,7 +396,7 @@ namespace CyleZa
                         sb.Append(" ORDER BY JoinYear ");
                         break;
 
-                    case (int)Constants.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" SELECT JoinYear Year, to_char(SUM(RecrCost) /COUNT(CandidateID),'9999999990.99') CostToHire, ");
                         sb.Append(" count(candidateid) CanCount FROM RecrTime_CostHire  WHERE JoinDT >= ? AND JoinDT <= ? ");
 
@@ -454,8 +453,8 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)Constants.DatabaseType.MSSQL:
-                    case (int)Constants.DatabaseType.MSSQLStar:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLStar:
                         // Worked example: 3 early leavers in a month out of 40 joins in the range
                         // gives 3*100/40 = 7.5. The outer rows fall inside the same date range as
                         // the subquery, so whenever a row exists the denominator is at least 1.
@@ -488,7 +487,7 @@ namespace CyleZa
                         sb.Append(" ORDER BY JoinMonth ");
                         break;
 
-                    case (int)Constants.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" SELECT MonthName label, to_char((count(emp_code) * 100 / ( select count(emp_code) from RecrEmpLeft ");
                         sb.Append(" WHERE do_join >= ? AND do_join <= ? )), 9999999999.99) value ");
                         sb.Append(" FROM RecrEmpLeft ");
@@ -565,8 +564,8 @@ namespace CyleZa
 
                     switch (SpineGlobal.GDatabaseType)
                     {
-                        case (int)Constants.DatabaseType.MSSQL:
-                        case (int)Constants.DatabaseType.MSSQLStar:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLStar:
 
                             sb.Append(" SELECT JoinYear as 'label', convert(varchar,round(cast(count(emp_code) as float) * 100 /");
                             sb.Append(" CAST((select count(emp_code) FROM  RecrEmpLeft ");
@@ -591,7 +590,7 @@ namespace CyleZa
                             sb.Append(" order by JoinYear ");
                             break;
 
-                        case (int)Constants.DatabaseType.ORACLE:
+                        case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
 
                             sb.Append(" SELECT JoinYear label, to_char(count(emp_code) / ");
                             sb.Append(" (SELECT count(emp_code) from  RecrEmpLeft ");
@@ -680,7 +679,7 @@ namespace CyleZa
                 sb = new StringBuilder();
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case (int)Constants.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
                         // This case matches only MSSQL.
                         sb.Append(" Select distinct year(aprdt) as JoinYear  ");
                         sb.Append(" from vacancymaster  ");
@@ -688,7 +687,7 @@ namespace CyleZa
                         sb.Append(" order by JoinYear ");
                         break;
 
-                    case (int)Constants.DatabaseType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" SELECT DISTINCT EXTRACT(YEAR FROM aprdt) AS JoinYear  ");
                         sb.Append(" from vacancymaster  ");
                         sb.Append(" where aprdt is not null  ");

@@ -10,91 +10,8 @@ using WebConnection;
 
 namespace CyleZa
 {
-    public class VacancyMaster
+    public partial class VacancyMaster
     {
-        int mVacancyId;
-        int mNoPost;
-        String mLocation;
-        String mJobHead;
-        String mJobDesc;
-        String mDesigName;
-        int mReqExpMonth;
-        int mReqExpYears;
-        int mJobRoleId;
-        String mJobRoleName;
-        String mJobRoleDesc;
-        OleDbCommand mCmd1;
-        StringBuilder sb;
-        public Exception ex;
-        String mProvider;
-        SpineDBCommon.Interface.IDatabase objDB;
-
-        public int VacancyId
-        {
-            get { return mVacancyId; }
-            set { mVacancyId = value; }
-        }
-
-        public int NoPost
-        {
-            get { return mNoPost; }
-            set { mNoPost = value; }
-        }
-
-        public string Location
-        {
-            get { return mLocation; }
-            set { mLocation = value; }
-        }
-
-        public string JobHead
-        {
-            get { return mJobHead; }
-            set { mJobHead = value; }
-        }
-
-        public string JobDesc
-        {
-            get { return mJobDesc; }
-            set { mJobDesc = value; }
-        }    
-
-        public string DesigName
-        {
-            get { return mDesigName; }
-            set { mDesigName = value; }
-        }
-
-        public int ReqExpMonth
-        {
-            get { return mReqExpMonth; }
-            set { mReqExpMonth = value; }
-        }
-
-        public int ReqExpYears
-        {
-            get { return mReqExpYears; }
-            set { mReqExpYears = value; }
-        }
-
-        public int JobRoleId
-        {
-            get { return mJobRoleId; }
-            set { mJobRoleId = value; }
-        }
-
-        public string JobRoleName
-        {
-            get { return mJobRoleName; }
-            set { mJobRoleName = value; }
-        }
-
-        public string JobRoleDesc
-        {
-            get { return mJobRoleDesc; }
-            set { mJobRoleDesc = value; }
-        }
-
         public double GetCostOfHR(string pVariable, string pDeptname, string ptodayDt, string pCallFrom = "", int pApr_emp_code = 0)
         {
             double CostOfHR = 0;
@@ -105,8 +22,8 @@ namespace CyleZa
                 sb = new StringBuilder();
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.SpineGlobal.SpineDBType.MSSQL:
-                    case (int)WebConnection.SpineGlobal.SpineDBType.MSSQLODBC:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLODBC:
                         if (pCallFrom == "HOD")
                         {
                             sb.Append(" SELECT isnull(round(sum( " + pVariable + ")/(select count(emp_code) FROM empinfo ");
@@ -116,7 +33,7 @@ namespace CyleZa
                             sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                             sb.Append(pApr_emp_code);
                             sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                            sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                            sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                             sb.Append(" ) ");
                             sb.Append("  ),2),0) as 'Cost' ");
                             sb.Append(" FROM emppay INNER JOIN empinfo  ON emppay.emp_code = empinfo.emp_code  ");
@@ -127,7 +44,7 @@ namespace CyleZa
                             sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                             sb.Append(pApr_emp_code);
                             sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                            sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                            sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                             sb.Append(" ) ");
                         }
                         else
@@ -138,7 +55,7 @@ namespace CyleZa
                             sb.Append(" WHERE  do_left >  ? AND empinfo.dept= ? AND EmpStatus='A' ");
                         }
                         break;
-                    case (int)WebConnection.SpineGlobal.SpineDBType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         if (pCallFrom == "HOD")
                         {
                             sb.Append(" SELECT 1, to_char(sum( " + pVariable + " ) / ( select count(emp_code) FROM empinfo ");
@@ -149,7 +66,7 @@ namespace CyleZa
                             sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                             sb.Append(pApr_emp_code);
                             sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                            sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                            sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                             sb.Append(" ) ");
                             sb.Append(" ), 999999.99) Cost ");
                             sb.Append(" FROM emppay INNER JOIN empinfo  ON emppay.emp_code = empinfo.emp_code ");
@@ -160,7 +77,7 @@ namespace CyleZa
                             sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                             sb.Append(pApr_emp_code);
                             sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                            sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                            sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                             sb.Append(" ) ");
                         }
                         else
@@ -230,7 +147,7 @@ namespace CyleZa
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                     sb.Append(pApr_emp_code);
                     sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                    sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                    sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                     sb.Append(" ) ");
                     sb.Append(" ) label, ");
                 }
@@ -247,7 +164,7 @@ namespace CyleZa
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                     sb.Append(pApr_emp_code);
                     sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                    sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                    sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                     sb.Append(" ) ");
                     sb.Append(" ) value ");
                 }
@@ -299,7 +216,7 @@ namespace CyleZa
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                     sb.Append(pApr_emp_code);
                     sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                    sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                    sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                     sb.Append(" ) ");
                 }
                 sb.Append(" GROUP BY do_resignMonth ");
@@ -381,7 +298,7 @@ namespace CyleZa
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                     sb.Append(pApr_emp_code);
                     sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                    sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                    sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                     sb.Append(" ) ");
                 }
                 sb.Append(" UNION ");
@@ -397,7 +314,7 @@ namespace CyleZa
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                     sb.Append(pApr_emp_code);
                     sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                    sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                    sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                     sb.Append(" ) ");
                 }
                 mCmd1.Parameters.Clear();
@@ -430,8 +347,8 @@ namespace CyleZa
                 sb = new StringBuilder();
                 switch (WebConnection.SpineGlobal.GDatabaseType)
                 {
-                    case (int)WebConnection.SpineGlobal.SpineDBType.MSSQL:
-                    case (int)WebConnection.SpineGlobal.SpineDBType.MSSQLODBC:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQL:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.MSSQLODBC:
                         sb.Append(" SELECT topmenu.menu_title as 'label', count(distinct WebStats.emp_code) as 'value' ");
                         sb.Append(" FROM WebStats INNER JOIN menu_info ");
                         sb.Append(" ON CASE WHEN urlname like '%?%' THEN replace(left(urlname,charindex('?',urlname)-1),'-',' ') ELSE urlname END = ");
@@ -448,12 +365,12 @@ namespace CyleZa
                             sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                             sb.Append(pApr_emp_code);
                             sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                            sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                            sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                             sb.Append(" ) ");
                         }
                         sb.Append(" GROUP BY topmenu.menu_title ");
                         break;
-                    case (int)WebConnection.SpineGlobal.SpineDBType.ORACLE:
+                    case (int)WebConnection.SpineGlobal.DatabaseType.ORACLE:
                         sb.Append(" SELECT topmenu.menu_title label, count(distinct WebStats.emp_code) value ");
                         sb.Append(" FROM WebStats INNER JOIN menu_info ");
                         sb.Append(" ON CASE WHEN urlname like '%?%' THEN substr(urlname,1,instr(urlname,'?')-1) ELSE urlname END = ");
@@ -469,7 +386,7 @@ namespace CyleZa
                             sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                             sb.Append(pApr_emp_code);
                             sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                            sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                            sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                             sb.Append(" ) ");
                         }
                         sb.Append(" GROUP BY topmenu.menu_title ");
@@ -510,7 +427,7 @@ namespace CyleZa
                     sb.Append(" AND WorkFlowEmpInfo.Apr_Level_Id > 1 AND WorkFlowEmpInfo.Apr_Emp_Code = ");
                     sb.Append(pApr_emp_code);
                     sb.Append(" And WorkFlow_Rule.WorkModule_ID = ");
-                    sb.Append((int)SpineGlobal.ModuleList.Payroll);
+                    sb.Append((int)SpineWorkFlow.WorkFlowRules.Modules.Payroll);
                     sb.Append(" ) ");
                 }                             
                 mCmd1.Parameters.Clear();
@@ -564,11 +481,11 @@ namespace CyleZa
             {
                 WebConnection.SpineGlobal.GetCommand(ref mCmd1);
                 sb = new StringBuilder();
-                if(mJobRoleId == 0)
+                if(JobRoleId == 0)
                 {
                     sb.Append(" INSERT INTO JobRoleMaster (JobRoleName, JobRoleDesc, JobRoleId) ");
                     sb.Append(" VALUES (?, ?, ?) ");
-                    mJobRoleId = WebConnection.DbCommon.GetMaxID("JobRoleMaster", "JobRoleId", mProvider);
+                    JobRoleId = WebConnection.DbCommon.GetMaxID("JobRoleMaster", "JobRoleId", mProvider);
                 }
                 else
                 {
@@ -580,9 +497,9 @@ namespace CyleZa
                 mCmd1.Parameters.Add("@JobRoleName", OleDbType.VarChar);
                 mCmd1.Parameters.Add("@JobRoleDesc", OleDbType.VarChar);
                 mCmd1.Parameters.Add("@JobRoleId", OleDbType.Integer);
-                mCmd1.Parameters["@JobRoleName"].Value = mJobRoleName;
-                mCmd1.Parameters["@JobRoleDesc"].Value = mJobRoleDesc;
-                mCmd1.Parameters["@JobRoleId"].Value = mJobRoleId;
+                mCmd1.Parameters["@JobRoleName"].Value = JobRoleName;
+                mCmd1.Parameters["@JobRoleDesc"].Value = JobRoleDesc;
+                mCmd1.Parameters["@JobRoleId"].Value = JobRoleId;
                 objDB.ExecNonQuery(mCmd1.CommandText, mCmd1.Parameters);
                 return true;
             }
@@ -634,8 +551,8 @@ namespace CyleZa
                     {
                         if (DR.Read())
                         {
-                            mJobRoleName = Convert.ToString("" + DR["JobRoleName"]);
-                            mJobRoleDesc = Convert.ToString("" + DR["JobRoleDesc"]);
+                            JobRoleName = Convert.ToString("" + DR["JobRoleName"]);
+                            JobRoleDesc = Convert.ToString("" + DR["JobRoleDesc"]);
                         }
                     }
                     DR.Close();

@@ -104,11 +104,11 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobal.DatabaseType.MySQL:
+                    case (int)SpineGlobal.DatabaseType.MySQL:
                         sb.Append(" SELECT CandidateStatus FROM CandidateStatusMast ");
                         sb.Append(" WHERE CandidateStatus=? ");
                         break;
-                    case SpineGlobal.DatabaseType.MSSQL:
+                    case (int)SpineGlobal.DatabaseType.MSSQL:
                         sb.Append(" SELECT CandidateStatus FROM CandidateStatusMast ");
                         sb.Append(" WHERE UPPER(CandidateStatus)=? ");
                         break;
@@ -702,10 +702,10 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobal.DatabaseType.MySQL:
+                    case (int)SpineGlobal.DatabaseType.MySQL:
                         mCmd1.CommandText = " Select SkillId from SkillMast Where SkillName= ? ";
                         break;
-                    case SpineGlobal.DatabaseType.MSSQL:
+                    case (int)SpineGlobal.DatabaseType.MSSQL:
                         mCmd1.CommandText = " Select SkillId from SkillMast Where UPPER(SkillName)= ? ";
                         break;
                 }
@@ -752,10 +752,10 @@ namespace CyleZa
 
                 switch (SpineGlobal.GDatabaseType)
                 {
-                    case SpineGlobal.DatabaseType.MySQL:
+                    case (int)SpineGlobal.DatabaseType.MySQL:
                         mCmd1.CommandText = " Select Lang_ID from Lang_Mast Where Lang_Name= ? ";
                         break;
-                    case SpineGlobal.DatabaseType.MSSQL:
+                    case (int)SpineGlobal.DatabaseType.MSSQL:
                         mCmd1.CommandText = " Select Lang_ID from Lang_Mast Where UPPER(Lang_Name)= ? ";
                         break;
                 }

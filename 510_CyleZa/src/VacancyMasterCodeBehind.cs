@@ -213,15 +213,15 @@ namespace CyleZa
 
             switch (WebConnection.SpineGlobal.GDatabaseType)
             {
-                case SpineDBCommon.DatabaseType.MsAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MsAccess:
                     sb.Append(" CASE when ReqExpYears <> 0 THEN to_char(ReqExpYears ) || ' Year(s)' ELSE '' END || ");
                     sb.Append(" CASE when ReqExpMonth <> 0 THEN ' '|| to_char(ReqExpMonth ) || ' Month(s)' ELSE '' END as ExpYear , ");
                     break;
-                case SpineDBCommon.DatabaseType.Sql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sql:
                     sb.Append(" CASE when ReqExpYears <> 0 THEN CAST(ReqExpYears AS nvarchar) + ' Year(s)' ELSE '' END + CASE ");
                     sb.Append(" when ReqExpMonth <> 0 THEN ' '+ CAST(ReqExpMonth AS nvarchar) + ' Month(s)' ELSE '' END ExpYear , ");
                     break;
-                case SpineDBCommon.DatabaseType.MySql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                     sb.Append(" concat( CASE when ReqExpYears <> 0 THEN CONCAT(ReqExpYears , ' Year(s) ' ) ELSE '' END  , ");
                     sb.Append(" CASE when ReqExpMonth <> 0 THEN CONCAT(ReqExpMonth , ' Month(s) ' ) ELSE '' END ) ExpYear , "); break;
 
@@ -237,10 +237,10 @@ namespace CyleZa
             sb.Append(" ,ReqExpMonth, ReqExpYears ");
             switch (WebConnection.SpineGlobal.GDatabaseType)
             {
-                case SpineDBCommon.DatabaseType.Sql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sql:
                     sb.Append(" ,CAST(CONCAT(ReqExpYears,'.',ReqExpMonth) as float) as TotExp ");
                     break;
-                case SpineDBCommon.DatabaseType.MsAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MsAccess:
                     sb.Append(" ,(ReqExpYears ||'.'|| ReqExpMonth) as TotExp ");
                     break;
             }
@@ -310,15 +310,15 @@ namespace CyleZa
 
             switch (WebConnection.SpineGlobal.GDatabaseType)
             {
-                case SpineDBCommon.DatabaseType.MsAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MsAccess:
                     sb.Append(" CASE when ReqExpYears <> 0 THEN to_char(ReqExpYears ) || ' Year(s)' ELSE '' END || ");
                     sb.Append(" CASE when ReqExpMonth <> 0 THEN ' '|| to_char(ReqExpMonth ) || ' Month(s)' ELSE '' END as ExpYear , ");
                     break;
-                case SpineDBCommon.DatabaseType.Sql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sql:
                     sb.Append(" CASE WHEN ReqExpYears <> 0 THEN CAST(ReqExpYears AS nvarchar) + ' Year(s)' ELSE '' END + CASE ");
                     sb.Append(" WHEN ReqExpMonth <> 0 THEN ' '+ CAST(ReqExpMonth AS nvarchar) + ' Month(s)' ELSE '' END ExpYear , ");
                     break;
-                case SpineDBCommon.DatabaseType.MySql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                     sb.Append(" CONCAT( CASE WHEN ReqExpYears <> 0 THEN CONCAT(ReqExpYears , ' Year(s) ' ) ELSE '' END  , ");
                     sb.Append(" CASE WHEN ReqExpMonth <> 0 THEN CONCAT(ReqExpMonth , ' Month(s) ' ) ELSE '' END ) ExpYear , "); break;
 
@@ -333,10 +333,10 @@ namespace CyleZa
 
             switch (WebConnection.SpineGlobal.GDatabaseType)
             {
-                case SpineDBCommon.DatabaseType.Sql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sql:
                     sb.Append(" ,CAST(CONCAT(ReqExpYears,'.',ReqExpMonth) as float) as TotExp ");
                     break;
-                case SpineDBCommon.DatabaseType.MsAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MsAccess:
                     sb.Append(" ,(ReqExpYears ||'.'|| ReqExpMonth) as TotExp ");
                     break;
             }
@@ -384,7 +384,7 @@ namespace CyleZa
 
 
             mSqlDataSource1.SelectParameters.Clear();
-            mSqlDataSource1.SelectParameters.Add("@WorkModule_ID", DbType.Int32, Convert.ToString((int)SpineDBCommon.WorkModule.Recruitment));
+            mSqlDataSource1.SelectParameters.Add("@WorkModule_ID", DbType.Int32, Convert.ToString((int)SpineWorkFlow.WorkFlowRules.Modules.Recruitment));
 
             if (mApprEmp_Code != 0)
             {
@@ -413,15 +413,15 @@ namespace CyleZa
             switch (WebConnection.SpineGlobal.GDatabaseType)
             {
 
-                case SpineDBCommon.DatabaseType.MsAccess:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MsAccess:
                     sb.Append(" CASE when ReqExpYears <> 0 THEN to_char(ReqExpYears ) || ' Year(s)' ELSE '' END || ");
                     sb.Append(" CASE when ReqExpMonth <> 0 THEN ' '|| to_char(ReqExpMonth ) || ' Month(s)' ELSE '' END as TotalExp , ");
                     break;
-                case SpineDBCommon.DatabaseType.Sql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.Sql:
                     sb.Append(" CASE when ReqExpYears <> 0 THEN CAST(ReqExpYears AS nvarchar) + ' Year(s)' ELSE '' END + CASE ");
                     sb.Append(" when ReqExpMonth <> 0 THEN ' '+ CAST(ReqExpMonth AS nvarchar) + ' Month(s)' ELSE '' END 'Total Exp.' , ");
                     break;
-                case SpineDBCommon.DatabaseType.MySql:
+                case (int)WebConnection.SpineGlobal.DatabaseType.MySql:
                     sb.Append(" concat( CASE when ReqExpYears <> 0 THEN CONCAT(ReqExpYears , ' Year(s) ' ) ELSE '' END  , ");
                     sb.Append(" CASE when ReqExpMonth <> 0 THEN CONCAT(ReqExpMonth , ' Month(s) ' ) ELSE '' END ) 'Total Exp.' , "); break;
 

@@ -21,7 +21,12 @@ namespace SpineCommonLib.Properties
         public static string ValidateError { get { return "Error occurred while validating the record."; } }
         public static string ImportFailed { get { return "Import failed."; } }
         public static string NoEmployeeFound { get { return "No employee found."; } }
+        public static string NoDetails { get { return "No details available"; } }
+        public static string DeleteSuccess { get { return "Record deleted successfully."; } }
+        public static string ImportSuccess { get { return "Import completed successfully."; } }
+        public static string MonthLocked { get { return "The month is locked."; } }
         public static string CannotBeBlank { get { return "cannot be blank."; } }
+        public static string CannotBeZero { get { return " cannot be zero."; } }
 
         /// <summary>The message for a drop-down left unselected; the caller passes the field caption.</summary>
         public static string Dropdown(string fieldName) { return "Please select" + fieldName + "."; }

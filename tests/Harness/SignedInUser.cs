@@ -8,12 +8,14 @@ namespace Tests.Harness
 {
     /// <summary>
     /// The session that LoginController.DoLogin gives a user who has signed in (DalriTra, menus, group rights, company),
-    /// set here by the tests' own code for company C001: the test user is in every menu with every right.
+    /// and the self-service session, set here by the tests' own code for company C001: the test user (employee 42) is in
+    /// every menu with every right.
     /// </summary>
     public static class SignedInUser
     {
         public const string CompanyCode = "C001";
         public const int UserId = 1;
+        public const int EmpCode = 42;
 
         static string EncryptedCompanyCode => GlobalFunctions.SpineEncrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), CompanyCode);
 
@@ -31,6 +33,11 @@ namespace Tests.Harness
             session["App_CompCode"] = CompanyCode;
             session["App_CompName"] = "Test Company";
             session["App_InitialCataLog"] = CompanyCode;
+            // the self-service pages' and web services' session (set by their sign-in page)
+            session["Provider"] = CompanyCode;
+            session["EmpCode"] = EmpCode;
+            session["Username"] = user;
+            session["UserType"] = "1";
             session["LoginDateTime"] = System.DateTime.Now.ToString("dd-MMM-yyyy hh:mm tt");
         }
     }

@@ -37,6 +37,9 @@ namespace Tests.Harness
             return Post(path, form);
         }
 
+        public Response Send(HttpMethod method, string path, HttpContent content) =>
+            Send(new HttpRequestMessage(method, path.TrimStart('/')) { Content = content });
+
         Response Send(HttpRequestMessage msg)
         {
             using (var r = http.SendAsync(msg).Result)

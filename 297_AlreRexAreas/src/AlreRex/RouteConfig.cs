@@ -53,6 +53,7 @@ namespace AlreRex
             ignoreRouteList.Add("Images/{*relpath}");
 
             ignoreRouteList.Add("__GrapeCityMvcSpreadPage__.aspx");
+            ignoreRouteList.Add("{resource}.asmx/{*pathInfo}");
 
             // A missing setting converts to false and takes the fixed UserData branch. A
             // non-boolean value throws at startup.

@@ -16,6 +16,7 @@ namespace SpineSalary.BLL.Tax
     /// </summary>
     public class SignatureManager
     {
+        public static string MODULENAME = "Signature Master";
         private const string MYNAMESPACE = "SpineSalary.BLL.Tax.SignatureManager";
         private static readonly string[] Columns = { "SignName", "SignFatherName", "SignRelation", "AuthoName", "SignDesig", "AuthoPlace", "AuthoDesig", "AuthoTDS1", "AuthoTDS2", "AuthoSign", "FlatNo", "Building", "Road", "Area", "City", "State", "Pincode", "STDCode", "Email", "Phone", "Mobile", "Branch", "PanNo", "SignImage" };
         private readonly DalriTra objDalriTra;

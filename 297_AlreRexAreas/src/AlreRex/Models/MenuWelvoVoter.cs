@@ -23,12 +23,25 @@ namespace AlreRex.Models
         /// Constructor containing UserAction and MenuId
         /// Eg. : [MenuWelvoVoter(UserAction.Add, 101)]
         /// </summary>
-        /// <param name="pMenuId">MenuId</param>
-        /// <param name="pUserAction">UserAction</param>
-        public MenuWelvoVoter(UserAction pUserAction, int pMenuId)
+        /// <param name="MenuID">MenuId</param>
+        /// <param name="CheckMenuAccessFor">UserAction</param>
+        public MenuWelvoVoter(UserAction CheckMenuAccessFor, int MenuID)
         {
-            _UserActions.Add(pUserAction);
-            _MenuId = pMenuId;
+            _UserActions.Add(CheckMenuAccessFor);
+            _MenuId = MenuID;
+        }
+
+        /// <summary>
+        /// Constructor containing UserAction and MenuId Array
+        /// Eg. : [MenuWelvoVoter(CheckMenuAccessFor: UserAction.View, MenuID: new int[] { 101, 102 })]
+        /// </summary>
+        /// <param name="MenuID">MenuId Array</param>
+        /// <param name="CheckMenuAccessFor">UserAction</param>
+        public MenuWelvoVoter(UserAction CheckMenuAccessFor, int[] MenuID)
+        {
+            _UserActions.Add(CheckMenuAccessFor);
+            // With several menu ids, access to any one of them is enough.
+            _MenuIds.AddRange(MenuID.ToList());
         }
 
         /// <summary>
@@ -66,7 +79,7 @@ namespace AlreRex.Models
         /// </summary>
         /// <param name="pMenuId">MenuId Array</param>
         /// <param name="pUserAction">UserAction Array</param>
-        public MenuWelvoVoter(UserAction[] pUserActions, int[] pMenuIds)
+        public MenuWelvoVoter(UserAction[] pUserActions, params int[] pMenuIds)
         {
             foreach (UserAction o in pUserActions)
             {

@@ -34,6 +34,11 @@ namespace AlreRex.Models
         /// <summary>
         /// Print Action
         /// </summary>
-        Print
+        Print,
+
+        /// <summary>
+        /// Another name for Edit (logged as a change)
+        /// </summary>
+        Modify = Edit
     }
 }

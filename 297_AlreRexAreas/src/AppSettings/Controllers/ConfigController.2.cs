@@ -3,7 +3,6 @@ using SoldaFen;
 using SoldaFen.BLL;
 using SoldaFen.BO;
 using SoldaFen.BO.Helpers;
-using AlreRex.Areas.Pay.Models;
 using AlreRex.Models;
 using System;
 using System.Collections.Generic;

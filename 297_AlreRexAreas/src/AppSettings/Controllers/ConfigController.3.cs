@@ -10,7 +10,6 @@ using DraroTro.BO;
 using DraroTro.BO.Salary;
 using SpineSalary.BLL;
 using AlreRex.Areas.GeneralUtility.Controllers;
-using AlreRex.Controllers;
 using AlreRex.Models;
 using System;
 using System.Collections.Generic;

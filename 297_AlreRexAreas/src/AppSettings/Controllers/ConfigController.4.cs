@@ -11,7 +11,6 @@ using DraroTro.BLL;
 using SpineSalary.BLL;
 using DraroTro.BO.Salary;
 using AlreRex.Areas.GeneralUtility.Controllers;
-using AlreRex.HelperClasses;
 #endregion
 
 namespace AlreRex.Areas.AppSettings.Controllers

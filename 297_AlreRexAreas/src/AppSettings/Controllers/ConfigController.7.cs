@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using FarPoint.Mvc.Spread;
-using FarPoint.Excel;
 using SoldaFen.BO;
 using SoldaFen.BO.Helpers;
 using SoldaFen.BLL;

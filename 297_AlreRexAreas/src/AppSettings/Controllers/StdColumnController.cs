@@ -24,7 +24,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             {
                 //converted the Session object to DalriTra object.
                 objDalriTra = Validate
-                                      .Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
+                                      .Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);
                 ViewBag.Title = objUserPageManager.GetPageHeader("column_setup");
             }

@@ -18,12 +18,12 @@ namespace AlreRex.Areas.Menu.Controllers
         string Role_Name = "ADMIN_ROLE";
         public UserRoleController()
         {
-            if (HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 var objUserPageManager = new UserPageManager(objDalriTra);
                 RoleSpineManager.MODULENAME = objUserPageManager.GetPageHeader("UA_RoleMaster");
-                ViewBag.Title = General.SetTitle(RoleSpineManager.MODULENAME, HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
+                ViewBag.Title = General.SetTitle(RoleSpineManager.MODULENAME, System.Web.HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
 
             }
         }

@@ -35,12 +35,12 @@ namespace AlreRex.Areas.Menu.Controllers
 
         public UsersController()
         {
-            if (HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 UserPageManager objUserPageManger = new UserPageManager(objDalriTra);
                 UserSpineManager.MODULENAME = objUserPageManger.GetPageHeader("UA_UserMaster");
-                ViewBag.Title = General.SetTitle(UserSpineManager.MODULENAME, HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
+                ViewBag.Title = General.SetTitle(UserSpineManager.MODULENAME, System.Web.HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
             }
         }
 

@@ -74,7 +74,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         [MenuWelvoVoter(UserAction.Edit, 43)]
         public JsonResult Save(Employee objEmployee)
         {
-            objEmployee.no_years = SpineCommonLib.SpineStdFunctions.CalculateServiceMonth(Convert.ToDateTime(objEmployee.do_join), objEmployee.do_resign);
+            objEmployee.no_years = (int)SpineCommonLib.SpineStdFunctions.CalculateServiceMonth(Convert.ToDateTime(objEmployee.do_join), objEmployee.do_resign);
             string strMsg = SaveData(objEmployee);
             if (strMsg != String.Empty)
             {
@@ -175,9 +175,9 @@ namespace AlreRex.Areas.PayMaster.Controllers
         private DateTime GetRetiredDate(DateTime do_birth)
         {
             EmployeeManager objEmployeeManager = new EmployeeManager(objDalriTra);
-            DateTime do_retirementBasedOnAge;
-            int age;
-            objEmployeeManager.CalculateAge_doLeft(do_birth, out age, out do_retirementBasedOnAge);
+            DateTime do_retirementBasedOnAge = new DateTime();
+            int age = 0;
+            objEmployeeManager.CalculateAge_doLeft(do_birth, ref age, ref do_retirementBasedOnAge);
             
 
             return do_retirementBasedOnAge;

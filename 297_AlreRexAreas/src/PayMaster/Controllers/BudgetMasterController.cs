@@ -26,9 +26,9 @@ namespace AlreRex.Areas.PayMaster.Controllers
         private string appSetup_Budget = "Budget";
         public BudgetMasterController()
         {
-            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
 
                 SoldaFen.BLL.UserPageManager objUserPageManager = new SoldaFen.BLL.UserPageManager(objDalriTra);
 
@@ -152,7 +152,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
                 bool hideWorkForce = false;
                 bool hideExpenditure = false;
                 List<BudgetBase> lstBudgetBase = null;
-                dt = objBudgetManager.GetBudgetMasterList(objSingleSelection, out lstBudgetBase);
+                dt = objBudgetManager.GetBudgetMasterList(objSingleSelection, ref lstBudgetBase);
                 
                 List<Dictionary<string, object>> lstBudgetByNode = GetTableRows(dt);
 
@@ -437,7 +437,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
 
                 string errMsg = "";
 
-                bool isduplicateNodeId = objBudgetManager.GenerateHierarchy(out errMsg);
+                bool isduplicateNodeId = objBudgetManager.GenerateHierarchy(ref errMsg);
 
                 return Json(new { success = isduplicateNodeId, Message = errMsg }, JsonRequestBehavior.AllowGet);
 
@@ -463,7 +463,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
 
 
                 objBudgetManager = new BudgetManager(objDalriTra);
-                bool isDeleted = objBudgetManager.DeleteHierarchy(ids, out Message, out showIgnoredMessage, out nodesPresent);
+                bool isDeleted = objBudgetManager.DeleteHierarchy(ids, ref Message, ref showIgnoredMessage, ref nodesPresent);
 
                 return Json(new { success = isDeleted, Message = Message, showIgnoredMessage = showIgnoredMessage, nodesPresent = nodesPresent }, JsonRequestBehavior.AllowGet);
 

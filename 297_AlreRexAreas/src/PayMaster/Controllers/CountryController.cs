@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Web;
+using AlreRex.Areas.GeneralUtility.Controllers;
 using System.Web.Mvc;
 using AlreRex.Models;
 using SpineCommonLib;

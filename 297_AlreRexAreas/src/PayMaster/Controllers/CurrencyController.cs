@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Web;
+using AlreRex.Areas.GeneralUtility.Controllers;
 using System.Web.Mvc;
 using AlreRex.Models;
 using SpineCommonLib;

@@ -14,6 +14,7 @@ using SpineDBHelper;
 using System.Reflection;
 using AlreRex.Areas.GeneralUtility.Controllers;
 using System.IO;
+using System.IO.Compression;
 
 namespace AlreRex.Areas.PayMaster.Controllers
 {

@@ -26,9 +26,9 @@ namespace AlreRex.Areas.PayMaster.Controllers
 
         public DateListingsController()
         {
-            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);
                 ViewBag.Title = objUserPageManager.GetPageHeader("emp_date_listing");
             }

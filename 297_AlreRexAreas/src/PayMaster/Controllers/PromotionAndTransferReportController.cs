@@ -28,7 +28,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             // the manager stays null and any report action fails with a null reference.
             if (System.Web.HttpContext.Current.Session["DalriTra" + System.Web.HttpContext.Current.Session.SessionID] != null)
             {
-                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>((HttpContext.Current.Session[String.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]));
+                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>((System.Web.HttpContext.Current.Session[String.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]));
 
                 //TITLE
                 UserPageManager objPageHeader = new UserPageManager(objDalriTra);

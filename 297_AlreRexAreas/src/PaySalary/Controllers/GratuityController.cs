@@ -27,9 +27,9 @@ namespace AlreRex.Areas.PaySalary.Controllers
         string ErrMsg = "";
         public GratuityController()
         {
-            if (HttpContext.Current.Session["DalriTra" + HttpContext.Current.Session.SessionID] != null)
+            if (System.Web.HttpContext.Current.Session["DalriTra" + System.Web.HttpContext.Current.Session.SessionID] != null)
             {
-                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session["DalriTra" + HttpContext.Current.Session.SessionID]);
+                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session["DalriTra" + System.Web.HttpContext.Current.Session.SessionID]);
                 UserPageManager objBll1 = new UserPageManager(objDalriTra);
                 ViewBag.Title = objBll1.GetPageHeader("Gratuity");
             }

@@ -50,9 +50,9 @@ namespace AlreRex.Areas.PaySalary.Controllers
         {
             // The identity is stored under a key that includes the session id; when it is absent
             // objDalriTra stays null and the managers below are created without a user.
-            if (HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);
                  ViewBag.Title = objUserPageManager.GetPageHeader("jvTally");
             }

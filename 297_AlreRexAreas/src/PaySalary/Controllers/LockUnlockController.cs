@@ -30,20 +30,20 @@ namespace AlreRex.Areas.PaySalary.Controllers
         {
             // The identity is kept in session under a key ending in the session ID; without it the
             // identity stays null and no title is set.
-            if (HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
+                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);
                 string PageHeader = string.Empty;
-                if (System.Convert.ToString(HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "Y")
+                if (System.Convert.ToString(System.Web.HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "Y")
                 {
                     PageHeader = objUserPageManager.GetPageHeader("LockMnth");
                 }
-                else if (System.Convert.ToString(HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "N")
+                else if (System.Convert.ToString(System.Web.HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "N")
                 {
                     PageHeader = objUserPageManager.GetPageHeader("UnlockMnth");
                 }
-                ViewBag.Title = General.SetTitle(PageHeader, HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
+                ViewBag.Title = General.SetTitle(PageHeader, System.Web.HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
             }
         }
 
@@ -57,7 +57,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
 
         public ActionResult Index()
         {
-            if (System.Convert.ToString(HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "Y")
+            if (System.Convert.ToString(System.Web.HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "Y")
             {
                 ViewBag.IsLockMonth = true;
             }
@@ -80,7 +80,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
             {
                 this.AddToastMessage("Warning", SpineCommonLib.Properties.Resources.SelectError, ToastType.Warning);
             }
-            if (System.Convert.ToString(HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "Y")
+            if (System.Convert.ToString(System.Web.HttpContext.Current.Request.QueryString["LockMonth"] ?? "") == "Y")
             {
                 ViewBag.IsLockMonth = true;
                 SaveModuleName = "LockMnth";

@@ -19,9 +19,9 @@ namespace AlreRex.Areas.PaySalary.Controllers
         {
             // Session key joins a fixed prefix with this session's ID. With no entry, the identity
             // stays null and the title is not set.
-            if (HttpContext.Current.Session[String.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[String.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[String.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[String.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 // Built only for its constructor's effect on this user's page access; the instance
                 // is never used again.
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);

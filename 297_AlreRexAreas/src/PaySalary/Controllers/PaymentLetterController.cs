@@ -18,9 +18,9 @@ namespace AlreRex.Areas.PaySalary.Controllers
         {
             // Key is the fixed prefix plus the session ID. A missing entry leaves the identity
             // null and the title unset.
-            if (HttpContext.Current.Session[String.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[String.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[String.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[String.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 // Constructed only for its side effect on this user's page access; the reference
                 // is discarded.
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);

@@ -32,10 +32,10 @@ namespace AlreRex.Areas.TaxManager.Controllers
         public Form11_PFdeclarationController()
         {
             //check for controller user's session state
-            if (System.Web.HttpContext.Current.Session["DalriTra" + HttpContext.Current.Session.SessionID] != null)
+            if (System.Web.HttpContext.Current.Session["DalriTra" + System.Web.HttpContext.Current.Session.SessionID] != null)
             {
                 //  Get UserIden 
-                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session["DalriTra" + HttpContext.Current.Session.SessionID]);
+                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session["DalriTra" + System.Web.HttpContext.Current.Session.SessionID]);
 
                 objUserSpineManager = new UserSpineManager(objDalriTra);
                 mDbName = objUserSpineManager.GetDataBaseNameFromConnectionString();

@@ -34,9 +34,9 @@ namespace AlreRex.Areas.TaxManager.Controllers
 
         public Form12BController()
         {
-            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                this.objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                this.objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 objUserSpineManager = new UserSpineManager(objDalriTra);
                 mDbName = objUserSpineManager.GetDataBaseNameFromConnectionString();
                 ViewBag.Title = "Form12B";

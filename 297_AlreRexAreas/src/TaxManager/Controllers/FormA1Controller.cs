@@ -29,9 +29,9 @@ namespace AlreRex.Areas.TaxManager.Controllers
             // The identity is keyed by session id and stored encrypted; when it is absent, the
             // identity, manager and database name stay null or empty and later actions run without
             // them.
-            if(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 objUserSpineManager = new SoldaFen.BLL.UserSpineManager(objDalriTra);
                 mDbName = objUserSpineManager.GetDataBaseNameFromConnectionString();
                 ViewBag.Title = "FormA1";

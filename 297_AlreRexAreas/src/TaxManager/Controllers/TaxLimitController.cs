@@ -303,7 +303,7 @@ namespace AlreRex.Areas.TaxManager.Controllers
                 objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
                 objUserLog.EntryTime = DateTime.Now;
                 objUserLog.ModuleId = forModule;
-                objUserLog.ActionId = (Byte)UserAction.Update;
+                objUserLog.ActionId = (Byte)SpineDBHelper.SpinePayFilters.UserAction.Update;
                 // Empty or whitespace-only values are written as "blank" so the remark always
                 // shows both sides. The text "blank" is also written back onto the passed object.
                 objUserSetup_Log.SetupValue = Convert.ToString(objUserSetup_Log.SetupValue ?? "").Trim() != string.Empty ? objUserSetup_Log.SetupValue : "blank";
