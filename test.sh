@@ -3,6 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build web/Web.csproj -nologo -v q -clp:ErrorsOnly
+dotnet build TelneVia/TelneVia.csproj -nologo -v q -clp:ErrorsOnly
 dotnet build tests/Tests.csproj -nologo -v q -clp:ErrorsOnly
 RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 RESULT=$(mktemp --suffix=.xml)

@@ -12,7 +12,7 @@ namespace BridaFen
     /// iRetCode is 0 when the data source was set up, 1 when that failed (the exception in GlobalFunctions.gException).
     /// pFilter, when given, is a further condition on the master table.
     /// </summary>
-    public static class SearchData
+    public static partial class SearchData
     {
         /// <summary>Set by the callers before a lookup (0: every master row is listed).</summary>
         public static int isEmployee = 0;

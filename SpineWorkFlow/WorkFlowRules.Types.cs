@@ -69,7 +69,26 @@ namespace SpineWorkFlow
             Settlement = 21,
             ExitClearance = 22,
             Training_EmpExitRequisition = 23,
-            HR_EmpExitInterview = 24
+            HR_EmpExitInterview = 24,
+            // Names the desktop tool (269_TelneVia) gives the modules whose pending applications it escalates. They take
+            // the ids the classes it calls write: reimbursement vouchers 3 (ReimVoucher), the travel desk 4
+            // (TravelRequest), leave encashment 2 (LeaveAdjustment), recruitment 11 (VacancyMaster), the request desk 14
+            // (HelpDeskQuery), appraisal targets 15 (AppraisalTarget), and from WebConnection.SpineGlobal.GWorkModule
+            // the training request 2, swipe request 10 and OT request 25. Travel expense, compensatory off, conveyance and
+            // short leave ids are given by no shipped file: they take 27 to 30.
+            ReimbursementVoucher = 3,
+            TravelDesk = 4,
+            LeaveEncashment = 2,
+            VacancyRequest = 11,
+            HelpDeskQuery = 14,
+            Appraisal = 15,
+            TrainingRequest = (int)WebConnection.SpineGlobal.GWorkModule.TrainingRequest,
+            SwipeRequest = (int)WebConnection.SpineGlobal.GWorkModule.SwipeRequest,
+            OvertimeApproval = (int)WebConnection.SpineGlobal.GWorkModule.ReqforOT,
+            TravelExpense = 27,
+            CompensatoryOff = 28,
+            ConveyanceApproval = 29,
+            ShortLeaves = 30
         }
     }
 }

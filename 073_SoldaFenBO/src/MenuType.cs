@@ -541,12 +541,12 @@ namespace SoldaFen.BO
             COPY = 6,
             IMPORT = 7,
             // Other names callers give to the same actions (the value is the ActionId stored in the log).
-            Add = ADD, New = ADD, Create = ADD, AddMode = ADD, AddmMode = ADD, _AddNew = ADD, AddRow = ADD, ADDED = ADD, SingleAdd = ADD,
-            Edit = EDIT, edit = EDIT, Update = EDIT, Modify = EDIT, Modified = EDIT, EditMode = EDIT, _Edit = EDIT, ModifyRow = EDIT, EDITED = EDIT, Save = EDIT, SaveAccess = EDIT, Reset = EDIT, Verify = EDIT,
-            Delete = DELETE, delete = DELETE, Deleted = DELETE, DeleteMode = DELETE, _Delete = DELETE, DeleteRow = DELETE, Delet = DELETE, DELETED = DELETE,
+            Add = ADD, New = ADD, Create = ADD, AddMode = ADD, AddmMode = ADD, _AddNew = ADD, AddRow = ADD, ADDED = ADD, SingleAdd = ADD, Added = ADD,
+            Edit = EDIT, edit = EDIT, Update = EDIT, Modify = EDIT, Modified = EDIT, EditMode = EDIT, _Edit = EDIT, ModifyRow = EDIT, EDITED = EDIT, Save = EDIT, SaveAccess = EDIT, Reset = EDIT, Verify = EDIT, Updated = EDIT,
+            Delete = DELETE, delete = DELETE, Deleted = DELETE, DeleteMode = DELETE, _Delete = DELETE, DeleteRow = DELETE, Delet = DELETE, DELETED = DELETE, Removed = DELETE,
             View = VIEW, Viewed = VIEW, ViewMode = VIEW, ViewDetails = VIEW, Display = VIEW, AccessMode = VIEW,
             Report = PRINT,
-            Clone = COPY, Copy = COPY,
+            Clone = COPY, Copy = COPY, Copied = COPY,
             Import = IMPORT, _ImportFile = IMPORT, ImportFromExcel = IMPORT, IMPORTED = IMPORT, ImportUpdate = IMPORT, Bulk = IMPORT, Add_Bulk = IMPORT,
         }
         public int LogId { get; set; } = 0;

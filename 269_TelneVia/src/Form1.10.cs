@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using SpineWorkFlow;
 using SpineDBCommon;
 using System.Linq;
-using SpineUserSetup;
 using SpineCommon;
 using Microsoft.VisualBasic;
 

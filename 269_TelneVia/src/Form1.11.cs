@@ -15,7 +15,6 @@ using SynoDor;
 using BrasaRo;
 using WebConnection;
 using SpineDBCommon;
-using SpineDataBank;
 using System.Web.UI.WebControls;
 using System.Reflection.Emit;
 
@@ -26,16 +25,10 @@ using System.Data.SqlClient;
 using System.Web.UI.HtmlControls;
 using System.Resources;
 using System.Web.Security;
-using MobAppBLL;
-using SpineUserSetup;
 using HRLeave;
-using SpineIncrement;
 using System.Net.Mail;
-using SpineTMS;
-using SpineShiftMgmt;
 using System.Linq;
 using HRUserSetup;
-using DateTimePickerExample;
 using Microsoft.VisualBasic;
 namespace TelneVia
 {

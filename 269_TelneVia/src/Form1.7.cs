@@ -13,10 +13,7 @@ using System.Net.Configuration;
 using HRUserSetup;
 using SpineWorkFlow;
 using System.Net.Mime;
-using EASendMail;
 using System.Xml.Serialization;
-using HRTransaction;
-using Spine;
 
 namespace TelneVia
 {
@@ -821,7 +818,7 @@ namespace TelneVia
         /// <param name="mMsg"></param>
         /// <param name="mMailLoginURL"></param>
         /// <returns></returns>
-        private string GetEmailTemplate(string mTitle, string mMsg, string mMailLoginURL)
+        private string GetEmailTemplate(string mTitle, string mMsg, string mMailLoginURL = "")
         {
             try
             {

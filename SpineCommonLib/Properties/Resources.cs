@@ -12,6 +12,8 @@ namespace SpineCommonLib.Properties
 
         public static string SaveError { get { return "Error occurred while saving the record."; } }
         public static string SaveSuccess { get { return "Record saved successfully."; } }
+        public static string AppSettingsSave { get { return "Settings saved successfully."; } }
+        public static string AppSettingsNotFound { get { return "No settings found to save."; } }
         public static string DeleteError { get { return "Error occurred while deleting the record."; } }
         public static string DeleteRefError { get { return "The record cannot be deleted as it is referred to elsewhere."; } }
         public static string NoRecordToSave { get { return "There is no record to save."; } }

@@ -64,5 +64,17 @@ namespace SpineSalary.BLL
             List<SalaryColumn> lst = objSalaryColumnDB.GetList<string>(col_code, null, null, gradeId, null);
             return lst == null ? null : lst.FirstOrDefault();
         }
+
+        /// <summary>
+        /// The distinct column codes offered by the standard-column screen, sorted: the salary columns of all grades, or
+        /// with variables true the variable columns.
+        /// </summary>
+        public List<string> GetColumnSetupColCodes(bool variables)
+        {
+            List<SalaryColumn> lst = variables ? GetVariables() : GetList();
+            if (lst == null)
+                return new List<string>();
+            return lst.Select(x => System.Convert.ToString(x.col_code ?? "").Trim()).Where(x => x != string.Empty).Distinct().OrderBy(x => x).ToList();
+        }
     }
 }

@@ -4,7 +4,6 @@ using SoldaFen.BLL;
 using DraroTro.BLL;
 using DraroTro.BO;
 using DraroTro.BO.Helper.Dashboard;
-using DraroTro.BO.Masters;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -12,7 +12,6 @@ using System.Text;
 using SpineCommonLib;
 using System.Text.RegularExpressions;
 using FarPoint.Web.Spread;
-using FarPoint.Web.Spread.Model;
 using SpineDBHelper;
 using DraroTro.BLL;
 using DraroTro.BO;

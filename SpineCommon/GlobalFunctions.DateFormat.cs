@@ -1,0 +1,17 @@
+namespace SpineCommon
+{
+    public static partial class GlobalFunctions
+    {
+        /// <summary>Format codes of FormatDate that the desktop tool names: 101 "MM/dd/yyyy", 106 "dd MMM yyyy".</summary>
+        public enum DateFormat
+        {
+            MM_DD_YYYY = 101,
+            DDMMMYYYY = 106
+        }
+
+        public static string FormatDate(object date, DateFormat format)
+        {
+            return FormatDate(date, (int)format);
+        }
+    }
+}
