@@ -21,7 +21,7 @@ namespace Tests.Harness
                 var ctx = ((HttpApplication)s).Context;
                 var user = ctx.Request.Headers[Header];
                 if (!string.IsNullOrEmpty(user))
-                    ctx.User = new GenericPrincipal(new GenericIdentity(SignedInUser.AuthName(ctx.Request.Cookies["ASP.NET_SessionId"]?.Value ?? ""), "Forms"), new string[0]);
+                    ctx.User = new GenericPrincipal(new GenericIdentity(SignedInUser.AuthName(user), "Forms"), new string[0]);
             };
             app.PostAcquireRequestState += (s, e) =>
             {

@@ -19,7 +19,7 @@ namespace Tests.Harness
 
         static string EncryptedCompanyCode => GlobalFunctions.SpineEncrypt(GlobalFunctions.getHashKey(GlobalFunctions._DOTNETCOSNT), CompanyCode);
 
-        public static string AuthName(string sessionId) => "WebPay_" + EncryptedCompanyCode + "_" + UserId + "_" + sessionId;
+        public static string AuthName(string user) => "WebPay_" + EncryptedCompanyCode + "_" + UserId + "_" + user;
 
         public static void Fill(HttpSessionState session, string user)
         {
