@@ -13,12 +13,12 @@ public class Menu : System.Web.UI.UserControl
       return (System.Web.Profile.DefaultProfile)this.Context.Profile;
     }
   }
-  protected ASP.global_asax ApplicationInstance
+  protected AlreRex.MvcApplication ApplicationInstance
   {
     get
     {
       // The cast throws if the running application is not of the global_asax type.
-      return (ASP.global_asax)this.Context.ApplicationInstance;
+      return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
     }
   }
   protected void Page_Load(object sender, System.EventArgs e)

@@ -66,6 +66,13 @@ public class General : AlreRex.Models.General
         return root + "/" + (dir == "" ? "" : dir + "/") + file;
     }
 
+    /// <summary>The URL under which the site serves a path of the user-data folder (folder and file given as one path).</summary>
+    public static string GetImagePath(string path)
+    {
+        string root = Convert.ToString(HttpRuntime.AppDomainAppVirtualPath ?? "").TrimEnd('/');
+        return root + "/" + Convert.ToString(path ?? "").Replace("\\", "/").Trim().TrimStart('/');
+    }
+
     /// <summary>True when the signed-in user holds the role: Session["Role"] lists the role ids, comma separated.</summary>
     public static bool ValidateRoleEmp(int roleId)
     {

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="Disclaimer.ascx.cs" Inherits="UserControls_Disclaimer" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="UserControls_Disclaimer" ClassName="UserControls_Disclaimer_Markup" %>
 <asp:Button ID="btnDummyDisclaimer" Style="display: none" runat="server" />
 <asp:Panel runat="server" ID="pnlDisclaimer" Style="display: none;" CssClass="Popup" >
     <asp:UpdatePanel runat="server">
@@ -20,7 +20,7 @@
                     <td style="padding: 0;">
                <asp:Label runat="server" ID="lblDisclaimer" TextMode="MultiLine" ReadOnly="True"  EnableTheming="false"
                                     ToolTip="Notice for protection of your personal information and privacy" Style="height: 480px;
-                                            padding: 10px; overflow: auto;" ScrollBars="Vertical" ForeColor="#272727"    Width="589px" Font-Size="11.95px">
+                                            padding: 10px; overflow: auto;" ScrollBars="Vertical" ForeColor="#272727"    Width="589px" Font-Size="11px">
                     <b style="font-size: 12.5px; line-height: 20px; font-weight: normal; color: #727272;">The purpose of this site is to provide general information for the convenience of users
                         of the site and neither Contoso nor Fabrikam guarantees the quality, accuracy, completeness,
                         timeliness, suitability or usefulness of any of the information provided on the

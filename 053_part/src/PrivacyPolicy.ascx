@@ -1,5 +1,5 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="PrivacyPolicy.ascx.cs"
-    Inherits="UserControls_PrivacyPolicy" %>
+<%@ Control Language="C#" AutoEventWireup="true"
+    Inherits="UserControls_PrivacyPolicy" ClassName="UserControls_PrivacyPolicy_Markup" %>
 <asp:Button ID="btnDummyPrivacyPolicy" Style="display: none" runat="server" />
 <asp:Panel runat="server" ID="pnlPrivacyPolicy" Style="display: none;" CssClass="Popup">
     <asp:UpdatePanel runat="server">
@@ -23,7 +23,7 @@
                         <asp:Label runat="server" ID="lblPrivacyPolicy" ReadOnly="True" EnableTheming="false"
                                 ToolTip="Notice for protection of your personal information and privacy" Style="height: 480px;
                                 padding: 10px; overflow: auto;" ScrollBars="Vertical" ForeColor="#272727" Text="Notice for protection of your personal information and privacy"
-                                Width="589px" Font-Size="11.95px"> 
+                                Width="589px" Font-Size="11px"> 
                     <b style="font-size: 12.5px; line-height: 20px; font-weight: normal; color: #727272;">
                     Notice is hereby given that the Personal Data and/or the Personal Information transmitted by you on 
                     the Application, shall be subject to our Privacy Policy / Privacy & Security Policy.

@@ -1,5 +1,5 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="UserAgreement.ascx.cs"
-    Inherits="UserControls_UserAgreement" %>
+<%@ Control Language="C#" AutoEventWireup="true"
+    Inherits="UserControls_UserAgreement" ClassName="UserControls_UserAgreement_Markup" %>
 <asp:Button ID="btnDummyteleUse" Style="display: none" runat="server" />
 <asp:Panel runat="server" ID="pnlUserAgreement" Style="display: none;" CssClass="Popup">
     <asp:UpdatePanel runat="server">
@@ -21,7 +21,7 @@
                         <td style="padding: 0;">
                           <asp:Label runat="server" ID="lblDesc" ReadOnly="True" EnableTheming="false"
                               ToolTip="Notice for protection of your personal information and privacy" Style="height: 480px;
-                                            padding: 10px; overflow: auto;" ScrollBars="Vertical" ForeColor="#272727" Font-Size="11.95px"
+                                            padding: 10px; overflow: auto;" ScrollBars="Vertical" ForeColor="#272727" Font-Size="11px"
                                         Width="589px">
                     <b style="font-size: 12.5px; line-height: 20px; font-weight: normal; color: #727272;">
                     This User Agreement (UA) applies to personal data and/or personal information transmitted by you or others on this application.

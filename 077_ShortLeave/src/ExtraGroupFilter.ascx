@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="ExtraGroupFilter.ascx.cs" Inherits="UserControls_ExtraGroupFilter" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="UserControls_ExtraGroupFilter" %>
 
 <%@ Register Src="~/UserControls/Pay99MasterFilter.ascx" TagName="Pay99MasterFilter" TagPrefix="uc1" %>
         <script>

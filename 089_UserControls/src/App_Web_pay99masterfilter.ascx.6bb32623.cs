@@ -110,9 +110,9 @@ public class Pay99MasterFilter : System.Web.UI.UserControl {
     /// <summary>
     /// ApplicationInstance property.
     /// </summary>
-    protected new ASP.global_asax ApplicationInstance {
+    protected new AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     

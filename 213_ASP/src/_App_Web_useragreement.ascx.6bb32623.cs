@@ -23,13 +23,13 @@ public class UserAgreement : System.Web.UI.UserControl
         /// <summary>
         /// ApplicationInstance property.
         /// </summary>
-        protected global::ASP.global_asax ApplicationInstance
+        protected global::AlreRex.MvcApplication ApplicationInstance
         {
                 get
                 {
                         // Throws InvalidCastException if the running application instance is not
                         // global_asax.
-                        return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+                        return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
                 }
         }
         

@@ -1,2 +1,2 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="SpineLiteral.ascx.cs" Inherits="UserControls_SpineLiteral" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="UserControls_SpineLiteral" ClassName="UserControls_SpineLiteral_Markup" %>
 <asp:Label ID="lblHTML" runat="server" ></asp:Label>

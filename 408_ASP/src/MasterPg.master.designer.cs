@@ -14,9 +14,9 @@ public partial class MasterPg {
     /// <summary>
     /// ApplicationInstance property.
     /// </summary>
-    protected global::ASP.global_asax ApplicationInstance {
+    protected global::AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     

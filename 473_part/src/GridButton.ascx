@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="GridButton.ascx.cs" Inherits="UserControls_GridButton" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="UserControls_GridButton" %>
 
        <table border="0" cellpadding="0" cellspacing="0" width="100%">
             <tr>

@@ -29,11 +29,11 @@ public class Disclaimer : System.Web.UI.UserControl
     /// Casts to the application class; this holds only while the site's global application class is
     /// the one named here.
     /// </summary>
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     /// <summary>

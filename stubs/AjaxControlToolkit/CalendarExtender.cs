@@ -10,5 +10,7 @@ namespace AjaxControlToolkit
         public System.DateTime? StartDate { get; set; }
         public System.DateTime? EndDate { get; set; }
         public PositioningMode PopupPosition { get; set; }
+        public System.Web.UI.WebControls.FirstDayOfWeek FirstDayOfWeek { get; set; }
+        public string OnClientShown { get; set; }
     }
 }

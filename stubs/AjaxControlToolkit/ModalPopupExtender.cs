@@ -15,6 +15,9 @@ namespace AjaxControlToolkit
         public string CancelControlID { get; set; }
         public string DynamicServicePath { get; set; }
         public ModalPopupRepositionMode RepositionMode { get; set; }
+        public bool CacheDynamicResults { get; set; }
+        public bool Drag { get; set; }
+        public bool DropShadow { get; set; }
 
         public void Show() { SetPopupVisible(true); }
         public void Hide() { SetPopupVisible(false); }

@@ -15,6 +15,7 @@ namespace AjaxControlToolkit
 
         public bool AutoPostBack { get; set; }
         public string OnClientActiveTabChanged { get; set; }
+        public bool OnDemand { get; set; }
 
         public int ActiveTabIndex
         {

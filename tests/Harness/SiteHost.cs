@@ -39,6 +39,8 @@ namespace Tests.Harness
             if (Directory.Exists(run)) Directory.Delete(run, true);
             SiteDir = Path.Combine(run, "site");
             CopyDir(Path.Combine(RepoDir, "site"), SiteDir);
+            // test pages (tests/Site) go into the copy at their virtual paths
+            CopyDir(Path.Combine(RepoDir, "tests", "Site"), SiteDir);
             var self = typeof(SiteHost).Assembly.Location;
             File.Copy(self, Path.Combine(SiteDir, "bin", Path.GetFileName(self)), true);
             foreach (var dll in Directory.GetFiles(Path.GetDirectoryName(self), "xunit*.dll"))

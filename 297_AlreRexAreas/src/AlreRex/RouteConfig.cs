@@ -54,6 +54,9 @@ namespace AlreRex
 
             ignoreRouteList.Add("__GrapeCityMvcSpreadPage__.aspx");
             ignoreRouteList.Add("{resource}.asmx/{*pathInfo}");
+            ignoreRouteList.Add("{resource}.aspx/{*pathInfo}");
+            ignoreRouteList.Add("{folder}/{resource}.aspx/{*pathInfo}");
+            ignoreRouteList.Add("{folder}/{subfolder}/{resource}.aspx/{*pathInfo}");
 
             // A missing setting converts to false and takes the fixed UserData branch. A
             // non-boolean value throws at startup.

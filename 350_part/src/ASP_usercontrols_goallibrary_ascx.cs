@@ -1,0 +1,12 @@
+namespace ASP
+{
+    /// <summary>The page-side class of ~/UserControls/GoalLibrary.ascx; no markup or generated class of it shipped.</summary>
+    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public class usercontrols_goallibrary_ascx : global::UserControls_GoalLibrary
+    {
+        public usercontrols_goallibrary_ascx()
+        {
+            this.AppRelativeVirtualPath = "~/UserControls/GoalLibrary.ascx";
+        }
+    }
+}
