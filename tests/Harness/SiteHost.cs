@@ -38,7 +38,8 @@ namespace Tests.Harness
             var run = Path.Combine(Path.GetTempPath(), "hr-test-" + Port);
             if (Directory.Exists(run)) Directory.Delete(run, true);
             SiteDir = Path.Combine(run, "site");
-            CopyDir(Path.Combine(RepoDir, "site"), SiteDir);
+            // HR_SITE names another built site to serve (for trying a build that is not the repo's site/)
+            CopyDir(Environment.GetEnvironmentVariable("HR_SITE") ?? Path.Combine(RepoDir, "site"), SiteDir);
             // test pages (tests/Site) go into the copy at their virtual paths
             CopyDir(Path.Combine(RepoDir, "tests", "Site"), SiteDir);
             var self = typeof(SiteHost).Assembly.Location;
