@@ -9,7 +9,7 @@ using SpineDBCommon.Interface;
 
 namespace BridaFen
 {
-    public class LangMast
+    public partial class LangMast
     {
         private OleDbCommand mCmd1 = null;
         private StringBuilder sb;

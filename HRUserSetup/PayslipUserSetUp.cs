@@ -71,7 +71,7 @@ namespace HRUserSetup
         /// <summary>Loads the attendance switches.</summary>
         public void GetAttenSett()
         {
-            Load("FutureDateSwipeReqAllow");
+            Load("FutureDateSwipeReqAllow", "MaxPaidHolidays");
         }
         #endregion
 

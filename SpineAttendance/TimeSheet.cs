@@ -12,7 +12,7 @@ using WebConnection;
 
 namespace SpineAttendance
 {
-    public class TimeSheet
+    public partial class TimeSheet
     {
         private readonly string mProvider = "";
         private IDatabase objDB = null;

@@ -2,11 +2,12 @@ namespace SpineCommon
 {
     public static partial class GlobalFunctions
     {
-        /// <summary>Format codes of FormatDate that the desktop tool names: 101 "MM/dd/yyyy", 106 "dd MMM yyyy".</summary>
+        /// <summary>Format codes of FormatDate that the desktop tool names: 101 "MM/dd/yyyy", 106 "dd MMM yyyy", 6 "dd MMM yy".</summary>
         public enum DateFormat
         {
             MM_DD_YYYY = 101,
-            DDMMMYYYY = 106
+            DDMMMYYYY = 106,
+            DDMMMYY = 6
         }
 
         public static string FormatDate(object date, DateFormat format)

@@ -102,11 +102,11 @@ public class Cust_CompensatoryRpt_LU : System.Web.UI.Page, System.Web.SessionSta
         }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
 

@@ -83,11 +83,11 @@ public class MISHR_EmpComments : System.Web.UI.Page, System.Web.SessionState.IRe
         }
     }
 
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 

@@ -1,7 +1,8 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="TeamMast.aspx.cs" Inherits="Leave_LP_TeamMast" MaintainScrollPositionOnPostBack="True"
+    Inherits="Leave_LP_TeamMast" MaintainScrollPositionOnPostBack="True"
     ViewStateEncryptionMode="Always" ValidateRequest="false" %>
 
+<%@ Register TagPrefix="rsweb" Namespace="Microsoft.Reporting.WebForms" Assembly="Web" %>
 <%@ Register Src="../../UserControls/UserAgreement.ascx" TagName="UserAgreement"
     TagPrefix="uc2" %>
 <asp:Content ID="Content2" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">

@@ -668,7 +668,7 @@ public partial class Leave_LP_TeamMast : System.Web.UI.Page
     protected void btnBack_Click(object sender, EventArgs e)
     {
         // Menu id 524 is turned into the menu order id that the list page expects in mnusr.
-        String iTopMenuId = General.getMenuOrderId(524);
+        String iTopMenuId = Convert.ToString(General.getMenuOrderId(524));
         Response.Redirect("../LP/TeamMast.aspx?mnusr=" + "menu__" + iTopMenuId);
     }
     

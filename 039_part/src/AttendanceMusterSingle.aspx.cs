@@ -20,8 +20,8 @@ using HRUserSetup;
 
 
 using Microsoft.VisualBasic;
-using AttendanceDataProvider;
-using SpineEmployee;
+
+
 using BridaFen;
 
 public partial class Atten_AttendanceMusterSingle : System.Web.UI.Page

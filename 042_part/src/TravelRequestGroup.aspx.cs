@@ -316,7 +316,7 @@ public partial class TravelDesk_TravelRequestGroup : System.Web.UI.Page
                 else
                 {
                     Message.ShowError_UP(this, "Record not saved or modified", "Error");
-                    GlobalFunctions.gException = objTravelReq.ex;
+                    GlobalFunctions.gException = objTravelReq.LastException;
                     Response.Redirect("~/ErrorPage.aspx", false);
                 }
 

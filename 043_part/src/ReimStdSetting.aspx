@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="ReimStdSetting.aspx.cs" Inherits="ReimStdSetting" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="ReimStdSetting" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">

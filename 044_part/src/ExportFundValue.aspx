@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="ExportFundValue.aspx.cs" Inherits="PMS_ExportFundValue" Title="" ValidateRequest="false" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="True" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="PMS_ExportFundValue" Title="" ValidateRequest="false" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="True" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

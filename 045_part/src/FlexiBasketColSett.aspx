@@ -1,6 +1,6 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     Inherits="Reim_FlexiBasketColSett" Title="" MaintainScrollPositionOnPostback="true"
-    ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" Codebehind="FlexiBasketColSett.aspx.cs" %>
+    ViewStateEncryptionMode="Always" Codebehind="FlexiBasketColSett.aspx.cs" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <script src="../navbar_files/SpineLapp.js" type="text/javascript"></script>
     <style type="text/css">

@@ -11,7 +11,7 @@ using Microsoft.VisualBasic;
 
 // The site's code is built into one assembly, so this global class is also the General that the MVC controllers
 // name; it carries AlreRex.Models.General's members for them.
-public class General : AlreRex.Models.General
+public partial class General : AlreRex.Models.General
 {
     /// <summary>The signed-in employee's code (Session["EmpCode"]), 0 when none.</summary>
     public static int GetCurrentEmp()

@@ -63,7 +63,7 @@ public class Recr_JobDescFileUpload : System.Web.UI.Page
             Label1.Text = General.GetMenuTitle(Convert.ToString(Request["mnusr"]), "");
             // If page access validation fails, nothing is loaded and the grid and dropdown stay
             // empty.
-            if (General.ValidatePageAccess(Request.AppRelativeCurrentExecutionFilePath + Request.Url.Query) == false)
+            if (General.ValidatePageAccess(Request.AppRelativeCurrentExecutionFilePath + Request.Url.Query) == 0)
             {
                 return;
             }

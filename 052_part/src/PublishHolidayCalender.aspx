@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="PublishHolidayCalender.aspx.cs" Inherits="Atten_PublishHolidayCalender" ValidateRequest="false" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true"%>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="Atten_PublishHolidayCalender" ValidateRequest="false" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true"%>
 <%@ Register Src="~/UserControls/ExtraGroupFilter.ascx" TagName="ExtraGroupFilter" TagPrefix="uc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <script src="../navbar_files/ZenmeMex.js" type="text/javascript"></script>

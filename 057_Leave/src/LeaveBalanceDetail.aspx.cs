@@ -28,7 +28,7 @@ public partial class Leave_LeaveBalanceDetail :System.Web.UI.Page
     private BridaFen.EmpInfo objEmpInfo = null;
     private HRUserSetup.PayslipUserSetUp objUserSetup = null;
     private SpineAttendance.DailyAttendance objDailyAtten = null;
-    private BridaFen.SearchData objSearchData = null;
+    // (SearchData is a static class: no instance field)
     private const int cdetail_lv = 0;
     private const int cFrmPeriod_lv = 1;
     private const int cToPeriod_lv = 2;

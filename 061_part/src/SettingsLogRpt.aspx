@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="SettingsLogRpt.aspx.cs" Inherits="ADM_SettingsLogRpt" ViewStateEncryptionMode="Always"
+    Inherits="ADM_SettingsLogRpt" ViewStateEncryptionMode="Always"
     MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>

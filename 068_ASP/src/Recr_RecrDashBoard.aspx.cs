@@ -7,7 +7,6 @@ using System.Web.Services;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using SpineCommon;
-using SpineUserSetup;
 using HRUserSetup;
 using CyleZa;
 using Microsoft.VisualBasic;

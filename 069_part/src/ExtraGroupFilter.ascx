@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ExtraGroupFilter.ascx.cs" Inherits="ExtraGroupFilter" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="ExtraGroupFilter.ascx.cs" Inherits="ExtraGroupFilter" ClassName="UserControls_ExtraGroupFilter_Markup" %>
 <style type="text/css">
     fieldset {
         border: 1px solid #ddd !important;

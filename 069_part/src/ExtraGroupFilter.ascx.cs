@@ -16,11 +16,11 @@ public partial class ExtraGroupFilter
         }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)Context.ApplicationInstance;
         }
     }
 

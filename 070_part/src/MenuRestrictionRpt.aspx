@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="MenuRestrictionRpt.aspx.cs" Inherits="ADM_MenuRestrictionRpt" Title="" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequest="false" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="ADM_MenuRestrictionRpt" Title="" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequest="false" %>
 
 <html>
 <head runat="server">

@@ -30,7 +30,7 @@ public partial class Booking_AssetsBookingApr : System.Web.UI.Page
 
     private void Page_PreInit(object sender, EventArgs e)
     {
-        this.Page.Theme = Spine.Common.General.LoadTheme();
+        this.Page.Theme = General.LoadTheme();
     }
     void FillDropDown()
     {

@@ -15,7 +15,7 @@ using SynoDor;
 using Microsoft.Reporting.WebForms;
 using HRUserSetup;
 
-public class PMS_AutoSelfApprRpt : System.Web.UI.Page
+public partial class PMS_AutoSelfApprRpt : System.Web.UI.Page
 {
     #region Controls
     protected ScriptManager ScriptManager1;
@@ -67,7 +67,7 @@ public class PMS_AutoSelfApprRpt : System.Web.UI.Page
     protected Label lblEmployee;
     protected TextBox lEmp;
     protected ImageButton aEmp;
-    protected ASP.usercontrols_extragroupfilter_ascx ExtraGroupFilter1;
+    protected ExtraGroupFilter ExtraGroupFilter1;
     protected Panel pnlDefaultFilters;
     protected Button btnViewReport;
     protected Button btnReset;
@@ -112,9 +112,9 @@ public class PMS_AutoSelfApprRpt : System.Web.UI.Page
     {
         get { return ((DefaultProfile)Context.Profile); }
     }
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)Context.ApplicationInstance; }
     }
     #endregion "Profile"
 

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="FundBatchMaster.aspx.cs" Inherits="PMS_FundBatchMaster" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="PMS_FundBatchMaster" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
     <script src="../navbar_files/DataTables/datatables.min.js" type="text/javascript"></script>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 
-using SpineClass;
+// using SpineClass;
 using SynoDor;
 using SpineCommon;
 using System.Web.UI;
@@ -21,7 +21,7 @@ partial class PMS_FundBatchMaster : System.Web.UI.Page
 
     private void Page_PreInit(object sender, EventArgs e)
     {
-        Page.Theme = SpineClass.General.LoadTheme();
+        Page.Theme = General.LoadTheme();
     }
 
     protected  void Page_Load(object sender, EventArgs e)

@@ -12,7 +12,7 @@ using System.Configuration;
 using SpineCommon;
 using WebConnection;
 
-public class PMS_AddGoalHeadCategory : System.Web.UI.Page
+public partial class PMS_AddGoalHeadCategory : System.Web.UI.Page
 {
     /// <summary>
     /// Grid column positions used by the cell lookups below. They must match the column order of

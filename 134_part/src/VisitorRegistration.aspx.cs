@@ -66,9 +66,9 @@ public class MISHR_VisitorRegistration : System.Web.UI.Page, System.Web.SessionS
     {
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
     #region "Event Handling"
     protected void Page_Load(object sender, EventArgs e)

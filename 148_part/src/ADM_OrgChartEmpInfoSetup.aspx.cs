@@ -70,9 +70,9 @@ public class ADM_OrgChartEmpInfoSetup : System.Web.UI.Page
     {
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)Context.ApplicationInstance; }
     }
     #endregion Properties
 

@@ -39,11 +39,11 @@ public class MISHR_VisiterPass : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
 

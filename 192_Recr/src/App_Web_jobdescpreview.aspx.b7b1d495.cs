@@ -30,11 +30,11 @@ public class Recr_JobDescPreview : System.Web.UI.Page
         }
     }
 
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)Context.ApplicationInstance;
         }
     }
 

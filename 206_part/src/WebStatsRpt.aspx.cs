@@ -99,11 +99,11 @@ public class ADM_WebStatsRpt : System.Web.UI.Page, System.Web.SessionState.IRequ
         }
     }
 
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
     #endregion

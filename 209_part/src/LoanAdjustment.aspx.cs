@@ -9,10 +9,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using BrasaRo;
 using SpineCommon;
-using SpineAdmin;
 using Microsoft.VisualBasic;
 using SpineEssData;
-using SpineLink;
 using SpineWorkFlow;
 using System.Drawing;
 #endregion

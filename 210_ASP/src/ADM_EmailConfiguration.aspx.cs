@@ -150,11 +150,11 @@ public class ADM_EmailConfiguration : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
 
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
 

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     ValidateRequest="false" EnableEventValidation="false" Inherits="Atten_AssignAttenGroup" 
-    Title="" CodeFile="AssignAttenGroup.aspx.cs" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
+    Title="" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <script src="../navbar_files/SpineLapp.js" type="text/javascript"></script>

@@ -594,11 +594,11 @@ public partial class Atten_AssignAttenGroup
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    protected global::ASP.global_asax ApplicationInstance
+    protected global::AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 }

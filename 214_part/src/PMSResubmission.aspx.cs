@@ -13,7 +13,7 @@ using SynoDor;
 using SpineCommon;
 using Microsoft.VisualBasic;
 
-public class PMS_PMSResubmission : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public partial class PMS_PMSResubmission : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     SpineWorkFlow.WorkFlowRules objWorkFlowRules = null;
     SynoDor.AppraisalTrans objAppraisalTrans = null;
@@ -141,11 +141,11 @@ public class PMS_PMSResubmission : System.Web.UI.Page, System.Web.SessionState.I
         }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 

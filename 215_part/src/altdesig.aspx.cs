@@ -57,9 +57,9 @@ public partial class ADM_AltDesig : System.Web.UI.Page
     /// <summary>
     /// Assigns the application to the ApplicationInstance property.
     /// </summary>
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)Context.ApplicationInstance; }
     }
 
     #endregion Properties

@@ -1106,7 +1106,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(ASP.wf_copyworkflow_aspx.@__fileDependencies);
             // Request validation is off for this page, so posted values containing markup are not
             // rejected before the handlers see them.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [DebuggerNonUserCodeAttribute()]

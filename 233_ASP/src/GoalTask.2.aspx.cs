@@ -130,7 +130,7 @@ public partial class PMS_GoalTask : System.Web.UI.Page
         }
         Conn.Close();
         // This log entry is written on every call, whether or not rows were found.
-        ASP.global_asax.WriteEventLog("Appraisee has not yet opened EDP_User_Register page", Session["UserMail"].ToString(), "");
+        AlreRex.MvcApplication.WriteEventLog("Appraisee has not yet opened EDP_User_Register page", Session["UserMail"].ToString(), "");
         btnGenerateGoalTasks.Enabled = false;
     }
 
@@ -321,7 +321,7 @@ public partial class PMS_GoalTask : System.Web.UI.Page
             MainDiv.Visible = true;
         }
         Conn.Close();
-        ASP.global_asax.WriteEventLog("Appraisee has not yet opened EDP_User_Register page", Session["UserMail"].ToString(), "");
+        AlreRex.MvcApplication.WriteEventLog("Appraisee has not yet opened EDP_User_Register page", Session["UserMail"].ToString(), "");
         btnGenerateGoalTasks.Enabled = false;
     }
 

@@ -169,9 +169,9 @@ public class PMS_GoalTask : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)Context.ApplicationInstance; }
     }
     private void Page_PreInit(object sender, EventArgs e)
     {

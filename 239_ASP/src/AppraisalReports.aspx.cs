@@ -202,11 +202,11 @@ public class AppraisalReports : System.Web.UI.Page
     /// <summary>
     /// Get The MasterApplication instance
     /// </summary>
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)HttpContext.Current.ApplicationInstance;
+            return (AlreRex.MvcApplication)HttpContext.Current.ApplicationInstance;
         }
     }
     #endregion

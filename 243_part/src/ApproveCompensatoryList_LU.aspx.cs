@@ -94,11 +94,11 @@ public class Cust_ApproveCompensatoryList_LU : System.Web.UI.Page
 
     #region---Properties Define For MasterPage----
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
 

@@ -27,11 +27,11 @@ public partial class PMS_CopyGoals : System.Web.UI.Page
             return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile));
         }
     }
-    protected global::ASP.global_asax ApplicationInstance
+    protected global::AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 
@@ -167,7 +167,7 @@ public partial class PMS_CopyGoals : System.Web.UI.Page
                     string sMsg = "Goals Copied Successfully From Appraisal Period [" + lFromPeriod.Text + "] To Appraisal Period [" + lToPeriod.Text + "] On Date : " + GlobalFunctions.FormatDate(DateTime.Now, 6) + " " + GlobalFunctions.FormatDate(DateTime.Now, 106);
                     Message.ShowSuccess_UP(this.Page, sMsg, "Success");
 
-                    var logTable = SpineCommon.SettingsLog.CreateSettingsLogTable("PMS", "PMS -> Goals -> Copy Goal");
+                    var logTable = SettingsLog.CreateSettingsLogTable("PMS", "PMS -> Goals -> Copy Goal");
                     SettingsLog.InsertUpdateDt(logTable, sMsg, "PMSCopyGoals", "", "C", "1");
                     saveSettingsLog(logTable);
                 }
@@ -399,7 +399,7 @@ public partial class PMS_CopyGoals : System.Web.UI.Page
                 sb.Append(" ");
                 sb.Append(SpineCommon.GlobalFunctions.FormatDate(System.DateTime.Now, 106));
 
-                var logTable = SpineCommon.SettingsLog.CreateSettingsLogTable("PMS", "PMS -> Goals -> Copy Goal");
+                var logTable = SettingsLog.CreateSettingsLogTable("PMS", "PMS -> Goals -> Copy Goal");
                 SettingsLog.InsertUpdateDt(logTable, sb.ToString(), "PMSCopyGoals", "", "C", "1");
                 Message.ShowSuccess_UP(this.Page, sb.ToString(), "Success");
                 saveSettingsLog(logTable);

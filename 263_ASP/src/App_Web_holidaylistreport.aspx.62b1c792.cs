@@ -31,9 +31,9 @@ using System.Web.UI.WebControls;
         /// <remarks>
         /// Auto-generated property.
         /// </remarks>
-        protected global::ASP.global_asax ApplicationInstance {
+        protected global::AlreRex.MvcApplication ApplicationInstance {
             get {
-                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+                return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
             }
         }
         

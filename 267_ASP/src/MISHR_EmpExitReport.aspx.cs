@@ -32,11 +32,11 @@ public partial class MISHR_EmpExitReport : System.Web.UI.Page
             return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
 

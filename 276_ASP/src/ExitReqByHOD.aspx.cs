@@ -314,9 +314,9 @@ public partial class MISHR_ExitReqByHOD : System.Web.UI.Page, System.Web.Session
         }
         else if (e.Row.RowType == DataControlRowType.DataRow)
         {
-            e.Row.Cells[mResigPropDt].Text = GlobalFunctions.FormatDate(e.Row.Cells[mResigPropDt].Text,CommonUsage.ShortDate);
-            e.Row.Cells[mApprovedDt].Text = GlobalFunctions.FormatDate(e.Row.Cells[mApprovedDt].Text, CommonUsage.ShortDate);
-            e.Row.Cells[mLastWorkingDt].Text = GlobalFunctions.FormatDate(e.Row.Cells[mLastWorkingDt].Text, CommonUsage.ShortDate);
+            e.Row.Cells[mResigPropDt].Text = GlobalFunctions.FormatDate(e.Row.Cells[mResigPropDt].Text,(int)DTFormat.ShortDate);
+            e.Row.Cells[mApprovedDt].Text = GlobalFunctions.FormatDate(e.Row.Cells[mApprovedDt].Text, (int)DTFormat.ShortDate);
+            e.Row.Cells[mLastWorkingDt].Text = GlobalFunctions.FormatDate(e.Row.Cells[mLastWorkingDt].Text, (int)DTFormat.ShortDate);
             // The text is HTML-decoded before the empty test, so a cell that only renders as
             // "&nbsp;" counts as having no revoke remark.
             if (Server.HtmlDecode(e.Row.Cells[(int)mRevoke_remark].Text).Trim() != string.Empty)

@@ -35,9 +35,9 @@ public partial class MISHR_RequestDeskSetup : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
     /*For Application Properties*/
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)Context.ApplicationInstance; }
     }
 
 

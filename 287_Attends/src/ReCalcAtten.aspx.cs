@@ -12,7 +12,7 @@ using System.Text;
 
 using SpineAttendance;
 using SpineCommon;
-using SpineUserSetup;
+
 using WebConnection;
 
 public partial class Atten_ReCalcAtten : System.Web.UI.Page

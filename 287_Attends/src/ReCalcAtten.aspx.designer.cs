@@ -384,7 +384,7 @@ public partial class Atten_ReCalcAtten {
     /// Auto-generated field.
     /// To modify move field declaration from designer file to code-behind file.
     /// </remarks>
-    protected global::ASP.usercontrols_extragroupfilter_ascx ExtraGroupFilter1;
+    protected global::ExtraGroupFilter ExtraGroupFilter1;
     
     /// <summary>
     /// UpdatePanel1 control.

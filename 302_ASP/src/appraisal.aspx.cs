@@ -346,11 +346,11 @@ public partial class PMS_Appraisal : System.Web.UI.Page
         }
     }
 
-    protected global::ASP.global_asax ApplicationInstance
+    protected global::AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using SpineCommon.CommonFunction;
 using SpineCommon;
 using System.Text;
 using BrasaRo;

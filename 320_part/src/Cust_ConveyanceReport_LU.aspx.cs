@@ -17,7 +17,7 @@ public partial class Cust_ConveyanceReport_LU : System.Web.UI.Page
     SpineAttendance.ConveyanceTrans objConveyanceTrans = null;
       #region GlobalPageMethods
     protected global::System.Web.Profile.DefaultProfile Profile { get { return ((global::System.Web.Profile.DefaultProfile)(this.Context.Profile)); } }
-    protected global::ASP.global_asax ApplicationInstance { get { return ((global::ASP.global_asax)(this.Context.ApplicationInstance)); } }
+    protected global::AlreRex.MvcApplication ApplicationInstance { get { return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance)); } }
     #endregion GlobalPageMethods
 
     #region GARVENOR_Events

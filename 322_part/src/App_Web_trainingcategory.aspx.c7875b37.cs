@@ -99,9 +99,9 @@ public class Training_TrainingCategory : System.Web.UI.Page, System.Web.SessionS
         }
     }
 
-    protected global::ASP.global_asax ApplicationInstance {
+    protected global::AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 

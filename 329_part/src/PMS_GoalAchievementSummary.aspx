@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    Inherits="PMS_GoalAchievementSummary" ViewStateEncryptionMode="Always" ValidateRequest="false" CodeFile="GoalAchievementSummary.aspx.cs" MaintainScrollPositionOnPostBack="true" %>
+    Inherits="PMS_GoalAchievementSummary" ViewStateEncryptionMode="Always" ValidateRequest="false" MaintainScrollPositionOnPostBack="true" %>
 
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">

@@ -15,9 +15,9 @@ public class Letters : System.Web.UI.Page, System.Web.SessionState.IRequiresSess
         }
     }
     
-    protected ASP.global_asax ApplicationInstance {
+    protected AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     

@@ -42,9 +42,9 @@ public class ADM_OnboardDashboard : System.Web.UI.Page, IRequiresSessionState
         }
     }
     
-    protected global::ASP.global_asax ApplicationInstance {
+    protected AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     private void Page_PreInit(object sender, EventArgs e)

@@ -114,11 +114,11 @@ public class WOMultiEntry : System.Web.UI.Page, System.Web.SessionState.IRequire
               return (DefaultProfile)this.Context.Profile;
           }
       }
-      protected ASP.global_asax ApplicationInstance
+      protected AlreRex.MvcApplication ApplicationInstance
       {
           get
           {
-              return (ASP.global_asax)this.Context.ApplicationInstance;
+              return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
           }
       }
     #endregion

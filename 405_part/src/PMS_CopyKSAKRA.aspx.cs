@@ -11,7 +11,7 @@ using System.Globalization;
 using SpineCommon;
 using SynoDor;
 
-public class PMS_CopyKSAKRA : System.Web.UI.Page
+public partial class PMS_CopyKSAKRA : System.Web.UI.Page
 {
     protected Label lblHeading;
     protected Label lblMsg;

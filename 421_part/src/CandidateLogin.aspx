@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="CandidateLogin.aspx.cs" EnableSessionState="False" EnableViewState="true" Inherits="Candidate_CandidateLogin" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" EnableSessionState="False" EnableViewState="true" Inherits="Candidate_CandidateLogin" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <!DOCTYPE html >
 <html xmlns="http://www.w3.org/1999/xhtml">

@@ -70,11 +70,11 @@ public class Candidate_CandidateLogin : System.Web.UI.Page, System.Web.SessionSt
         get { return ((System.Web.Profile.DefaultProfile)(Context.Profile)); }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(Context.ApplicationInstance));
         }
     }
 

@@ -41,9 +41,9 @@ public class ADM_NoteSettings : System.Web.UI.Page, System.Web.SessionState.IReq
     /// <summary>
     /// Application Object
     /// </summary>
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
     #endregion
     #region [ Local Variable ]

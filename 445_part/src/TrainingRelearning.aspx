@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="TrainingRelearning.aspx.cs" Inherits="Training_TrainingRelearning" %>
+    Inherits="Training_TrainingRelearning" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
 

@@ -60,11 +60,11 @@ public partial class PMS_GoalAchieveImport : System.Web.UI.Page
     }
 
     //New application object pilot 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)Context.ApplicationInstance;
         }
     }
 

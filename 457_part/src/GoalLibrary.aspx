@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="GoalLibrary.aspx.cs"
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     Inherits="PMS_GoalLibrary" ValidateRequest="false" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 

@@ -41,12 +41,12 @@ public partial class MISHR_VisitorRptViewer {
     /// <summary>
     /// 取得 global_asax 類型的 ApplicationInstance 屬性。
     /// </summary>
-    protected ASP.global_asax ApplicationInstance {
+    protected AlreRex.MvcApplication ApplicationInstance {
         get {
             // The hard cast throws InvalidCastException if the running application object is not
             // the global_asax type. The page assumes the site's Global.asax class is the one
             // handling requests.
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 }

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    EnableEventValidation="true" CodeFile="ThemeCreator.aspx.cs" Inherits="ADM_ThemeCreator" ViewStateEncryptionMode ="Always"  MaintainScrollPositionOnPostBack="true"%>
+    EnableEventValidation="true" Inherits="ADM_ThemeCreator" ViewStateEncryptionMode ="Always"  MaintainScrollPositionOnPostBack="true"%>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <script type="text/javascript" src="../navbar_files/SpineLapp.js" language="javascript"></script>

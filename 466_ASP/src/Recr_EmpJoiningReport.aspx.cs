@@ -12,7 +12,6 @@ using System.Text;
 using CyleZa;
 using System.IO;
 using System.Collections.Generic;
-using SpineUserSetup;
 using HRUserSetup;
 
 

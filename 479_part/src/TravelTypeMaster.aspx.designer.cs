@@ -164,9 +164,9 @@ public partial class TravelDesk_TravelTypeMaster {
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    protected ASP.global_asax ApplicationInstance {
+    protected System.Web.HttpApplication ApplicationInstance {
         get {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((System.Web.HttpApplication)(this.Context.ApplicationInstance));
         }
     }
 }

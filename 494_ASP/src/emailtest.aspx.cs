@@ -35,11 +35,11 @@ public class ADM_EmailTest : System.Web.UI.Page, System.Web.SessionState.IRequir
 
 	#region Define ApplicationInstance
 
-	protected new ASP.global_asax ApplicationInstance
+	protected new AlreRex.MvcApplication ApplicationInstance
 	{
 		get
 		{
-			return ((ASP.global_asax)(this.Context.ApplicationInstance));
+			return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
 		}
 	}
 

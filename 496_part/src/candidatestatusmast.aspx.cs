@@ -6,11 +6,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using DBOperations;
 using Microsoft.VisualBasic;
 using SpineCommon;
 using CyleZa;
-using SpineSecurity;
 
 public class Recr_CandidateStatusMast : System.Web.UI.Page
 {

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" MaintainScrollPositionOnPostBack="true" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" CodeFile="WebPublish.aspx.cs" Inherits="ADM_WebPublish" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" MaintainScrollPositionOnPostBack="true" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" Inherits="ADM_WebPublish" %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv='Page-Enter' content='blendTrans(Duration=0.5)' />

@@ -30,11 +30,11 @@ public class LangListReport : System.Web.UI.Page, System.Web.SessionState.IRequi
             return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
     /// <summary>

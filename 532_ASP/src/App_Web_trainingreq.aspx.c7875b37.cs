@@ -23,9 +23,9 @@ public class Training_TrainingReq : global::System.Web.UI.Page, global::System.W
     /// <summary>
     /// ApplicationInstance property.
     /// </summary>
-    protected global::ASP.global_asax ApplicationInstance {
+    protected global::AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     

@@ -367,7 +367,7 @@ public partial class TravelDesk_TourMaster : System.Web.UI.Page
             bool IsTourExistInTravelReq = false;
 
             objTravel = new TravelRequest(Convert.ToString(Session["Provider"]));
-            objTravel.GetTourMasterDetails(Convert.ToInt32(Conversion.Val(hdnTourId.Value ?? "")), out IsTourExistInTravelReq);
+            objTravel.GetTourMasterDetails(Convert.ToInt32(Conversion.Val(hdnTourId.Value ?? "")), ref IsTourExistInTravelReq);
 
             objTravel.TourId = Convert.ToInt32(Conversion.Val(hdnTourId.Value ?? ""));
             txtFromDate.Text = Convert.ToString(objTravel.Tour_FromDate);

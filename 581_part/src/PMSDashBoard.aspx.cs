@@ -6,8 +6,8 @@ using System.Web.UI.WebControls;
 using HRUserSetup;
 using SpineCommon;
 using SynoDor;
-using In.Selrano.Common.application;
-using In.Selrano.Common.code;
+// using In.Selrano.Common.application;
+// using In.Selrano.Common.code;
 using System.Text;
 using System.Web.Services;
 using System.Collections.Generic;
@@ -15,7 +15,7 @@ using SpineEssData;
 using System.Web.Services.Description;
 using System.Linq;
 using Newtonsoft.Json;
-public class PMS_PMSDashBoard : System.Web.UI.Page
+public partial class PMS_PMSDashBoard : System.Web.UI.Page
 {
     private AppraisalTrans objTrans = null;
     private AppraisalPeriod objPeriod = null;

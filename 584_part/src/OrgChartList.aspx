@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="OrgChartList.aspx.cs" Inherits="ADM_OrgChartList" StylesheetTheme="SkinFile"
+    Inherits="ADM_OrgChartList" StylesheetTheme="SkinFile"
     EnableEventValidation="false" ViewStateEncryption="Always" ValidateRequest="false"
     MaintainScrollPositionOnPostback="true" %>
 

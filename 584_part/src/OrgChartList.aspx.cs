@@ -36,9 +36,9 @@ public class ADM_OrgChartList : System.Web.UI.Page, System.Web.SessionState.IReq
         }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
 
     private void Page_PreInit(Object sender, EventArgs e)

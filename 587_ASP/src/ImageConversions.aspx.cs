@@ -16,11 +16,11 @@ public class ImageConversions : System.Web.UI.Page, System.Web.SessionState.IReq
         }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     string ImageConversion_imgPath = "/VisitorPhoto";

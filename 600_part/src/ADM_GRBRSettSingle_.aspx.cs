@@ -70,9 +70,9 @@ public class ADM_GRBRSettSingle : System.Web.UI.Page, System.Web.SessionState.IR
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return ((ASP.global_asax)this.Context.ApplicationInstance); }
+        get { return ((AlreRex.MvcApplication)this.Context.ApplicationInstance); }
     }
 
     protected void Page_Load(object sender, EventArgs e)

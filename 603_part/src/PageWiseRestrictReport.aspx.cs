@@ -21,11 +21,11 @@ public partial class ADM_PageWiseRestrictReport : System.Web.UI.Page
 
     #region "Profile & ApplicationIntance Declarations"
 
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)(this.Context.ApplicationInstance);
+            return (AlreRex.MvcApplication)(this.Context.ApplicationInstance);
         }
     }
     protected new System.Web.Profile.DefaultProfile Profile

@@ -436,7 +436,7 @@ public partial class Booking_GroupMast : System.Web.UI.Page
                         objWebLog.TopMenuName = Convert.ToString(dr[i]["TopMenuName"]);
                         objWebLog.ModuleName = Convert.ToString(dr[i]["ModuleName"]);
                         objWebLog.Emp_code = General.GetCurrentEmp();
-                        objWebLog.UserType = WebConnection.UserType.Normal;
+                        objWebLog.UserType = (int)WebConnection.UserType.Normal;
                         objWebLog.LogDate = General.getDateTimeNow();
                         objWebLog.ActionId = Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(Convert.ToString(dr[i]["ActionId"])));
                         objWebLog.UserIP = Request.UserHostAddress;

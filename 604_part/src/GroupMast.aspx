@@ -1,4 +1,4 @@
-<%@Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="GroupMast.aspx.cs" Inherits="Booking_GroupMast" enableEventValidation="false" ValidateRequest="false" MaintainScrollPositionOnPostBack="true" ViewStateEncryption="Always" %>
+<%@Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="Booking_GroupMast" enableEventValidation="false" ValidateRequest="false" MaintainScrollPositionOnPostBack="true" ViewStateEncryptionMode="Always" %>
 
 <asp:Content ID="Content2" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv='Page-Enter' content='blendTrans(Duration=0.5)' />

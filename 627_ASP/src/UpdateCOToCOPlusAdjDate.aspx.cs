@@ -12,7 +12,7 @@ using System.Drawing;
 using HRLeave;
 using SpineAttendance;
 
-public class Leave_UpdateCOToCOPlusAdjDate : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public partial class Leave_UpdateCOToCOPlusAdjDate : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     #region "Variables"
 
@@ -117,9 +117,9 @@ public class Leave_UpdateCOToCOPlusAdjDate : System.Web.UI.Page, System.Web.Sess
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
 
     #endregion "Properties"

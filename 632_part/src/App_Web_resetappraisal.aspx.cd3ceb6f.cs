@@ -2,7 +2,7 @@
 /// Page where HR picks an appraisal period and filter values, lists matching employees in
 /// GridView1, and resets ratings for the checked rows.
 /// </summary>
-public class PMS_ResetAppraisal : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState {
+public partial class PMS_ResetAppraisal : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState {
     private const int gvChk = 0;
     private const int gvEmpCode = 1;
     private const int gvEmpname = 2;
@@ -76,9 +76,9 @@ public class PMS_ResetAppraisal : System.Web.UI.Page, System.Web.SessionState.IR
         }
     }
     
-    protected new ASP.global_asax ApplicationInstance {
+    protected new AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     

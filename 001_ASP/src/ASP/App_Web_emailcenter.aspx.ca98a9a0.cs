@@ -15,7 +15,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_emailcenter_aspx : ADM_EmailCenter, IHttpHandler {
+    public class adm_emailcenter_aspx : ADM_EmailCenter, IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool __initialized;
         
@@ -3268,7 +3268,7 @@ namespace ASP {
             // Request validation is off for the page so the HTML produced by txtEmailBody can post
             // back. Without this, any markup in the email body would make ASP.NET reject the
             // postback.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -17,7 +17,7 @@ namespace ASP {
     /// tied to this class, so a change to any of them rebuilds it.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_pwdpolicy_aspx : global::PwdPolicy, System.Web.IHttpHandler {
+    public class adm_pwdpolicy_aspx : global::PwdPolicy, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// This flag is static, so it is shared by every request in the AppDomain. The dependency
@@ -1184,7 +1184,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(@__fileDependencies);
             // Request validation is turned off for this page after the tree is built, so posted
             // form values are not checked for markup by ASP.NET.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         /// <summary>

@@ -15,7 +15,7 @@ namespace ASP {
     using System.Text.RegularExpressions;
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_altdesigrpt_aspx : global::AltDesigRpt, System.Web.IHttpHandler {
+    public class adm_altdesigrpt_aspx : global::AltDesigRpt, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -1777,7 +1777,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.adm_altdesigrpt_aspx.@__fileDependencies);
             // This runs after the tree is built, and it turns off request validation for this page
             // and any child that inherits the mode.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -3292,7 +3292,7 @@ namespace ASP {
             // Request validation is turned off for this page. Posted values are therefore not
             // screened by ASP.NET for markup, and any such checks have to happen where the values
             // are used.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class leave_leavecancelhr_aspx : Leave_LeaveCancelHR {
+    public class leave_leavecancelhr_aspx : Leave_LeaveCancelHR, System.Web.SessionState.IRequiresSessionState {
         
         private static bool __initialized;
         
@@ -1558,7 +1558,7 @@ namespace ASP {
             // Request validation is turned off for this page, so markup-like text in the remark
             // and search boxes reaches the handlers without the framework rejecting the request.
             // Any such text must be encoded wherever it is echoed back.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled; (Mono's System.Web has no ValidateRequestMode)
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

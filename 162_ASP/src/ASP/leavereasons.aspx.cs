@@ -11,7 +11,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class leave_leavereasons_aspx : Leave_LeaveReasons {
+    public class leave_leavereasons_aspx : Leave_LeaveReasons, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -1732,7 +1732,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.leave_leavereasons_aspx.@__fileDependencies);
             // Request validation is off for this page, so posted values with markup-like text
             // reach the page code without being rejected by ASP.NET.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled; (Mono's System.Web has no ValidateRequestMode)
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1287,7 +1287,7 @@ namespace ASP
             this.AddWrappedFileDependencies(global::ASP.wf_worktransfermast_aspx.__fileDependencies);
             // With request validation disabled, posted values containing markup reach the handlers
             // instead of being rejected by ASP.NET.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -2013,7 +2013,7 @@ namespace ASP
             // Registers the shared dependency list on this instance. It must run after the
             // constructor has filled the static field at least once.
             this.AddWrappedFileDependencies(global::ASP.paymast_holidaylistreport_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -1523,7 +1523,7 @@ namespace ASP {
             // Every instance registers the one shared dependency list, so a change to any listed
             // file makes the framework recompile and reload this page on the next request.
             this.AddWrappedFileDependencies(global::ASP.mishr_exitreqbyhod_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

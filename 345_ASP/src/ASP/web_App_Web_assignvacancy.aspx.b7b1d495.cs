@@ -2707,7 +2707,7 @@ namespace ASP {
 #line hidden
 #line hidden
 #line 1 "..\..\Recr\AssignVacancy.aspx"
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
 
 #line default
 #line hidden

@@ -490,7 +490,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(@__fileDependencies);
             // Request validation is turned off for this page after the control tree is built.
             // Posted values reaching these controls are not screened by ASP.NET.
-            this.ValidateRequestMode = global::System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -19,7 +19,7 @@ namespace ASP {
     /// order changed here must still match what GoalCategory and the client script expect.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class pms_goalcategory_aspx : global::GoalCategory, System.Web.IHttpHandler {
+    public class pms_goalcategory_aspx : global::GoalCategory, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         /// <summary>
         /// Set once the dependency list below has been built, so later instances in the same
@@ -1774,7 +1774,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.pms_goalcategory_aspx.@__fileDependencies);
             // Request validation is switched off for this page, so posted values reach the
             // handlers without the framework's markup check.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1473,7 +1473,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.pms_appraisalperiodmail_aspx.@__fileDependencies);
             // Request validation is off for this page, so posted values such as the search text
             // arrive as typed, markup characters included, and are not rejected.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2568,7 +2568,7 @@ public class recr_jdmaster_aspx : global::Recr_JDMaster, System.Web.IHttpHandler
         this.AddWrappedFileDependencies(recr_jdmaster_aspx.@__fileDependencies);
         // Request validation is turned off for this page's controls. Posted values from the text
         // boxes are not checked for markup by ASP.NET.
-        this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+        // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1268,7 +1268,7 @@ namespace ASP {
             // Request validation is off for the whole page, so posted values, including the hidden
             // fields filled by the popups, reach the handlers unchecked. Any output of those
             // values must be encoded by the code that writes it.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -5156,7 +5156,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.qas_quebankmast_aspx.@__fileDependencies);
 
             #line 1 "..\..\QAS\QueBankMast.aspx"
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
             
             #line default
             #line hidden

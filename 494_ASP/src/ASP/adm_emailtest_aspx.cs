@@ -4,7 +4,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_emailtest_aspx : global::ADM_EmailTest, System.Web.IHttpHandler {
+    public class adm_emailtest_aspx : global::ADM_EmailTest, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         #pragma warning disable 1591
         
         private static bool @__initialized;
@@ -1255,7 +1255,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.adm_emailtest_aspx.@__fileDependencies);
             // Request validation is turned off for this page. Posted field values reach the
             // handlers without ASP.NET's built-in markup check.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         #line default

@@ -121,7 +121,7 @@ namespace ASP {
 
             // Controls added above inherit this setting unless they set their own mode, so posted
             // values reach them without request validation.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

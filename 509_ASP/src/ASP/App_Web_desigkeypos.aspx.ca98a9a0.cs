@@ -15,7 +15,7 @@ namespace ASP {
 
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_desigkeypos_aspx : global::ADM_DesigKeyPos, System.Web.IHttpHandler {
+    public class adm_desigkeypos_aspx : global::ADM_DesigKeyPos, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -1371,7 +1371,7 @@ __PageInspector_SetTraceData(__pageInspectorParameters);
             this.AddWrappedFileDependencies(global::ASP.adm_desigkeypos_aspx.@__fileDependencies);
             // With validation disabled for this page, posted values such as txtSearch text reach
             // the handlers without request validation. Any checks must be done in code.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

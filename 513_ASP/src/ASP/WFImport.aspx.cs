@@ -2703,7 +2703,7 @@ namespace ASP {
             AddWrappedFileDependencies(@__fileDependencies);
             // Request validation is turned off for this page, so handlers receive posted form
             // values as raw text.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -6,7 +6,7 @@ namespace ASP {
     /// the base class's protected fields refer to.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_langlistreport_aspx : global::LangListReport, System.Web.IHttpHandler {
+    public class adm_langlistreport_aspx : global::LangListReport, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// Static flag so the dependency list below is built once per type and then reused by every
@@ -534,7 +534,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.adm_langlistreport_aspx.@__fileDependencies);
             // Request validation is off for this page, so posted values are not screened for
             // markup before the handlers read them.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2942,7 +2942,7 @@ System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ct
             // This registers the shared dependency list built once in the constructor, so a change
             // to any listed file invalidates this page type.
             this.AddWrappedFileDependencies(ASP.paymast_empterminationlist_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         /// <summary>

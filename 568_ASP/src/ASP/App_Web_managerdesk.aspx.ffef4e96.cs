@@ -126,7 +126,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.mishr_managerdesk_aspx.@__fileDependencies);
             // This runs after the control tree is built. Posted input to this page is then not
             // screened by request validation.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

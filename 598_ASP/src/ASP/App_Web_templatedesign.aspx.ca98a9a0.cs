@@ -14,7 +14,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_templatedesign_aspx : global::ADM_TemplateDesign, System.Web.IHttpHandler {
+    public class adm_templatedesign_aspx : global::ADM_TemplateDesign, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         /// <summary>
         /// Set once per AppDomain by the first constructed instance, so the dependency list is
         /// built only once. The check and the set are not locked, so two first requests at the same
@@ -817,7 +817,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(ASP.adm_templatedesign_aspx.@__fileDependencies);
             // Request validation is turned off for this page. This lets the editor post raw HTML
             // markup without being rejected.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

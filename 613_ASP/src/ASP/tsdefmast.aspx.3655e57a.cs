@@ -1902,7 +1902,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.atten_timesheet_tsdefmast_aspx.@__fileDependencies);
             // This is set after the tree is built so it governs the whole page, including the form
             // fields posted back from View2.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

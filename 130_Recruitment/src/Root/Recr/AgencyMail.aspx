@@ -1,6 +1,6 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    Inherits="AgencyMail" ValidateRequest="false"
-    CodeFile="AgencyMail.aspx.cs" viewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
+    Inherits="Recruitment.AgencyMail" ValidateRequest="false"
+    viewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="Content3" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
 

@@ -1,0 +1,43 @@
+// Control fields of PMS_ImportApprScore, written for the build from the controls its code uses (no designer file shipped).
+
+public partial class PMS_ImportApprScore
+{
+    protected global::System.Web.UI.WebControls.TextBox txtCompanyName;
+    protected global::System.Web.UI.WebControls.Label lGrade;
+    protected global::System.Web.UI.WebControls.Label lBranch;
+    protected global::System.Web.UI.WebControls.Label lDept;
+    protected global::System.Web.UI.WebControls.Label lDivision;
+    protected global::System.Web.UI.WebControls.Label lGroup;
+    protected global::System.Web.UI.WebControls.Label lCategory;
+    protected global::System.Web.UI.WebControls.Label lUnit;
+    protected global::System.Web.UI.WebControls.TextBox lEmp;
+    protected global::System.Web.UI.WebControls.HiddenField HdnGrade;
+    protected global::System.Web.UI.WebControls.HiddenField hdnFilterCond;
+    protected global::System.Web.UI.WebControls.HiddenField HdnBranch;
+    protected global::System.Web.UI.WebControls.HiddenField HdnDept;
+    protected global::System.Web.UI.WebControls.HiddenField HdnDivision;
+    protected global::System.Web.UI.WebControls.HiddenField HdnUnit;
+    protected global::System.Web.UI.WebControls.HiddenField HdnCategory;
+    protected global::System.Web.UI.WebControls.HiddenField HdnGroup;
+    protected global::System.Web.UI.WebControls.HiddenField HdnEmp;
+    protected global::System.Web.UI.WebControls.RadioButtonList rdoEmp;
+    protected global::System.Web.UI.WebControls.HiddenField hdnEmpStatus;
+    protected global::System.Web.UI.WebControls.HiddenField HdnPeriod;
+    protected global::System.Web.UI.WebControls.Label lPeriod;
+    protected global::System.Web.UI.WebControls.HiddenField hdnColumn;
+    protected global::System.Web.UI.WebControls.Label lColumn;
+    protected global::System.Web.UI.WebControls.HiddenField HdnPMSCategory;
+    protected global::System.Web.UI.WebControls.Label lPMSCategory;
+    protected global::System.Web.UI.WebControls.Label lblErrMsg;
+    protected global::ExtraGroupFilter ExtraGroupFilter1;
+    protected global::System.Web.UI.WebControls.Label lblMsg;
+    protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+    protected global::System.Web.UI.WebControls.GridView GridView1;
+    protected global::System.Web.UI.WebControls.MultiView MultiView1;
+    protected global::System.Web.UI.WebControls.HiddenField txtHFld;
+    protected global::System.Web.UI.WebControls.HiddenField HdnCompany;
+    protected global::System.Web.UI.WebControls.Label Label1;
+    protected global::System.Web.UI.WebControls.DropDownList drpImport;
+    protected global::System.Web.UI.WebControls.Button btnSave;
+    protected global::System.Web.UI.WebControls.Label lblColumn_Display;
+}
