@@ -1,6 +1,6 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="bankDetails.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeBehind="bankDetails.aspx.cs"
     Inherits="bankDetails" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostback="true"
-    ValidateRequestMode="Disabled" %>
+    %>
 
 <asp:Content ID="HeadContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

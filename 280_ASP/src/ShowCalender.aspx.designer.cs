@@ -8,9 +8,9 @@ public partial class ShowCalender {
         }
     }
     
-    protected ASP.global_asax ApplicationInstance {
+    protected AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     

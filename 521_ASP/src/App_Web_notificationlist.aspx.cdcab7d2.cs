@@ -23,9 +23,9 @@ public class NotificationList : System.Web.UI.Page, System.Web.SessionState.IReq
         }
     }
     
-    protected global::ASP.global_asax ApplicationInstance {
+    protected global::AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     
@@ -605,7 +605,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.notificationlist_aspx.@__fileDependencies);
             // Request validation is off for this page, so posted values are not screened for
             // markup before the page reads them.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            //this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -18,6 +18,8 @@ namespace AjaxControlToolkit
         public bool CacheDynamicResults { get; set; }
         public bool Drag { get; set; }
         public bool DropShadow { get; set; }
+        public int X { get; set; }
+        public int Y { get; set; }
 
         public void Show() { SetPopupVisible(true); }
         public void Hide() { SetPopupVisible(false); }

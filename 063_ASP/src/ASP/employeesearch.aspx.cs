@@ -252,7 +252,7 @@ namespace ASP
             // Request validation is turned off for this page, so posted values are not screened
             // for markup. The special-character check in ValidateInput only runs in the browser
             // when Search is clicked.
-            ValidateRequestMode = ValidateRequestMode.Disabled;
+            // ValidateRequestMode = ValidateRequestMode.Disabled;
         }
 
         private void BuildControlTree()

@@ -1478,7 +1478,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.resetpassword_aspx.@__fileDependencies);
             // Setting this after the tree is built applies it to the page. Request validation is
             // therefore off for values read through this page.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

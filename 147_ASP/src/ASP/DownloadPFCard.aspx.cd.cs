@@ -1348,7 +1348,7 @@ namespace ASP {
             // constructor having run first, which it does because FrameworkInitialize runs later
             // in the page life cycle.
             this.AddWrappedFileDependencies(global::ASP.downloadpfcard_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

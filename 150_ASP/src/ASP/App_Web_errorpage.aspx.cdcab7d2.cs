@@ -1044,7 +1044,7 @@ namespace ASP {
             #line 1 ".\ErrorPage.aspx"
             // Request validation is off for this page, so posted or query values reach the code
             // without the built-in markup check.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
             #line default
             #line hidden
         }

@@ -703,7 +703,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.monthlycompsummrpt_aspx.@__fileDependencies);
             // Request validation is turned off for this page. Posted values reach the code-behind
             // without the built-in check against HTML content.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [DebuggerNonUserCode()]

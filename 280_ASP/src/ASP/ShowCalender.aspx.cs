@@ -413,7 +413,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(@__fileDependencies);
             // Request validation is turned off for this page, so posted form values are not
             // checked for markup.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         public override int GetTypeHashCode() {

@@ -636,7 +636,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.logoff_aspx.@__fileDependencies);
             // Request validation is turned off for this page, so request input is not screened for
             // markup.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            //this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

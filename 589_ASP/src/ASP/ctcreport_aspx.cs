@@ -525,7 +525,7 @@ namespace ASP {
             // Request validation is turned off for this page, so posted values that contain markup
             // reach the handlers unchecked. Any posted value that is written back into a Literal
             // has to be encoded by whoever writes it.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            //this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
