@@ -11,11 +11,7 @@ namespace TorriTix
         /// <summary>The first table of the set, or an empty table when there is none.</summary>
         public static DataTable getDataTable(DataSet ds)
         {
-            if (ds == null || ds.Tables.Count == 0)
-            {
-                return new DataTable();
-            }
-            return ds.Tables[0];
+            return SpineCommon.GlobalFunctions.getDataTable(ds);
         }
     }
 }
