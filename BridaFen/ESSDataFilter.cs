@@ -4,7 +4,7 @@ namespace BridaFen
     /// The ESS data filter: the first month (yyyymm) from which each module's records are shown.
     /// 0 means no filter, and callers then leave the month condition out.
     /// </summary>
-    public class ESSDataFilter
+    public partial class ESSDataFilter
     {
         public static int LeaveMnthYear { get; set; }
         public static int LeaveAdjMnthYear { get; set; }

@@ -4,7 +4,7 @@ using System;
 
 namespace BridaFen
 {
-    public class EmpInfoEdit
+    public partial class EmpInfoEdit
     {
         private readonly string mProvider = "";
 

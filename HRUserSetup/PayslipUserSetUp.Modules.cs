@@ -28,7 +28,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void GetFlexiBasketSett()
         {
-            LoadWithSender("FlexiEmailAppr", "FlexiEmailEmp", "FlexiSMSAppr", "FlexiSMSEmp");
+            LoadWithSender("FlexiEmailAppr", "FlexiEmailEmp", "FlexiSMSAppr", "FlexiSMSEmp", "FlexiBasketColumn");
         }
         #endregion
 
@@ -67,7 +67,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void getTravelDeskSettings()
         {
-            LoadWithSender("AllowMultipleTravelRequest", "EmailSameStgAppr_Travel", "PrintAprName", "PrintEmpDept", "RevokeEmailTravelDesk", "SendApprEmailEmp", "SendEmailApprTD", "SendEmailEmpTD", "SendEmailEmpTicketInfoAddedTD", "SendEmailHRTD", "SendSMSApprTD", "SendSMSEmpTD", "SendSMSEmpTicketInfoAddedTD", "SendSMSHRTD", "TravelEmailApprove");
+            LoadWithSender("AllowMultipleTravelRequest", "EmailSameStgAppr_Travel", "PrintAprName", "PrintEmpDept", "RevokeEmailTravelDesk", "SendApprEmailEmp", "SendEmailApprTD", "SendEmailEmpTD", "SendEmailEmpTicketInfoAddedTD", "SendEmailHRTD", "SendSMSApprTD", "SendSMSEmpTD", "SendSMSEmpTicketInfoAddedTD", "SendSMSHRTD", "TravelEmailApprove", "MakeRemarkMandatory", "DoNotAllowSameCity", "MakeTravelLocationOptional", "HideReportingDateTime", "ShowTourOnTravelRequest", "AllowPastXXDaysTravelRequest");
         }
         #endregion
 
@@ -170,7 +170,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void GetPMSSettings()
         {
-            LoadWithSender("DefaultWtgValue", "EmailToHODPMS", "EmailToHRPMS", "EmailToNextHODPMS", "SMSToHODPMS", "SMSToHRPMS", "SMSToNextHODPMS");
+            LoadWithSender("DefaultWtgValue", "EmailToHODPMS", "EmailToHRPMS", "EmailToNextHODPMS", "SMSToHODPMS", "SMSToHRPMS", "SMSToNextHODPMS", "AllowPastDaysEntry", "ScoreWithoutDeci", "DecimalValue", "CalCorrFactorforKRA", "CalCorrFactorforGoal", "ShowCorrFactorforKRA", "ShowCorrFactorforGoal");
         }
         #endregion
 
@@ -214,7 +214,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void GetMISHRSett()
         {
-            LoadWithSender("CodeOfConduct", "Col7isVisible", "Col8isVisible", "Col9isVisible", "EmailSameStgAppr_reqDesk", "EmailToEmpResign", "EmailToHODResign", "EmpStatusNotAsResign", "ExpDateRemindBefore", "FrzSalAccWFExitRoute", "IsOnboardRole", "KeepOgInOutReg", "LDAPDefaultServer", "LDAPDomain", "LDAPPath", "RevokeEmailRequestDesk", "SMSToEmpResign", "SMSToHODResign", "ShowWorkAnniversaryAsPer", "UnFrzSalAccIfAppRevoked", "UnFrzSalAccWFClearRoute", "UpdateFNF");
+            LoadWithSender("CodeOfConduct", "Col7isVisible", "Col8isVisible", "Col9isVisible", "EmailSameStgAppr_reqDesk", "EmailToEmpResign", "EmailToHODResign", "EmpStatusNotAsResign", "ExpDateRemindBefore", "FrzSalAccWFExitRoute", "IsOnboardRole", "KeepOgInOutReg", "LDAPDefaultServer", "LDAPDomain", "LDAPPath", "RevokeEmailRequestDesk", "SMSToEmpResign", "SMSToHODResign", "ShowWorkAnniversaryAsPer", "UnFrzSalAccIfAppRevoked", "UnFrzSalAccWFClearRoute", "UpdateFNF", "ReasonCompForResigReq", "DontShowReasonOfLeave");
         }
         #endregion
 

@@ -71,7 +71,7 @@ namespace HRUserSetup
         /// <summary>Loads the attendance switches.</summary>
         public void GetAttenSett()
         {
-            Load("FutureDateSwipeReqAllow", "MaxPaidHolidays");
+            Load("FutureDateSwipeReqAllow", "MaxPaidHolidays", "AllowImportfromExistingfile", "ShiftFilterAsAttenGroupShift", "AltSwipeDate");
         }
         #endregion
 

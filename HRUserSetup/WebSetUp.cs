@@ -203,7 +203,7 @@ namespace HRUserSetup
         {
             try
             {
-                SetupReader.ReadSetupRows(objDB, "WebSetUp", this, new string[] { "HidePendingList", "ShowMoodMeter", "DoNotSendBirthdayWishes", "EmpWorkAnniversaryWish", "CalShowShift", "CalShowLateMark", "HideOtherDocs", "AllowContentOfNewJoinee", "CalTravelSchedule", "CalBookedAssets", "CalActualInOut", "CalInterviewerSchedule", "CalTrainingSchedule", "CalVisitorSchedule", "HideDesignationBday", "HideBranchBday", "ShowFacebook", "ShowLinkedIn", "ShowTwitter", "ShowKoo", "WFProcessMode", "WFProcessModeEmp", "WFProcessModeFromDate", "WFProcessModeToDate", "WFProcessModeModules" });
+                SetupReader.ReadSetupRows(objDB, "WebSetUp", this, new string[] { "HidePendingList", "ShowMoodMeter", "DoNotSendBirthdayWishes", "EmpWorkAnniversaryWish", "CalShowShift", "CalShowLateMark", "HideOtherDocs", "AllowContentOfNewJoinee", "CalTravelSchedule", "CalBookedAssets", "CalActualInOut", "CalInterviewerSchedule", "CalTrainingSchedule", "CalVisitorSchedule", "HideDesignationBday", "HideBranchBday", "ShowFacebook", "ShowLinkedIn", "ShowTwitter", "ShowKoo", "WFProcessMode", "WFProcessModeEmp", "WFProcessModeFromDate", "WFProcessModeToDate", "WFProcessModeModules", "IsPolicyDocsHTML" });
                 SetProcessModeModules();
             }
             catch (Exception ex)

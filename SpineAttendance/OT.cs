@@ -13,7 +13,7 @@ using WebConnection;
 
 namespace SpineAttendance
 {
-    public class OT
+    public partial class OT
     {
         private readonly string mProvider = "";
         private IDatabase objDB = null;

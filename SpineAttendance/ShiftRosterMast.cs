@@ -9,7 +9,7 @@ using SpineDBCommon.Interface;
 
 namespace SpineAttendance
 {
-    public class ShiftRosterMast
+    public partial class ShiftRosterMast
     {
         private OleDbCommand mCmd1 = null;
         private StringBuilder sb;

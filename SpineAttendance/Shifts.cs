@@ -8,7 +8,7 @@ using SpineDBCommon.Interface;
 
 namespace SpineAttendance
 {
-    public class Shifts
+    public partial class Shifts
     {
         private OleDbCommand mCmd1 = null;
         private StringBuilder sb;

@@ -9,7 +9,7 @@ using WebConnection;
 
 namespace SpineAttendance
 {
-    public class SwipeRequest
+    public partial class SwipeRequest
     {
         private readonly string mProvider = "";
         private IDatabase objDB = null;

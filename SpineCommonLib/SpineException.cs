@@ -10,7 +10,7 @@ namespace SpineCommonLib
     /// (it returns its own failure value). LogErrorInFile adds a line to a text error file that the import pages offer.
     /// Not static, so that other namespaces can name the same class by deriving from it.
     /// </summary>
-    public class SpineException
+    public partial class SpineException
     {
         /// <summary>The kind of error, as the callers name it (it is written with the entry only).</summary>
         public enum SpineExceptionType

@@ -9,7 +9,7 @@ namespace WebConnection
     /// One entry of the users' activity log (table UserWebLog): who did what in which menu and module,
     /// when and from which address. The pages fill the fields and call saveUserWebLog.
     /// </summary>
-    public class UserWebLog
+    public partial class UserWebLog
     {
         private readonly string mProvider;
 

@@ -12,7 +12,6 @@ using System.Web.UI.HtmlControls;
 using SpineCommon;
 using G = SpineCommon.GlobalFunctions;
 using Microsoft.Reporting.WebForms;
-using Pagination;
 using SpineAttendance;
 using System.Text;
 using System.Globalization;

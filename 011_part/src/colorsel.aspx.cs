@@ -18,10 +18,6 @@ public class ColorSel : System.Web.UI.Page, System.Web.SessionState.IRequiresSes
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
-    }
 
     public string SelectedColor
     {

@@ -127,11 +127,11 @@ public class Atten_ManDaysAnalysis : System.Web.UI.Page
     {
         get { return (DefaultProfile)Context.Profile; }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
     private void Page_PreInit(object sender, EventArgs e)

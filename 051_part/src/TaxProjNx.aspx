@@ -1,5 +1,5 @@
 <%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" EnableViewStateMac="true" MaintainScrollPositionOnPostback="true" Title=""
-    ViewStateEncryptionMode="Always" CodeFile="TaxProjNx.aspx.cs" Inherits="TaxProjNx" MasterPageFile="~/MasterPg.master" %>
+    ViewStateEncryptionMode="Always" Inherits="TaxProjNx" MasterPageFile="~/MasterPg.master" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" Runat="Server">
 

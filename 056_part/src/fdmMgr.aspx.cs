@@ -28,10 +28,6 @@ public class fdmMgr : System.Web.UI.Page, System.Web.SessionState.IRequiresSessi
         get { return (DefaultProfile)Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
-    }
 
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -1,9 +1,9 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     Inherits="ADM_SettingsLogRpt" ViewStateEncryptionMode="Always"
-    MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+    MaintainScrollPositionOnPostBack="true" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>
-<%@ Register Assembly="Microsoft.ReportViewer.WebForms" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
+<%@ Register Assembly="Web" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />
     <meta http-equiv="Page-Exit" content="blendTrans(Duration=0.5)" />

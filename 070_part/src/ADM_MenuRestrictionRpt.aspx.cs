@@ -268,7 +268,7 @@ public partial class ADM_MenuRestrictionRpt : System.Web.UI.Page, System.Web.Ses
                                     sb.Append(colspanCounter);
                                 }
 
-                                hexTemp = tv.Split(Convert.ToChar("|"), StringSplitOptions.RemoveEmptyEntries);
+                                hexTemp = tv.Split(new char[] { Convert.ToChar("|") }, StringSplitOptions.RemoveEmptyEntries);
                                 if (hexTemp != null)
                                 {
                                     if (hexTemp.Length > 0)
@@ -303,7 +303,7 @@ public partial class ADM_MenuRestrictionRpt : System.Web.UI.Page, System.Web.Ses
                     {
                         hexTemp = null;
                         string hexrecord = Convert.ToString(dtAll.Rows[k][column.ColumnName]);
-                        hexTemp = hexrecord.Split(Convert.ToChar("|"), StringSplitOptions.RemoveEmptyEntries);
+                        hexTemp = hexrecord.Split(new char[] { Convert.ToChar("|") }, StringSplitOptions.RemoveEmptyEntries);
                         if (hexTemp != null)
                         {
                             if (hexTemp.Length > 0)

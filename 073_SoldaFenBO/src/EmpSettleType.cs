@@ -14,5 +14,7 @@ namespace SoldaFen.BO
         UnSettledOnly,
         // Other names callers give: Both, None and Nothing put no condition (as All); Unsettle is UnSettledOnly.
         Both = All, None = All, Nothing = All, Unsettle = UnSettledOnly,
+        // Active employees (no left date), as the reimbursement report names them.
+        Active = Current,
     }
 }

@@ -548,6 +548,9 @@ namespace SoldaFen.BO
             Report = PRINT,
             Clone = COPY, Copy = COPY, Copied = COPY,
             Import = IMPORT, _ImportFile = IMPORT, ImportFromExcel = IMPORT, IMPORTED = IMPORT, ImportUpdate = IMPORT, Bulk = IMPORT, Add_Bulk = IMPORT,
+            // Sign-in and sign-out entries, which the user log report leaves out of its action filter; no stored value was given, so they take new values.
+            Login = 8,
+            Logout = 9,
         }
         public int LogId { get; set; } = 0;
         /// <summary>

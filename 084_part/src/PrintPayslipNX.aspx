@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" CodeFile="PrintPayslipNX.aspx.cs" Inherits="PrintPayslipNX" MaintainScrollPositionOnPostBack="true" %>
+    ViewStateEncryptionMode="Always" CodeFile="PrintPayslipNX.aspx.cs" Inherits="PrintPayslipNX" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <script src="navbar_files/SpineLapp.js" type="text/javascript"></script>

@@ -1,5 +1,5 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled"
-    CodeFile="ViewPreviousExp.aspx.cs" Inherits="ViewPreviousExp" EnableEventValidation="true" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true"
+    Inherits="ViewPreviousExp" EnableEventValidation="true" %>
 
 <asp:Content ID="Content2" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />
@@ -101,23 +101,23 @@
                         <ItemTemplate>
                             <div class="qualiTitleMain">
                                 <div class="qualiTitle">
-                                    <asp:Label ID="lblco_name" runat="server" Text='<%#: Bind("co_name") %>'></asp:Label>
+                                    <asp:Label ID="lblco_name" runat="server" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("co_name"))) %>'></asp:Label>
                                 </div>
 
                             </div>
                             <div class="qualiOthers">
-                                <asp:Label ID="lblco_add1" runat="server" Text='<%#: Bind("co_add1") %>'></asp:Label>
-                                <asp:Label ID="lblco_add2" runat="server" Text='<%#: Bind("co_add2") %>'></asp:Label>
-                                <asp:Label ID="lblco_add3" runat="server" Text='<%#: Bind("co_add3") %>'></asp:Label>
+                                <asp:Label ID="lblco_add1" runat="server" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("co_add1"))) %>'></asp:Label>
+                                <asp:Label ID="lblco_add2" runat="server" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("co_add2"))) %>'></asp:Label>
+                                <asp:Label ID="lblco_add3" runat="server" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("co_add3"))) %>'></asp:Label>
                             </div>
                             <div class="qualiOthers">
-                                <asp:Label ID="lbljoin_dt" runat="server" Text='<%#: Bind("join_dt") %>'></asp:Label>
+                                <asp:Label ID="lbljoin_dt" runat="server" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("join_dt"))) %>'></asp:Label>
                             </div>
                             <div class="qualiOthers">
-                                <asp:Label ID="lblleft_dt" runat="server" Text='<%#: Bind("left_dt") %>'></asp:Label>
+                                <asp:Label ID="lblleft_dt" runat="server" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("left_dt"))) %>'></asp:Label>
                             </div>
                             <div class="qualiOthers">
-                                <asp:Label ID="lbldesig" runat="server" Text='<%#: Bind("desig") %>'></asp:Label>
+                                <asp:Label ID="lbldesig" runat="server" Text='<%# HttpUtility.HtmlEncode(Convert.ToString(Eval("desig"))) %>'></asp:Label>
                             </div>
                             
 

@@ -28,13 +28,6 @@ public partial class DocCategory : global::System.Web.UI.Page, global::System.We
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    protected new global::ASP.global_asax ApplicationInstance {
-        get {
-            // Returns the running application instance as the site's global application class, so
-            // its members are reachable without casting.
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
-        }
-    }
     
     /// <summary>
     /// ScriptManager1 control.

@@ -1,6 +1,6 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="DocCategory.aspx.cs"
     Inherits="DocCategory" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true"
-    ValidateRequestMode="Disabled" %>
+    %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

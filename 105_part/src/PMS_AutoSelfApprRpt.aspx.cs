@@ -811,13 +811,13 @@ public partial class PMS_AutoSelfApprRpt : System.Web.UI.Page
 
                 if (objPeriod.PeriodAlias != "")
                 {
-                    mReportTitle = objPeriod.PeriodAlias + " for the period " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.FromDt, SpineCommon.DateFormat.DDMonYYYY) +
-                        " to " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.ToDt, SpineCommon.DateFormat.DDMonYYYY);
+                    mReportTitle = objPeriod.PeriodAlias + " for the period " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.FromDt, SpineCommon.GlobalFunctions.DateFormat.DDMMMYYYY) +
+                        " to " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.ToDt, SpineCommon.GlobalFunctions.DateFormat.DDMMMYYYY);
                 }
                 else
                 {
-                    mReportTitle = " for the period " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.FromDt, SpineCommon.DateFormat.DDMonYYYY) +
-                        " to " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.ToDt, SpineCommon.DateFormat.DDMonYYYY);
+                    mReportTitle = " for the period " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.FromDt, SpineCommon.GlobalFunctions.DateFormat.DDMMMYYYY) +
+                        " to " + SpineCommon.GlobalFunctions.FormatDate(objPeriod.ToDt, SpineCommon.GlobalFunctions.DateFormat.DDMMMYYYY);
                 }
                 
             }

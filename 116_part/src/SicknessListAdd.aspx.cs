@@ -6,10 +6,6 @@ public class SicknessListAdd : System.Web.UI.Page, System.Web.SessionState.IRequ
     {
         get { return ((System.Web.Profile.DefaultProfile)(this.Context.Profile)); }
     }
-    protected new ASP.global_asax ApplicationInstance
-    {
-        get { return ((ASP.global_asax)(this.Context.ApplicationInstance)); }
-    }
 
     protected System.Web.UI.WebControls.Label Label1;
     protected System.Web.UI.WebControls.Label lblErrMsg;

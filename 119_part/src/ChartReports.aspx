@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="ChartReports.aspx.cs" Inherits="ChartReports" MaintainScrollPositionOnPostBack="true" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="ChartReports" MaintainScrollPositionOnPostBack="true" ViewStateEncryptionMode="Always" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <script type="text/javascript" src="navbar_files/jquery.fusioncharts.js"></script>

@@ -353,9 +353,9 @@
                                                 <asp:Label ID="Label1" runat="server" Text="IP Address"></asp:Label>
                                             </td>
                                             <td>
-                                                <asp:FilteredTextBoxExtender ID="FilteredTextBoxExtender1" runat="server" Enabled="True"
+                                                <ajaxToolkit:FilteredTextBoxExtender ID="FilteredTextBoxExtender1" runat="server" Enabled="True"
                                                     FilterType="Custom, Numbers" InvalidChars=":" TargetControlID="txtFromInTime">
-                                                </asp:FilteredTextBoxExtender>
+                                                </ajaxToolkit:FilteredTextBoxExtender>
                                                 <asp:DropDownList ID="cboIPAdd" runat="server">
                                                 </asp:DropDownList>
                                                 <asp:TextBox ID="txtIPAdd" runat="server"></asp:TextBox>

@@ -1,7 +1,7 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="adm_empcontactlistreport.aspx.cs" Inherits="PayReport_EmpContactListReport" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostback="true" ValidateRequest="false" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="PayReport_EmpContactListReport" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostback="true" ValidateRequest="false" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>
-<%@ Register Assembly="Microsoft.ReportViewer.WebForms" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
+<%@ Register Assembly="Web" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

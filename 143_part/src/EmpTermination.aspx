@@ -1,6 +1,6 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     CodeFile="EmpTermination.aspx.cs" Inherits="EmpTermination" ViewStateEncryptionMode="Always"
-    MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+    MaintainScrollPositionOnPostBack="true" %>
 
 <%@ MasterType VirtualPath="~/MasterPg.master" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>

@@ -29,10 +29,6 @@ public partial class DownloadPFCard : System.Web.UI.Page
         get { return (DefaultProfile)this.Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
-    }
 
     protected void Page_Load(object sender, EventArgs e)
     {

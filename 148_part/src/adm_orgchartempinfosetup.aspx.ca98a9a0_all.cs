@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-public class adm_orgchartempinfosetup_aspx : ADM_OrgChartEmpInfoSetup, System.Web.IHttpHandler {
+public class adm_orgchartempinfosetup_aspx : ADM_OrgChartEmpInfoSetup, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
     
         private static bool @__initialized;
         
@@ -1615,7 +1615,7 @@ public class adm_orgchartempinfosetup_aspx : ADM_OrgChartEmpInfoSetup, System.We
             this.AddWrappedFileDependencies(global::ASP.adm_orgchartempinfosetup_aspx.@__fileDependencies);
             // This is set after the tree is built, so it applies to the page and, through
             // inheritance, to its child controls.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode() {

@@ -1,4 +1,4 @@
-<%@ page language="C#" masterpagefile="~/MasterPg.master" autoeventwireup="true" codefile="HRQueryReport.aspx.cs" inherits="HRQueryReport" title="" viewStateEncryptionMode="Always" maintainScrollPositionOnPostBack="true" validateRequest="false" stylesheettheme="SpineTheme" %>
+<%@ page language="C#" masterpagefile="~/MasterPg.master" autoeventwireup="true" inherits="HRQueryReport" title="" viewStateEncryptionMode="Always" maintainScrollPositionOnPostBack="true" validateRequest="false" stylesheettheme="SpineTheme" %>
 
 <%@ Register Src="UserControls/ExtraGroupFilter.ascx" TagName="ExtraGroupFilter"
     TagPrefix="uc1" %>

@@ -6,19 +6,16 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Microsoft.Reporting.WebForms;
-using SpineLapp;
 using HRUserSetup;
 using SynoDor;
 using SpineWorkFlow;
-using SpineHR;
 
 
 
-public partial class ReportViewerRecr : System.Web.UI.Page
+public partial class ReportViewerPMS : System.Web.UI.Page
 {
     AppraisalTrans objTrans = null;
     AppraisalPeriod objPeriod = null;
-    ApproverWorkFlow objAppr = null;
     AppraisalTarget objAppTarget = null;    
     PayslipUserSetUp objUserSetUp = null;    
           

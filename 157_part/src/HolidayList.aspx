@@ -1,6 +1,6 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="HolidayList.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     Inherits="HolidayList" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true"
-    ValidateRequestMode="Disabled" %>
+    %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

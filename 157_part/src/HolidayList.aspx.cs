@@ -27,10 +27,6 @@ public partial class HolidayList : System.Web.UI.Page
     #endregion
 
     #region Application Instance
-    protected new ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
-    }
     #endregion
 
    

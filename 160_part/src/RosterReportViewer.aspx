@@ -1,8 +1,8 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="RosterReportViewer.aspx.cs" Inherits="Atten_Roster_RosterReportViewer"
-    ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+    CodeBehind="RosterReportViewer.aspx.cs" Inherits="Atten_Roster_RosterReportViewer"
+    ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
-<%@ Register Assembly="Microsoft.ReportViewer.WebForms" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
+<%@ Register Assembly="Web" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />
     <meta http-equiv="Page-Exit" content="blendTrans(Duration=0.5)" />

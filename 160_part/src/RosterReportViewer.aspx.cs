@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using SpineAttendance;
 using SpineCommon;
-using Microsoft.ReportingServices;
 using Microsoft.Reporting.WebForms;
 using System.Data.SqlClient;
 using System.Data;

@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPg.master" ViewStateEncryptionMode="Always"
-    AutoEventWireup="true" CodeFile="AttendanceMuster.aspx.cs" Inherits="Atten_AttendanceMuster"
+    AutoEventWireup="true" CodeBehind="AttendanceMuster.aspx.cs" Inherits="Atten_AttendanceMuster"
     MaintainScrollPositionOnPostBack="true" ValidateRequest="false"
     Title="SPINEHRMS(OH):Attendance Muster" %>
 
@@ -246,18 +246,18 @@
                                                     <td>
                                                         <asp:TextBox ID="txtFromDate" runat="server" CssClass="input1" MaxLength="9" Width="106px"></asp:TextBox>
                                                         <input type="image" id="imagebtn1" src="../Images/dates.gif" style="border: 0; height: 15px; width: 18px" />
-                                                        <asp:CalendarExtender ID="txtFromDate_CalendarExtender" runat="server" Enabled="True"
+                                                        <ajaxToolkit:CalendarExtender ID="txtFromDate_CalendarExtender" runat="server" Enabled="True"
                                                             TargetControlID="txtFromDate" Format="dd-MMM-yy" PopupButtonID="imagebtn1">
-                                                        </asp:CalendarExtender>
+                                                        </ajaxToolkit:CalendarExtender>
                                                     </td>
                                                     <td align="right">To Date *
                                                     </td>
                                                     <td>
                                                         <asp:TextBox ID="txtToDate" runat="server" CssClass="input1" MaxLength="9" Width="106px"></asp:TextBox>
                                                         <input type="image" id="image2" src="../Images/dates.gif" style="border: 0; height: 15px; width: 18px" />
-                                                        <asp:CalendarExtender ID="txtToDate_CalendarExtender" runat="server" Enabled="True"
+                                                        <ajaxToolkit:CalendarExtender ID="txtToDate_CalendarExtender" runat="server" Enabled="True"
                                                             TargetControlID="txtToDate" Format="dd-MMM-yy" PopupButtonID="image2">
-                                                        </asp:CalendarExtender>
+                                                        </ajaxToolkit:CalendarExtender>
                                                     </td>
                                                     <td></td>
                                                 </tr>

@@ -1,4 +1,4 @@
-<%@ Page EnableEventValidation="false" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="TrnCommit.aspx.cs" Inherits="TrnCommit" Title="Training" Culture="auto" meta:resourcekey="PageResource1" UICulture="auto" %>
+<%@ Page EnableEventValidation="false" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="TrnCommit" Title="Training" Culture="auto" meta:resourcekey="PageResource1" UICulture="auto" %>
 
 <%@ Register Src="../UserControls/QList.ascx" TagName="QList" TagPrefix="uc1" %>
 

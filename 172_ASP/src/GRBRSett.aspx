@@ -1,6 +1,6 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="GRBRSett.aspx.cs" Inherits="GRBRSett" MasterPageFile="~/MasterPg.master" Theme="SkyTheme" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="GRBRSett" MasterPageFile="~/MasterPg.master" Theme="SkyTheme" %>
 
-<asp:Content ContentPlaceHolderID="HeadContent" ID="HeaderContent" runat="Server">
+<asp:Content ContentPlaceHolderID="HeadContentPlaceHolder" ID="HeaderContent" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />
     <meta http-equiv="Page-Exit" content="blendTrans(Duration=0.5)" />
     <script src="../navbar_files/SpineLapp.js" type="text/javascript"></script>
@@ -117,7 +117,7 @@
 
 </asp:Content>
 
-<asp:Content ContentPlaceHolderID="PageContent" ID="page1" runat="server">
+<asp:Content ContentPlaceHolderID="BodyContentPlaceHolder" ID="page1" runat="server">
     <div>
         <asp:ScriptManager ID="ScriptManager1" runat="server">
         </asp:ScriptManager>

@@ -12,7 +12,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using SpineCommon;
 
-public class GRBRSett : System.Web.UI.Page
+public partial class GRBRSett : System.Web.UI.Page
 {
     #region "Constants"
 
@@ -186,10 +186,6 @@ public class GRBRSett : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected new ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
-    }
     #endregion "Properties"
 
     #region "Events"

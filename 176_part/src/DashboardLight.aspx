@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="DashboardLight.aspx.cs" Inherits="DashboardLight" ValidateRequest="false" EnableViewState="true" ViewStateEncryptionMode="Always" EnableViewStateMac="true" MaintainScrollPositionOnPostBack="true" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="DashboardLight" ValidateRequest="false" EnableViewState="true" ViewStateEncryptionMode="Always" EnableViewStateMac="true" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <script src="navbar_files/jquery-3.7.0.min.js"></script>

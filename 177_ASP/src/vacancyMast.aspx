@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="vacancyMast.aspx.cs" Inherits="vacancyMast" %>
+    Inherits="vacancyMast" %>
 
     <asp:Content ID="Content2" ContentPlaceHolderID="head" runat="Server">
         <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

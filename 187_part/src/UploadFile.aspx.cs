@@ -23,10 +23,6 @@ public class UploadFile : System.Web.UI.Page, System.Web.SessionState.IRequiresS
     {
         get { return (DefaultProfile)this.Context.Profile; }
     }
-    protected new ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
-    }        
     #endregion
 
     protected void Page_Load(object sender, EventArgs e)

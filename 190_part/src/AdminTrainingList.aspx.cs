@@ -44,10 +44,6 @@ public partial class AdminTrainingList : System.Web.UI.Page
     {
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
-    protected global_asax ApplicationInstance
-    {
-        get { return (global_asax)this.Context.ApplicationInstance; }
-    }
 
     protected void Page_Load(object sender, EventArgs e)
     {

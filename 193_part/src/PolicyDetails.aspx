@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="PolicyDetails.aspx.cs" Buffer="true" EnableViewState="true" EnableViewStateMac="true" Inherits="PolicyDetails" MasterPageFile="~/MasterPg.master" ViewStateEncryptionMode="Always" ValidateRequest="false" MaintainScrollPositionOnPostBack="true" %>
+<%@ Page Language="C#" AutoEventWireup="true" Buffer="true" EnableViewState="true" EnableViewStateMac="true" Inherits="PolicyDetails" MasterPageFile="~/MasterPg.master" ViewStateEncryptionMode="Always" ValidateRequest="false" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

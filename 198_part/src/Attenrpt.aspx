@@ -1,6 +1,6 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="Attenrpt.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeBehind="Attenrpt.aspx.cs"
     Inherits="Atten_Attenrpt" MaintainScrollPositionOnPostBack="true" ViewStateEncryptionMode="Always"
-    ValidateRequestMode="Disabled" %>
+    %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

@@ -73,11 +73,6 @@ public class SwipeRequestList : System.Web.UI.Page, System.Web.SessionState.IReq
         }
     }
     
-    protected global::ASP.global_asax ApplicationInstance {
-        get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
-        }
-    }
     
     /// <summary>
     /// On first load it checks the module key and page access, fills the status list and binds the

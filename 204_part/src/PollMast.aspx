@@ -1,5 +1,5 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="PollMast.aspx.cs"
-    Inherits="PollMast" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+    Inherits="PollMast" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>
 

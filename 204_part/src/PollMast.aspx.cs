@@ -29,13 +29,6 @@ public partial class PollMast : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
-    {
-        get
-        {
-            return (ASP.global_asax)Context.ApplicationInstance;
-        }
-    }
     #endregion
 
     protected void Page_Load(object sender, EventArgs e)

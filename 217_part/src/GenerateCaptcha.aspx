@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Debug="true" CodeFile="GenerateCaptcha.aspx.cs" Inherits="GenerateCaptcha" EnableSessionState="True"
+<%@ Page Language="C#" AutoEventWireup="true" Debug="true" Inherits="GenerateCaptcha" EnableSessionState="True"
     ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostback="true" validateRequest="false" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">

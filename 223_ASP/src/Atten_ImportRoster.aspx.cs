@@ -200,7 +200,7 @@ public class Atten_ImportRoster : System.Web.UI.Page
 
                     string strErrorMsg = string.Empty;
                     if (General.ValidateUploadDocument(FileUpload1, hdnFile.Value, 
-                        new DocOption { DocSize = DocOption.Size.MB_2, DocExtensions = General.ImportExtensions1, DocLength = 100 }, 
+                        new DocOption { DocSize = DocOption.Size.MB2, DocExtensions = General.ImportExtensions1, DocLength = 100 }, 
                         ref strErrorMsg) == false)
                     {
                         setFileNames(String.Empty);

@@ -74,11 +74,6 @@ public partial class driveLicInfo {
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    protected global::ASP.global_asax ApplicationInstance {
-        get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
-        }
-    }
 }
 
 #pragma warning restore 1591

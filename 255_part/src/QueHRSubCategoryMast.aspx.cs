@@ -27,10 +27,6 @@ public partial class QueHRSubCategoryMast : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)(Context.Profile); }
     }
 
-    new protected ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)(Context.ApplicationInstance); }
-    }
 
     protected void Page_Load(object sender, EventArgs e)
     {

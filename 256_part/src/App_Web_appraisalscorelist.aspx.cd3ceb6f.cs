@@ -645,11 +645,6 @@ public class AppraisalScoreList : System.Web.UI.Page, System.Web.SessionState.IR
     /// <summary>
     /// ApplicationInstance property.
     /// </summary>
-    protected global::ASP.global_asax ApplicationInstance {
-        get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
-        }
-    }
     
     /// <summary>
     /// Page_Load method.

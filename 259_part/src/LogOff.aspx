@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeFile="LogOff.aspx.cs" Inherits="LogOff" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="LogOff" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <html>
 <head runat="server">

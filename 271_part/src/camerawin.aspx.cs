@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public partial class _Default : System.Web.UI.Page
+public partial class camerawin : System.Web.UI.Page
 {
     #region  IMAGE-PATH
 

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="RecrStdSett.aspx.cs" Inherits="RecrStdSett" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="RecrStdSett.aspx.cs" Inherits="RecrStdSett" ViewStateEncryptionMode="Always" %>
 
 <%@ Register Src="~/UserControls/Disclaimer.ascx" TagPrefix="uc1" TagName="Disclaimer" %>
 <%@ Register Src="~/UserControls/PrivacyPolicy.ascx" TagPrefix="uc2" TagName="PrivacyPolicy" %>

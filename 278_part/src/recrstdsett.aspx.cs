@@ -24,10 +24,6 @@ public partial class RecrStdSett : System.Web.UI.Page
         get { return (DefaultProfile)Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
-    }
 
     /// <summary>
     /// The message labels are cleared on every request so that old messages do not stay after a

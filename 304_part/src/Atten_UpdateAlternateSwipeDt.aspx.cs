@@ -39,7 +39,7 @@ public partial class Atten_UpdateAlternateSwipeDt : System.Web.UI.Page
         {
             // A failed access check returns before any setup, so the filters and settings below
             // stay unfilled.
-            if (General.ValidatePageAccess(Request.AppRelativeCurrentExecutionFilePath + Request.Url.Query) == false)
+            if (General.ValidatePageAccess(Request.AppRelativeCurrentExecutionFilePath + Request.Url.Query) == 0)
             {
                 return;
             }
@@ -80,8 +80,8 @@ public partial class Atten_UpdateAlternateSwipeDt : System.Web.UI.Page
             drpBasedOnCol.Items.Add(new ListItem("Date", "EntryDateTime"));
             drpBasedOnCol.Items.Add(new ListItem("Swipe Date", "Swipedt"));
 
-            txtFromDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, General.DateFormat.dMMMyy);
-            txtToDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, General.DateFormat.dMMMyy);
+            txtFromDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, SpineCommon.GlobalFunctions.DateFormat.DDMMMYY);
+            txtToDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, SpineCommon.GlobalFunctions.DateFormat.DDMMMYY);
 
             // The employee-status radio list starts from the same value as the hidden status field
             // that FillGrid sends.
@@ -449,12 +449,12 @@ public partial class Atten_UpdateAlternateSwipeDt : System.Web.UI.Page
                 e.Row.Cells[cIn_Out].Text = (e.Row.Cells[cIn_Out].Text == "I" ? "In" : (e.Row.Cells[cIn_Out].Text == "O" ? "Out" : "Z"));
                 // The entry cell is rewritten as the formatted date plus the time, replacing the
                 // raw value.
-                e.Row.Cells[cEntryDateTime].Text = SpineCommon.GlobalFunctions.FormatDate(e.Row.Cells[cEntryDateTime].Text, General.DateFormat.dMMMyy) + " " + SpineCommon.GlobalFunctions.FormatTime(e.Row.Cells[cEntryDateTime].Text, 106);
-                e.Row.Cells[cSwipedt].Text = SpineCommon.GlobalFunctions.FormatDate(e.Row.Cells[cSwipedt].Text, General.DateFormat.dMMMyy);
+                e.Row.Cells[cEntryDateTime].Text = SpineCommon.GlobalFunctions.FormatDate(e.Row.Cells[cEntryDateTime].Text, SpineCommon.GlobalFunctions.DateFormat.DDMMMYY) + " " + SpineCommon.GlobalFunctions.FormatTime(e.Row.Cells[cEntryDateTime].Text, 106);
+                e.Row.Cells[cSwipedt].Text = SpineCommon.GlobalFunctions.FormatDate(e.Row.Cells[cSwipedt].Text, SpineCommon.GlobalFunctions.DateFormat.DDMMMYY);
                 txt = (TextBox)e.Row.Cells[cAltSwipeDt].FindControl("txtAltSwipeDate");
                 // The alternate date textbox is reformatted to d-MMM-yy, the same format Save
                 // validates.
-                txt.Text = SpineCommon.GlobalFunctions.FormatDate(txt.Text, General.DateFormat.dMMMyy);
+                txt.Text = SpineCommon.GlobalFunctions.FormatDate(txt.Text, SpineCommon.GlobalFunctions.DateFormat.DDMMMYY);
             }
         }
         catch (Exception ex)
@@ -559,7 +559,7 @@ public partial class Atten_UpdateAlternateSwipeDt : System.Web.UI.Page
                         // bound in the page's d-MMM-yy format.
                         if (Convert.ToDateTime(txt.Text.Trim()) > Convert.ToDateTime(GridView1.Rows[i].Cells[cSwipedt].Text.Trim()).AddDays(1))
                         {
-                            Message.ShowInfo_UP(this, "Alternate Swipe Date can not be greater than " + SpineCommon.GlobalFunctions.FormatDate(Convert.ToDateTime(GridView1.Rows[i].Cells[cSwipedt].Text.Trim()).AddDays(1), General.DateFormat.dMMMyy), "Info");
+                            Message.ShowInfo_UP(this, "Alternate Swipe Date can not be greater than " + SpineCommon.GlobalFunctions.FormatDate(Convert.ToDateTime(GridView1.Rows[i].Cells[cSwipedt].Text.Trim()).AddDays(1), SpineCommon.GlobalFunctions.DateFormat.DDMMMYY), "Info");
                             txt.BorderColor = System.Drawing.Color.Red;
                             return;
                         }
@@ -668,8 +668,8 @@ public partial class Atten_UpdateAlternateSwipeDt : System.Web.UI.Page
         hdnEmpStatus.Value = "";
         rdoEmp.SelectedValue = "1";
         hdnEmpStatus.Value = "1";
-        txtFromDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, General.DateFormat.dMMMyy);
-        txtToDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, General.DateFormat.dMMMyy);
+        txtFromDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, SpineCommon.GlobalFunctions.DateFormat.DDMMMYY);
+        txtToDate.Text = SpineCommon.GlobalFunctions.FormatDate(DateTime.Now, SpineCommon.GlobalFunctions.DateFormat.DDMMMYY);
         chkShowAltSwipeRec.Checked = true;
         ClearAltSwipeDate();
     }

@@ -111,10 +111,6 @@ public class LTACtrlSys : System.Web.UI.Page
         get { return (DefaultProfile)(this.Context.Profile); }
     }
 
-    protected ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)(this.Context.ApplicationInstance); }
-    }
     #endregion
 
     #region REGION SUMMARY

@@ -42,13 +42,6 @@ public class BirthdayWish : System.Web.UI.Page, System.Web.SessionState.IRequire
     /// <summary>
     /// Gets the application instance for this application.
     /// </summary>
-    protected new global::ASP.global_asax ApplicationInstance
-    {
-        get
-        {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
-        }
-    }
 
     private BridaFen.EmpInfo objEmpinfo = null;
     private HRUserSetup.PayslipUserSetUp objSetup = null;

@@ -1,6 +1,6 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="AttenLeaveSett.aspx.cs" Inherits="Atten_AttenLeaveSett" ViewStateEncryptionMode="Always"
-    MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+    CodeBehind="AttenLeaveSett.aspx.cs" Inherits="Atten_AttenLeaveSett" ViewStateEncryptionMode="Always"
+    MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

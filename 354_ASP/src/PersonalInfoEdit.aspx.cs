@@ -90,11 +90,11 @@ public class PersonalInfoEdit : System.Web.UI.Page, System.Web.SessionState.IReq
         }
     }
 
-    protected new global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 

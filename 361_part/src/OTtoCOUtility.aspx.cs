@@ -14,7 +14,6 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using SpineCommon;
 using SpineAttendance;
-using BaseClass;
 
 public partial class Atten_OTtoCOUtility : System.Web.UI.Page
 {

@@ -158,7 +158,7 @@ public partial class OffenceMast : System.Web.UI.Page
 
             if (Session["OffenceViewCalledFrom"] == "AdminList")
             {
-                if ((txtDate.Text != "" && Convert.ToDateTime(txtDate.Text) < objUserSetUp.AllowPastDaysEntry))
+                if ((txtDate.Text != "" && Convert.ToDateTime(txtDate.Text) < Convert.ToDateTime(objUserSetUp.AllowPastDaysEntry)))
                 {
                     Message.ShowError_UP(Page, "* Offence is not allow before " + GlobalFunctions.FormatDate(Convert.ToString(objUserSetUp.AllowPastDaysEntry),6), "Error");
                     return;
@@ -222,7 +222,7 @@ public partial class OffenceMast : System.Web.UI.Page
                     obj.OffenceDoc = General.GetRandomString().ToString() + "_" + txt_OffenceDoc.FileName;
                     string sMsg = string.Empty;
 
-                    if (General.ValidateUploadDocument(txt_OffenceDoc, obj.OffenceDoc, new DocOption { DocSize = DocOption.Size.MaxFileSize2MB, DocExtensions = General.DocExtensions3, DocLength = 100 }, ref sMsg) == false)
+                    if (General.ValidateUploadDocument(txt_OffenceDoc, obj.OffenceDoc, new DocOption { DocSize = DocOption.Size.MB2, DocExtensions = General.DocExtensions3, DocLength = 100 }, ref sMsg) == false)
                     {
                         Message.ShowError(Page, sMsg, "Error");
                         return;
@@ -617,7 +617,7 @@ public partial class OffenceMast : System.Web.UI.Page
             }
             if (Session["OffenceViewCalledFrom"] == "AdminList")
             {
-                if ((txtMultuEntryDate.Text != "" && Convert.ToDateTime(txtMultuEntryDate.Text) < objUserSetUp.AllowPastDaysEntry))
+                if ((txtMultuEntryDate.Text != "" && Convert.ToDateTime(txtMultuEntryDate.Text) < Convert.ToDateTime(objUserSetUp.AllowPastDaysEntry)))
                 {
                     Message.ShowError_UP(Page, "* Offence is not allow before " + GlobalFunctions.FormatDate(Convert.ToString(objUserSetUp.AllowPastDaysEntry),6), "Error");
                     return;

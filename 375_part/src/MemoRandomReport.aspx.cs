@@ -22,9 +22,9 @@ public partial class Atten_MemoRandomReport : System.Web.UI.Page, System.Web.Ses
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
 
     #region - PAGE EVENTS -

@@ -17,9 +17,9 @@ public class MultiApprover :System.Web.UI.Page, System.Web.SessionState.IRequire
     {
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)Context.ApplicationInstance; }
     }
     protected ScriptManager ScriptManager1;
     protected Label lblHeader;

@@ -95,9 +95,9 @@ public partial class ReInitiateOnboard : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
-        get {   return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get {   return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
     
     

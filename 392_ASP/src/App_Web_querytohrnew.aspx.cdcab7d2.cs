@@ -1313,9 +1313,9 @@ namespace ASP {
         /// <remarks>
         /// Auto-generated property.
         /// </remarks>
-        protected new global::ASP.global_asax ApplicationInstance {
+        protected new global::AlreRex.MvcApplication ApplicationInstance {
             get {
-                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+                return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
             }
         }
         

@@ -65,11 +65,11 @@ public class _Default : System.Web.UI.Page, System.Web.SessionState.IRequiresSes
         }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)Context.ApplicationInstance;
         }
     }
 

@@ -67,11 +67,11 @@ public class ViewInvitedEmp : System.Web.UI.Page, System.Web.SessionState.IRequi
         get { return (System.Web.Profile.DefaultProfile)(Context.Profile); }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
     #endregion

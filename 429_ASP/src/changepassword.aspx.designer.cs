@@ -197,9 +197,9 @@ public partial class ChangePassword: System.Web.UI.Page {
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    protected new global::ASP.global_asax ApplicationInstance {
+    protected new global::AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 }

@@ -116,7 +116,7 @@ public partial class Atten_TimeSheet_TSUnlock : System.Web.UI.Page
         lblErrMsg.Text = string.Empty;
         if (!IsPostBack)
         {
-            Label1.Text = SpineCommon.General.GetMenuTitle(Convert.ToString(Request.QueryString["mnusr"]), "");
+            Label1.Text = General.GetMenuTitle(Convert.ToString(Request.QueryString["mnusr"]), "");
 
             imgEmp.Attributes.Add("onclick", "openEmployeeSearch('HdnEmp','txtHFld','Employee','hdnFilterCond')");
 

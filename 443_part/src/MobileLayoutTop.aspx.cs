@@ -22,7 +22,7 @@ public class MobileLayoutTop : System.Web.UI.Page, IRequiresSessionState
         this.PreInit += new EventHandler(Page_PreInit);
     }
 
-    protected ASP.global_asax ApplicationInstance { get { return Context.ApplicationInstance as ASP.global_asax; } }
+    protected AlreRex.MvcApplication ApplicationInstance { get { return Context.ApplicationInstance as AlreRex.MvcApplication; } }
     protected System.Web.Profile.DefaultProfile Profile { get { return Context.Profile as System.Web.Profile.DefaultProfile; } }
 
     protected void Page_Load(object sender, EventArgs e)

@@ -50,11 +50,11 @@ public partial class InterviewPanelMast : System.Web.UI.Page
     {
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 

@@ -266,9 +266,9 @@ public class forgotPass : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         }
     }
 
-    protected global::ASP.global_asax ApplicationInstance {
+    protected global::AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
 ;
         }
     }

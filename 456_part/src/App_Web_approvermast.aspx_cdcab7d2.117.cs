@@ -47,11 +47,11 @@ public class ApproverMast : System.Web.UI.Page, System.Web.SessionState.IRequire
             return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
         }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 

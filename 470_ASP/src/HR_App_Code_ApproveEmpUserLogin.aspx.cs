@@ -83,11 +83,11 @@ public class ApproveEmpUserLogin : System.Web.UI.Page, IRequiresSessionState
             return (DefaultProfile)Context.Profile;
         }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)Context.ApplicationInstance;
         }
     }
 

@@ -63,11 +63,11 @@ public class Atten_Roster_RosterMast : System.Web.UI.Page, System.Web.SessionSta
             return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)base.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)base.Context.ApplicationInstance;
         }
     }
     #region "Event"
@@ -502,7 +502,7 @@ public class Atten_Roster_RosterMast : System.Web.UI.Page, System.Web.SessionSta
                         objSetLog.LogDesc = Convert.ToString(dr[i]["LogDesc"]);
                         objSetLog.TopMenuName = Convert.ToString(dr[i]["TopMenuName"]);
                         objSetLog.ModuleName = Convert.ToString(dr[i]["ModuleName"]); ;
-                        objSetLog.Emp_code = SpineCommon.General.GetCurrentEmp();
+                        objSetLog.Emp_code = General.GetCurrentEmp();
 
                         objSetLog.UserType = 2;
                         objSetLog.LogDate = General.getDateTimeNow();

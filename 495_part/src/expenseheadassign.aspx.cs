@@ -57,11 +57,11 @@ public class ExpenseHeadAssign : System.Web.UI.Page
     TextBox txtUnit;
 
     ExpenseEntry objExpense;
-    protected new ASP.global_asax ApplicationInstance
+    protected new AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return (ASP.global_asax)this.Context.ApplicationInstance;
+            return (AlreRex.MvcApplication)this.Context.ApplicationInstance;
         }
     }
     protected new DefaultProfile Profile

@@ -83,7 +83,7 @@ public class ExtReferenceMasterfrm : System.Web.UI.Page, System.Web.SessionState
             LabelFormTitle.Text = General.GetMenuTitle(Convert.ToString(Request["mnusr"] ?? ""),"");
 
             //Get the Login Emp_Code from Cookies
-            String LoginEmp = General.GetCurrentEmp();
+            String LoginEmp = Convert.ToString(General.GetCurrentEmp());
 
             // Role 3 - I, Role 15 - SA : Only those employees will be able to access this page. 
             General.ValidateRoleEmp("3,15");
@@ -495,7 +495,7 @@ public class ExtReferenceMasterfrm : System.Web.UI.Page, System.Web.SessionState
                  fileName = string.Format("{0:ddMMyyyyhhmmss}", System.DateTime.Now) + "_" + FileUpload1.FileName;
 
                  DocOption options = new DocOption();
-                 options.DocSize = DocOption.Size.UPTO_5MB;
+                 options.DocSize = DocOption.Size.MB5;
                  options.DocLength = 100; // Document Name
                  options.DocExtensions = General.DocExtensions3;
 

@@ -208,9 +208,9 @@ public class VacancyReports : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
 
     protected void Page_Load(object sender, EventArgs e)

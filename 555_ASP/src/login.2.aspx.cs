@@ -1164,13 +1164,13 @@ public partial class _Default : global::System.Web.UI.Page, global::System.Web.S
     /// <summary>
     /// ApplicationInstance property.
     /// </summary>
-    protected new global::ASP.global_asax ApplicationInstance {
+    protected new global::AlreRex.MvcApplication ApplicationInstance {
         // This also hides the base member with new. Calls made through a Page or Control reference
         // bypass the typed cast here.
         get {
             // The cast requires the running HttpApplication to be the compiled global.asax type.
             // Any other application class makes this getter throw InvalidCastException.
-            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((global::AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 }

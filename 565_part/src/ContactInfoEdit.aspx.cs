@@ -70,9 +70,9 @@ public class ContactInfoEdit : System.Web.UI.Page
         get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
+        get { return (AlreRex.MvcApplication)this.Context.ApplicationInstance; }
     }
     #region Page_Init
     protected void Page_Init(object sender, EventArgs e)

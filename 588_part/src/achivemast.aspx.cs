@@ -197,7 +197,7 @@ public partial class AchiveMast : System.Web.UI.Page
                 string errormsg1 = string.Empty;
                 if (General.ValidateUploadDocument(txt_AchivsickDoc, hdnfilename.Value, new DocOption()
                 {
-                    DocSize = DocOption.Size.Medium,
+                    DocSize = DocOption.Size.MB2,
                     DocExtensions = General.DocExtensions3,
                     DocLength = 100
                 }, ref errormsg1) == false) 
@@ -244,7 +244,7 @@ public partial class AchiveMast : System.Web.UI.Page
                 }
 
                 //Add condition Payroll Allow Past Date Transaction
-                if (txtDecDate.Text != "" && Convert.ToDateTime(txtDecDate.Text) < objUserSetUp.AllowPastDaysEntry)
+                if (txtDecDate.Text != "" && Convert.ToDateTime(txtDecDate.Text) < Convert.ToDateTime(objUserSetUp.AllowPastDaysEntry))
                 {
                     Message.ShowError_UP(this.Page, "* Sickness is not allow before or for " + SpineCommon.GlobalFunctions.FormatDate(Convert.ToString(objUserSetUp.AllowPastDaysEntry), 6), "Error");
                     return;
@@ -277,7 +277,7 @@ public partial class AchiveMast : System.Web.UI.Page
                 }
 
                 //Add condition Payroll Allow Past Date Transaction
-                if (txtDecDate.Text != "" && Convert.ToDateTime(txtDecDate.Text) < objUserSetUp.AllowPastDaysEntry)
+                if (txtDecDate.Text != "" && Convert.ToDateTime(txtDecDate.Text) < Convert.ToDateTime(objUserSetUp.AllowPastDaysEntry))
                 {
                     Message.ShowError_UP(this.Page, "* Achievements  is not allow before " + SpineCommon.GlobalFunctions.FormatDate(Convert.ToString(objUserSetUp.AllowPastDaysEntry), 6), "Error");
                     return;
@@ -623,7 +623,7 @@ public partial class AchiveMast : System.Web.UI.Page
             }
            
             //Add condition Payroll Allow Past Date Transaction
-            if (txtMultuEntryDate.Text != "" && Convert.ToDateTime(txtMultuEntryDate.Text) < objUserSetUp.AllowPastDaysEntry)
+            if (txtMultuEntryDate.Text != "" && Convert.ToDateTime(txtMultuEntryDate.Text) < Convert.ToDateTime(objUserSetUp.AllowPastDaysEntry))
             {
                 Message.ShowError_UP(this.Page, "* Achievements  is not allow before " + SpineCommon.GlobalFunctions.FormatDate(Convert.ToString(objUserSetUp.AllowPastDaysEntry), 6), "Error");
                 return;

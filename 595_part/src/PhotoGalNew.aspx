@@ -1,4 +1,4 @@
-l<%@ Page Language="C#" AutoEventWireup="true" CodeFile="PhotoGalNew.aspx.cs" Inherits="PhotoGalNew" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+l<%@ Page Language="C#" AutoEventWireup="true" Inherits="PhotoGalNew" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <!DOCTYPE html >
 

@@ -48,11 +48,11 @@ public class Start_New : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
             return ((System.Web.Profile.DefaultProfile)this.Context.Profile);
         }
     }
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
     protected void Page_Load(object sender, EventArgs e)

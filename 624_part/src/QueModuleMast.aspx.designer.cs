@@ -171,9 +171,9 @@ public partial class QueModuleMast {
     /// <remarks>
     /// Auto-generated property.
     /// </remarks>
-    protected ASP.global_asax ApplicationInstance {
+    protected AlreRex.MvcApplication ApplicationInstance {
         get {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return ((AlreRex.MvcApplication)(this.Context.ApplicationInstance));
         }
     }
 }

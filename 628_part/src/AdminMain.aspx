@@ -1,4 +1,4 @@
-<%@ Page Language="C#" theme="theme" EnableSessionState="true" AutoEventWireup="true" Inherits="AdminMain" viewStateEncryptionMode="Always"  MaintainScrollPositionOnPostback="true" %>
+<%@ Page Language="C#" EnableSessionState="true" AutoEventWireup="true" Inherits="AdminMain" viewStateEncryptionMode="Always"  MaintainScrollPositionOnPostback="true" %>
 
 <!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
 

@@ -353,11 +353,11 @@ public class AttendenceMuster : System.Web.UI.Page, System.Web.SessionState.IReq
         }
     }
 
-    protected ASP.global_asax ApplicationInstance
+    protected AlreRex.MvcApplication ApplicationInstance
     {
         get
         {
-            return ((ASP.global_asax)Context.ApplicationInstance);
+            return ((AlreRex.MvcApplication)Context.ApplicationInstance);
         }
     }
 

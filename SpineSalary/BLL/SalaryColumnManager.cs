@@ -11,7 +11,7 @@ namespace SpineSalary.BLL
     /// The salary columns (col_mast, one row per grade and column code) for the salary screens,
     /// read through SalaryColumnDB.
     /// </summary>
-    public class SalaryColumnManager
+    public partial class SalaryColumnManager
     {
         private const string MYNAMESPACE = "SpineSalary.BLL.SalaryColumnManager";
         private readonly DalriTra objDalriTra;

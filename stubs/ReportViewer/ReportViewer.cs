@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace Microsoft.Reporting.WebForms
 {
-    public class ReportViewer : WebControl
+    public partial class ReportViewer : WebControl
     {
         LocalReport localReport = new LocalReport();
         ServerReport serverReport = new ServerReport();

@@ -36,6 +36,7 @@ namespace Tests.Harness
             // the self-service pages' and web services' session (set by their sign-in page)
             session["Provider"] = CompanyCode;
             session["EmpCode"] = EmpCode;
+            session["EmpName"] = user;
             session["Username"] = user;
             session["UserType"] = "1";
             session["LoginDateTime"] = System.DateTime.Now.ToString("dd-MMM-yyyy hh:mm tt");

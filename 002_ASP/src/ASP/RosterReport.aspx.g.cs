@@ -16,7 +16,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class atten_roster_rosterreport_aspx : global::Atten_Roster_RosterReport, System.Web.IHttpHandler {
+    public class atten_roster_rosterreport_aspx : global::Atten_Roster_RosterReport, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -2929,7 +2929,7 @@ namespace ASP {
             base.FrameworkInitialize();
             this.@__BuildControlTree(this);
             this.AddWrappedFileDependencies(global::ASP.atten_roster_rosterreport_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

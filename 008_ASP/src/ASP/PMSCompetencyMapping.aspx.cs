@@ -1,6 +1,6 @@
 namespace ASP {
 [System.Runtime.CompilerServices.CompilerGlobalScope()]
-public class pms_pmscompetencymapping_aspx : global::PMS_PMSCompetencyMapping, System.Web.IHttpHandler {
+public class pms_pmscompetencymapping_aspx : global::PMS_PMSCompetencyMapping, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
     
     private static bool __initialized;
     
@@ -3940,7 +3940,7 @@ public class pms_pmscompetencymapping_aspx : global::PMS_PMSCompetencyMapping, S
         // later lifecycle stage touches controls such as GridView2.
         this.__BuildControlTree(this);
         this.AddWrappedFileDependencies(__fileDependencies);
-        this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+        // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
     }
     
     [System.Diagnostics.DebuggerNonUserCode()]

@@ -3,7 +3,6 @@ namespace ASP {
     using System.Drawing;
     using System.Web;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" validateRequest="false"
-    CodeFile="AssetsBookingSetUp.aspx.cs" Inherits="Booking_AssetsBookingSetUp" ViewStateEncryptionMode="Always"
+    Inherits="Booking_AssetsBookingSetUp" ViewStateEncryptionMode="Always"
     EnableViewState="true" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="HeaderContent" runat="server" ContentPlaceHolderID="HeadContentPlaceHolder">

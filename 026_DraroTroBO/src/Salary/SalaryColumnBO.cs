@@ -82,6 +82,25 @@ namespace DraroTro.BO.Salary
             Record = 12,
             [StrEnum.StringValue("E")]
             Earning = 13,
+            // Named by the gratuity column setup; no stored code was given, so it takes a new value.
+            PayrollComponents = 14,
+            // Reimbursement column kinds named by the reimbursement screens; no stored code was given, so these codes are new and unique.
+            [StrEnum.StringValue("RI")]
+            Integer = 15,
+            [StrEnum.StringValue("RA")]
+            Amount = 16,
+            [StrEnum.StringValue("RM")]
+            Master = 17,
+            [StrEnum.StringValue("GA")]
+            GradeAllowance = 18,
+            [StrEnum.StringValue("CA")]
+            CompensatoryAllowance = 19,
+            [StrEnum.StringValue("LE")]
+            LeaveEncashmentAmount = 20,
+            [StrEnum.StringValue("TX")]
+            Tax = 21,
+            [StrEnum.StringValue("NR")]
+            NonReimbursement = 22,
         }
 
 
@@ -142,7 +161,11 @@ namespace DraroTro.BO.Salary
             No = 0,
 
             Yes =1,
-            Loan_Interest = Yes
+            Loan_Interest = Yes,
+            // Named by the gratuity column setup; it takes a new value.
+            Debit = 2,
+            // The loan master's interest-code list names the interest flag this way.
+            enLoanInt = Yes
         }
         /// <summary>
         /// The values are not continuous: 5 is skipped, and LoanInterest jumps to 1000. Code that
@@ -214,7 +237,19 @@ namespace DraroTro.BO.Salary
             ManualRulebase = 35,
             LoanTDS = 36,
             LoanAdvance = 37,
-            Policies_Parent = 38
+            Policies_Parent = 38,
+            System = 39,
+            // Loan screens' attachments (loan adjustment, loan codes); no stored value was given, so they take new values.
+            AdvanceWages = 40,
+            LoanWages = 41,
+            LoanAmt = 42,
+            OTAmt = 43,
+            Recovery = 44,
+            RDAgainstOB = 45,
+            // The loan report's loan type choices; no stored value was given, so they take new values.
+            Addition = 46,
+            Deduction = 47,
+            Misc = 48
 
         }
         /// <summary>

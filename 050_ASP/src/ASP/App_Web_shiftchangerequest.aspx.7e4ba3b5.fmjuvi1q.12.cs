@@ -39,7 +39,6 @@ public partial class atten_shiftchangerequest_aspx : global::Atten_ShiftChangeRe
     /// Stays null unless something outside this class assigns it. While it is null, every call to
     /// __PageInspector_SetTraceData does nothing.
     /// </summary>
-    private static global::System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod;
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public atten_shiftchangerequest_aspx() {

@@ -21,7 +21,7 @@ namespace ASP {
     /// to stay in step with the literal fragments and the order of the build calls below.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class traveldesk_traveldeskwebsetting_aspx : TravelDesk_TravelDeskWebSetting, IHttpHandler {
+    public class traveldesk_traveldeskwebsetting_aspx : TravelDesk_TravelDeskWebSetting, IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// This flag is static, so the dependency list is worked out only once per application
@@ -945,7 +945,7 @@ namespace ASP {
             this.@__BuildControlTree(this);
             this.AddWrappedFileDependencies(traveldesk_traveldeskwebsetting_aspx.@__fileDependencies);
             // This is set after the tree is built and applies to the page as a whole.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" Inherits="Pay99MasterFilter" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="Pay99MasterFilter" ClassName="UserControls_Pay99MasterFilter_Markup" %>
 <head>
     <link href="StyleSheet.css" rel="stylesheet" type="text/css" />
     <script src="../navbar_files/SpineLapp.js" type="text/javascript"></script>

@@ -4452,7 +4452,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(ASP.quehrcategorymast_aspx.@__fileDependencies);
             // This is set after the tree is built, so it applies to the page itself. Controls
             // whose ValidateRequestMode is Inherit take the disabled setting.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -1060,7 +1060,7 @@ namespace ASP {
             // FrameworkInitialize is reached, so the list is never null here.
             this.AddWrappedFileDependencies(global::ASP.familydetails_aspx.@__fileDependencies);
             // This sets request validation for the page after the control tree is built.
-            this.ValidateRequestMode = global::System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = global::System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,4 +1,4 @@
-<%@ page title="" language="C#" masterpagefile="~/MasterPg.master" autoeventwireup="true" inherits="SortlistedCan, App_Web_sortlistedcan.aspx.b7b1d495" enableeventvalidation="false" %>
+<%@ page title="" language="C#" masterpagefile="~/MasterPg.master" autoeventwireup="true" inherits="SortlistedCan" enableeventvalidation="false" %>
 <%@ import Namespace="SpineHR" %>
 
 <asp:content id="HeaderContent" contentplaceholderid="HeadContent" runat="Server">

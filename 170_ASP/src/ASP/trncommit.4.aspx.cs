@@ -15,7 +15,7 @@ namespace ASP
             AddWrappedFileDependencies(__fileDependencies);
             // Request validation is turned off for this page, so posted values reach the page
             // without ASP.NET's markup check.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
 
         private void BuildPageTree(training_trncommit_aspx page)

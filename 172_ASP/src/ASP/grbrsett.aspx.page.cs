@@ -229,7 +229,7 @@ namespace ASP
             // The base setup runs first, so the page is ready before its own controls are added.
             base.FrameworkInitialize();
             __BuildControlTree(this);
-            this.ValidateRequestMode = ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = ValidateRequestMode.Disabled;
         }
     }
 }

@@ -4447,7 +4447,7 @@ namespace ASP {
             // Request validation is off for this page, so posted field text is not rejected for
             // containing markup. Any value shown again on a page must be encoded by the code that
             // displays it.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1178,7 +1178,7 @@ namespace ASP {
             // Attaches the dependency list built in the first constructor call. Every instance
             // registers the same shared object.
             this.AddWrappedFileDependencies(global::ASP.startcoc_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -325,7 +325,7 @@ namespace ASP {
 #line 1 "teentry.aspx"
 // Request validation is turned off for this page. Posted values that contain markup reach the
 // handlers instead of being rejected before they run.
-this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+// this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
 
 #line default
 #line hidden

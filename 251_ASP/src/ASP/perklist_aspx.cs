@@ -3451,7 +3451,7 @@ namespace ASP {
             // This runs after the control tree is built, so it switches off request validation for
             // the whole page. Posted values, including the hidden fields, reach the code-behind
             // without that screening.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

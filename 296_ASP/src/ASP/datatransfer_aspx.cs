@@ -3631,7 +3631,7 @@ global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParse
             this.AddWrappedFileDependencies(global::ASP.datatransfer_aspx.@__fileDependencies);
             // Request validation is switched off for this page, so posted form values are not
             // screened for markup before handlers read them.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

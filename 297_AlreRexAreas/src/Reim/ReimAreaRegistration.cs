@@ -13,7 +13,9 @@ namespace AlreRex.Areas.Reim
             context.MapRoute(
                 "Reim_default",
                 "Reim/{controller}/{action}/{id}",
-                new { action = "Index", id = UrlParameter.Optional }
+                new { action = "Index", id = UrlParameter.Optional },
+                // A controller name holds no dot: Reim/*.aspx URLs stay with the Web Forms pages of that folder.
+                new { controller = @"[^.]+" }
             );
         }
     }

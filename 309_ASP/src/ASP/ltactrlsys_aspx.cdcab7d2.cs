@@ -4274,7 +4274,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(ASP.ltactrlsys_aspx.@__fileDependencies);
             // Request validation is turned off for this page, so posted values are not screened by
             // ASP.NET before the handlers read them.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         /// <summary>

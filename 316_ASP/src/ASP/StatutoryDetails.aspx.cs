@@ -609,7 +609,7 @@ namespace ASP {
             this.__BuildControlTree(this);
             global::System.Object fileDependencies = ((global::System.Object)(global::ASP.statutorydetails_aspx.@__fileDependencies));
             this.AddWrappedFileDependencies(fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

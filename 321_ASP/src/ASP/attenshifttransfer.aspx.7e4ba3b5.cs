@@ -463,7 +463,7 @@ namespace ASP {
             // This runs after the tree is built, so it applies to the whole page. Input posted to
             // its controls is not checked by ASP.NET request validation unless a control turns it
             // back on.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1954,7 +1954,7 @@ namespace ASP
             // back its HTML markup. With validation on, ASP.NET would reject any postback whose
             // message contains tags. Any code that shows or sends these posted values has to deal
             // with the markup itself.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
             
             #line default
             #line hidden

@@ -8,7 +8,7 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class atten_attengroupshifts_aspx : global::Atten_AttenGroupShifts, System.Web.IHttpHandler {
+    public class atten_attengroupshifts_aspx : global::Atten_AttenGroupShifts, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -1949,7 +1949,7 @@ namespace ASP {
             base.FrameworkInitialize();
             this.__BuildControlTree(this);
             this.AddWrappedFileDependencies(@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]

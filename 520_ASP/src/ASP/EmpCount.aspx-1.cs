@@ -3,7 +3,7 @@ namespace ASP {
     
     
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class atten_empcountanalysisrpt_aspx : global::Atten_EmpCountAnalysisRpt, System.Web.IHttpHandler {
+    public class atten_empcountanalysisrpt_aspx : global::Atten_EmpCountAnalysisRpt, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
 
@@ -873,7 +873,7 @@ namespace ASP {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             global::System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control34();
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::usercontrols_extragroupfilter_ascx @__ctrl2 = this.@__BuildControlExtraGroupFilter1();
+            global::ASP.usercontrols_extragroupfilter_ascx @__ctrl2 = this.@__BuildControlExtraGroupFilter1();
             @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3 = this.@__BuildControl__control35();
             @__parser.AddParsedSubObject(@__ctrl3);
@@ -1718,7 +1718,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(atten_empcountanalysisrpt_aspx.@__fileDependencies);
             // Request validation is switched off for this page's controls, so posted values are
             // not checked for markup by ASP.NET.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="True"
-    CodeFile="ReCalcAtten.aspx.cs" Inherits="Atten_ReCalcAtten" ViewStateEncryptionMode="Always"
+    CodeBehind="ReCalcAtten.aspx.cs" Inherits="Atten_ReCalcAtten" ViewStateEncryptionMode="Always"
     MaintainScrollPositionOnPostBack="true" ValidateRequest="false" %>
 
 <%@ Register Src="~/UserControls/ExtraGroupFilter.ascx" TagName="ExtraGroupFilter" TagPrefix="uc2" %>

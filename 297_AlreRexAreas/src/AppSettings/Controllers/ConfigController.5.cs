@@ -4,7 +4,6 @@ using SoldaFen.BLL;
 using SoldaFen.BO;
 using SoldaFen.BO.Helpers;
 using DraroTro.BLL;
-using DraroTro.BO.LogicalHelper.Salary;
 using DraroTro.BO.Salary;
 using SpineSalary.BLL;
 using System;
@@ -16,15 +15,9 @@ using System.Net.NetworkInformation;
 using System.Web.Mvc;
 using SpineEssData;
 using SpineCommonLib;
-using SpineEssData.Helpers;
 using SpineDBHelper;
 using DocumentFormat.OpenXml.Office2010.Excel;
-using DraroTro.BLL.Salary;
-using SpinePayWebAPI.Controllers;
-using AlreRex.Helpers;
 using System.Web.Hosting;
-using DraroTro.BO.HostFinance;
-using AlreRex.Areas.Salary.Controllers;
 #endregion
 
 

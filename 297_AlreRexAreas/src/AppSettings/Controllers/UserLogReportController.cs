@@ -1,6 +1,4 @@
 using DocumentFormat.OpenXml.Math;
-using FarPoint.Web.Spread.Enumerations;
-using FarPoint.Web.Spread.Model;
 using SoldaFen.BLL;
 using SoldaFen.BO;
 using SoldaFen.BO.ListView;
@@ -9,20 +7,12 @@ using AlreRex.Models;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using static AlreRex.Models.PayMasterModel;
 using AlreRex.Areas.PayMaster.Controllers;
 using System.Web;
-using AlreRex.CommonFunctions;
 using System.Web.Caching;
-using static AlreRex.Models.InsuranceModel;
 using System.Reflection.Emit;
-using SoldaFen.BO.PayMaster;
 using DraroTro.BLL;
 using DraroTro.BO;
-using SoldaFen.BO.Reim;
-using SoldaFen.BLL.Reim;
-using Microsoft.AspNet.SignalR.Hubs;
-using SoldaFen.BLL.Electronicform;
 
 namespace AlreRex.Areas.AppSettings.Controllers
 {

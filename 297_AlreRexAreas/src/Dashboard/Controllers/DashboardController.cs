@@ -11,8 +11,6 @@ using DraroTro.BO;
 using SpineSalary.BLL;
 using SpineEssData;
 using System.Web.Script.Serialization;
-using AlreRex.Areas.Employee.Controllers;
-using AlreRex.Areas.Reports.Controllers;
 using SpineCommonLib;
 using AlreRex.Areas.GeneralUtility.Controllers;
 using SoldaFen.BO;
@@ -25,8 +23,6 @@ using A = DocumentFormat.OpenXml.Drawing;
 using DW = DocumentFormat.OpenXml.Drawing.Wordprocessing;
 using PIC = DocumentFormat.OpenXml.Drawing.Pictures;
 using DraroTro.BO.Helper.Dashboard;
-using SoldaFen.BO.Info;
-using SpineSalary.BO;
 using DraroTro.BO.Salary;
 using static Microsoft.VisualBasic.Conversion;
 

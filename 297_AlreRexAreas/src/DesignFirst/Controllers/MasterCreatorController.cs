@@ -1,5 +1,4 @@
 using SpineCommonLib;
-using SpineDBHelperCommonMethod;
 using SoldaFen.BO;
 using DraroTro.BLL.DesignFirst;
 using DraroTro.BO.DesignFirst;
@@ -10,15 +9,12 @@ using System.Data;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using SpineCommonLib.RefactoringServices.Extensions;
 using static System.String;
-using SpineCommonLib.RefactoringServices;
 using System.IO;
 using System.IO.Compression;
 using SoldaFen.BLL;
 using System.Threading.Tasks;
 using System.Diagnostics;
-using FarPoint.Excel;
 
 namespace AlreRex.Areas.DesignFirst.Controllers
 {
@@ -163,7 +159,7 @@ namespace AlreRex.Areas.DesignFirst.Controllers
         {
             bool status = true;
             string message = string.Empty;
-            status = objMasterCreatorManager.ValidateProperty(objMasterProperty, out message);
+            status = objMasterCreatorManager.ValidateProperty(objMasterProperty, ref message);
             return Json(new { Status = status, Message = message }, JsonRequestBehavior.AllowGet);
         }
 
@@ -174,7 +170,7 @@ namespace AlreRex.Areas.DesignFirst.Controllers
             {
                 bool status = false;
                 string message = string.Empty;
-                if (objMasterCreatorManager.ValidationData(objMasterCreator, out message))
+                if (objMasterCreatorManager.ValidationData(objMasterCreator, ref message))
                 {
                     Stopwatch stopWatch = Stopwatch.StartNew();
 

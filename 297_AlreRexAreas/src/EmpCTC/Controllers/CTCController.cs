@@ -20,10 +20,7 @@ using Microsoft.VisualBasic;
 using static AlreRex.Areas.GeneralUtility.Controllers.CommonController;
 using COM = AlreRex.Areas.GeneralUtility.Controllers.CommonController;
 using spineFn = SpineCommonLib.Validate;
-using DraroTro.BO.HR;
-using DraroTro.BLL.HR;
 using SpineSalary.BLL.SalaryStructure;
-using DraroTro.BO.Salary.SalaryStructure;
 
 namespace AlreRex.Areas.EmpCTC.Controllers
 {

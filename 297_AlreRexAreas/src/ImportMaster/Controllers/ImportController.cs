@@ -13,7 +13,6 @@ using DraroTro.BO.Tax;
 using SpineSalary.BLL.Tax;
 using AlreRex.Areas.GeneralUtility.Controllers;
 using AlreRex.Models;
-using DraroTro.BO.Payslip;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -24,13 +23,9 @@ using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Mvc;
 using SpineCommonLib.Properties;
-using SoldaFen.BLL.PayGateway;
-using SoldaFen.BO.PayGateway;
 using DraroTro.BLL.Loan;
 using DraroTro.BLL.Recruitment;
 using SpineSalary.BLL;
-using DraroTro.BO.SpinePayMastEnum;
-using DraroTro.BO.Sarvices;
 using SpineCommonLib.Util;
 
 namespace AlreRex.Areas.ImportMaster.Controllers

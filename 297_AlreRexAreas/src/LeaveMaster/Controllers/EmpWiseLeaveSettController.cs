@@ -276,7 +276,7 @@ namespace AlreRex.Areas.LeaveMaster.Controllers
 
         [MenuWelvoVoter(UserAction.Edit, (byte)Selenium.SelModule.EmpWiseLeaveSett)]
         [HttpPost, ValidateAntiForgeryToken]
-        public ActionResult SaveEmpWiseLeaveSett(List<LeaveMaster> lst, List<string> leaveTypes, bool totalLeave, bool monthlyIncrement)
+        public ActionResult SaveEmpWiseLeaveSett(List<DraroTro.BO.Leave.LeaveMaster> lst, List<string> leaveTypes, bool totalLeave, bool monthlyIncrement)
         {
             FillDropDown();
             objLeaveMasterManager = new LeaveMasterManager(objDalriTra);

@@ -10,9 +10,6 @@ using FarPoint.Web.Spread;
 using AlreRex.Models;
 using Microsoft.AspNet.SignalR;
 using SpineCommonLib;
-using SpineCommonLib.Report;
-using SpineCommonLib.SpineMail.BL;
-using SpineCommonLib.SpineMail;
 
 using System.Web.WebPages;
 using DraroTro.BO.Leave;

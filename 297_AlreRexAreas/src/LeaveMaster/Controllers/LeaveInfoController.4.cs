@@ -1,23 +1,18 @@
 using SoldaFen.BLL;
 using SoldaFen.BO;
 using DraroTro.BO.Leave;
-using SpineSalary.BO;
+using static SpineCommonLib.SpineException;
 using SpineSalary.BLL;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using SpineSalary.BO.Payroll;
 using SpineEssData;
 using DraroTro.BLL;
 using DraroTro.BO;
 using FarPoint.Web.Spread;
 using System.Drawing.Printing;
-using FarPoint.Web.Spread.Model;
-using FarPoint.Web.Spread.Model.SubModels;
-using FarPoint.Web.Spread.Print;
-using FarPoint.Web.Spread.Definitions;
 
 namespace AlreRex.Areas.LeaveMaster.Controllers
 {

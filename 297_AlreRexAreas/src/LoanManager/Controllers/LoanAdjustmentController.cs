@@ -13,7 +13,7 @@ using DraroTro.BLL;
 using AlreRex.Models;
 using SpineCommonLib;
 using SpineCommonLib.Properties;
-using SoldaFen.BO.UserLog;
+using static SoldaFen.BO.UserLog;
 using DraroTro.BO.Salary;
 
 

@@ -8,6 +8,7 @@ using AlreRex.Areas.GeneralUtility.Controllers;
 using DraroTro.BLL.Loan;
 using DraroTro.BO;
 using DraroTro.BO.Salary;
+using SpineSalary.BLL;
 using DraroTro.BO.Loan;
 using DraroTro.DAL.Loan;
 using DraroTro.BO.StrEnum;
@@ -270,7 +271,7 @@ namespace AlreRex.Areas.LoanManager.Controllers
             objLoanMasterManager = new LoanMasterManager(objDalriTra);
             int intSuccessCount = 0;
             int intErrorCount = 0;
-            ResponseMessage = objLoanMasterManager.UpdateLoanBalance(LoanMasterList, out intSuccessCount, out intErrorCount);
+            ResponseMessage = objLoanMasterManager.UpdateLoanBalance(LoanMasterList, ref intSuccessCount, ref intErrorCount);
             if (ResponseMessage == "")
             {
                 if (intErrorCount > 0)
@@ -469,7 +470,7 @@ namespace AlreRex.Areas.LoanManager.Controllers
             List<LoanTransaction> lstLoanTransaction = objLoanTransaction.GetList(loan_no);
             if (lstLoanTransaction != null)
             {
-                ViewBag.givenEntryExists = lstLoanTransaction.Exists(a => a.EntryType == StringValueAttribute.GetStringValue(DraroTro.BO.Loan.EntryType.Given)) ? true : false;
+                ViewBag.givenEntryExists = lstLoanTransaction.Exists(a => a.EntryType == StringValueAttribute.GetStringValue(DraroTro.BO.Loan.EntryType.Given_Loan)) ? true : false;
             }
             return objLoanMasterManager.GetItem(loan_no);
         }

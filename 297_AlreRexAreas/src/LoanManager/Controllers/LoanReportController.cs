@@ -16,7 +16,6 @@ using SpineSalary.BLL;
 using DraroTro.BLL.Loan;
 using DraroTro.BO.Salary;
 using System.Linq.Expressions;
-using FarPoint.Excel;
 
 namespace AlreRex.Areas.LoanManager.Controllers
 {

@@ -103,7 +103,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
     
             if (keyValuePairs != null && keyValuePairs.Count > 0)
             {
-                return Json(new gv<bool, Dictionary<string, List<MacroTemplate>>, string, string>(true, keyValuePairs, strJsonErrLog, finalSettlementErrLogFileName), JsonRequestBehavior.AllowGet );
+                return Json(new { success = true, data = keyValuePairs, errorLog = strJsonErrLog, errorLogFileName = finalSettlementErrLogFileName }, JsonRequestBehavior.AllowGet );
             }
             else
             {
@@ -113,7 +113,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
                     finalSettlementErrLogFileName = "No details available.";
                     isNoRecords = true;
                 }
-                return Json(new fq<bool, string, bool>(false, finalSettlementErrLogFileName, isNoRecords), JsonRequestBehavior.AllowGet);
+                return Json(new { success = false, message = finalSettlementErrLogFileName, dataNotFound = isNoRecords }, JsonRequestBehavior.AllowGet);
             } 
 
         }
@@ -161,7 +161,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
         
         public JsonResult GethdnCtrls()
         {
-            return Json(new ag<bool, List<PageField>>(true, this.GethdnCtrlsList()), JsonRequestBehavior.AllowGet);
+            return Json(new { success = true, data = this.GethdnCtrlsList() }, JsonRequestBehavior.AllowGet);
         }
 
         public JsonResult GetEmpList(StandardFilters obj, bool GenerateFile)
@@ -189,7 +189,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
                 SpineCommonLib.SpineException.LogErrorInFile(strFinalSettlementPath, Path.GetFileNameWithoutExtension(finalSettlementErrLogFileName), strFinalSettlementErr.ToString());
             }
 
-            var jsonOutput = Json(new gw<bool, List<PaySlipFilter>, string>(result == null ? false : true, result, strFinalSettlementErr.Length > 0 ? finalSettlementErrLogFileName : ""), JsonRequestBehavior.AllowGet);
+            var jsonOutput = Json(new { success = result == null ? false : true, data = result, errorLogFileName = strFinalSettlementErr.Length > 0 ? finalSettlementErrLogFileName : "" }, JsonRequestBehavior.AllowGet);
             jsonOutput.MaxJsonLength = int.MaxValue;
             return jsonOutput;
         }
@@ -272,11 +272,11 @@ namespace AlreRex.Areas.PaySalary.Controllers
                     }
                     if (counSucceeds == lstPaySlipFilter.Count)
                     {
-                        return Json(new t<bool>(true), JsonRequestBehavior.AllowGet);
+                        return Json(new { success = true }, JsonRequestBehavior.AllowGet);
                     }
                     else
                     {
-                        return Json(new t<bool>(false), JsonRequestBehavior.AllowGet);
+                        return Json(new { success = false }, JsonRequestBehavior.AllowGet);
 
                     }
                 
@@ -284,7 +284,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
             }
             catch (Exception ex)
             {
-                return Json(new aa<bool, string>(false, ex.Message), JsonRequestBehavior.AllowGet);
+                return Json(new { success = false, message = ex.Message }, JsonRequestBehavior.AllowGet);
             }
         }
 
@@ -303,7 +303,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
                     || !IsInsideFolder(zipRoot, CommonController.GetServerMapPath(zippath))
                     || !IsInsideFolder(zipRoot, CommonController.GetServerMapPath(outgoing)))
                 {
-                    return Json(new aa<bool, string>(false, "Invalid file name."), JsonRequestBehavior.AllowGet);
+                    return Json(new { success = false, message = "Invalid file name." }, JsonRequestBehavior.AllowGet);
                 }
                 string tempPath = string.Empty;
                 string errorLogDir = string.Empty;
@@ -389,11 +389,11 @@ namespace AlreRex.Areas.PaySalary.Controllers
                     }
                   
                 }
-                return Json(new ft<bool, string, string, string, bool, string, string>(true, ErrorDownloadFileName, fileName, tempPath, zipCreated, string.Format("{0}.zip", zipFileName), commonZipPath), JsonRequestBehavior.AllowGet);
+                return Json(new { success = true, errorDownloadFileName = ErrorDownloadFileName, fileName = fileName, tempPath = tempPath, zipCreated = zipCreated, zipFileName = string.Format("{0}.zip", zipFileName), commonZipPath = commonZipPath }, JsonRequestBehavior.AllowGet);
             }
             catch (Exception ex)
             {
-                return Json(new aa<bool, string>(false, ex.Message), JsonRequestBehavior.AllowGet);
+                return Json(new { success = false, message = ex.Message }, JsonRequestBehavior.AllowGet);
             }
         }
        

@@ -322,7 +322,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
         #region Js Call
         public JsonResult GetVariables()
         {
-            SalaryProcessManager objSalaryProcessManager = new SalaryProcessManager(objDalriTra);
+            SpineSalary.BLL.SalaryProcessManager objSalaryProcessManager = new SpineSalary.BLL.SalaryProcessManager(objDalriTra);
             List<SalaryColumn> Lst = objSalaryProcessManager.GetAtPayDaysColumns();
             // The "empinfo." prefix is removed first, so the exclusions below compare bare column
             // names. Identity, period, shift and L1–L5 columns are kept out of the picker.
@@ -504,8 +504,8 @@ namespace AlreRex.Areas.PaySalary.Controllers
                 List<string> StrGradeName = null;
                 // Grade ids and grade names are paired by position, so both lists must have the
                 // same order and at least as many names as ids.
-                IntGradeID = CsharpHelper.ConvertToListInt(objStandardFilters.GradeID);
-                StrGradeName = CsharpHelper.ConvertToListString(objStandardFilters.GradeName);
+                IntGradeID = SpineCommonLib.CsharpHelper.ConvertToListInt(objStandardFilters.GradeID);
+                StrGradeName = SpineCommonLib.CsharpHelper.ConvertToListString(objStandardFilters.GradeName);
 
                 string serverpath = CommonController.GetServerMapPath(ImportedPath);
                 List<SemiColonMast> LstsemiColonMasts = new List<SemiColonMast>();

@@ -19,7 +19,6 @@ using DraroTro.BO;
 using DraroTro.BLL;
 using SpineSalary.BLL;
 using SpineSalary.BLL.ReportWriter;
-using SpineSalary.BLL.MonthProcedures;
 
 namespace AlreRex.Areas.Reim.Controllers
 {

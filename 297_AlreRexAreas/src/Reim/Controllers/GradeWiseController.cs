@@ -28,7 +28,7 @@ namespace AlreRex.Areas.Reim.Controllers
                 objDalriTra = SpineCommonLib.Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);
                 DraroTro.BLL.Reim.StandardReimManager.MODULENAME = objUserPageManager.GetPageHeader("stdreim");
-                ViewBag.Title = Models.General.SetTitle(DraroTro.BLL.Reim.StandardReimManager.MODULENAME, System.Web.HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
+                ViewBag.Title = AlreRex.Models.General.SetTitle(DraroTro.BLL.Reim.StandardReimManager.MODULENAME, System.Web.HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action"));
             }
         }
 
@@ -268,18 +268,18 @@ namespace AlreRex.Areas.Reim.Controllers
                 }
                 if (ERROR == string.Empty)
                 {
-                    Models.ControllerExtensions.AddToastMessage(this, "Success", SpineCommonLib.Properties.Resources.SaveSuccess, Models.ToastType.Success);
+                    AlreRex.Models.ControllerExtensions.AddToastMessage(this, "Success", SpineCommonLib.Properties.Resources.SaveSuccess, AlreRex.Models.ToastType.Success);
                     return true;
                 }
                 else
                 {
-                    Models.ControllerExtensions.AddToastMessage(this, "Error", ERROR, Models.ToastType.Error);
+                    AlreRex.Models.ControllerExtensions.AddToastMessage(this, "Error", ERROR, AlreRex.Models.ToastType.Error);
                     return false;
                 }
             }
             catch (Exception ex)
             {
-                Models.ControllerExtensions.AddToastMessage(this, "Error", ex.Message, Models.ToastType.Error);
+                AlreRex.Models.ControllerExtensions.AddToastMessage(this, "Error", ex.Message, AlreRex.Models.ToastType.Error);
                 return false;
             }
         }

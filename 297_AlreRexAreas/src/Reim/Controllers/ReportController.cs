@@ -98,11 +98,11 @@ namespace AlreRex.Areas.Reim.Controllers
             // report errors through strErrMsg.
             if (objReimReportBO.NewReport)
             {
-                dt = objReimMasterManager.GetLedgerReportData_New(objReimReportBO, out strErrMsg);
+                dt = objReimMasterManager.GetLedgerReportData_New(objReimReportBO, ref strErrMsg);
             }
             else
             {
-                dt = objReimMasterManager.GetLedgerReportData(objReimReportBO, out strErrMsg);
+                dt = objReimMasterManager.GetLedgerReportData(objReimReportBO, ref strErrMsg);
             }
             // GetTableRows returns null for a null table. The fallback below turns that into an
             // empty list, so the client always receives an array.
@@ -219,7 +219,7 @@ namespace AlreRex.Areas.Reim.Controllers
                     // ReturnPeriod maps the year pattern to its starting month number, and the
                     // matching month name is looked up by that number. FirstOrDefault can add a
                     // null item when no month matches.
-                    lstMonthLength.Add(lstMonthNames.Where(a => a.Value == Convert.ToString(Convert.ToInt32(SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)i, 0, out toYear)))).FirstOrDefault());
+                    lstMonthLength.Add(lstMonthNames.Where(a => a.Value == Convert.ToString(Convert.ToInt32(SpineStdFunctions.ReturnPeriod((SpineStdFunctions.YearPatternType)i, 0, ref toYear)))).FirstOrDefault());
                 }
             }
             // A value of 1 is passed as the selected value.

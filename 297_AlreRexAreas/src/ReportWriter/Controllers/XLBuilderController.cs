@@ -18,7 +18,6 @@ using SoldaFen.BLL;
 using SpineCommonLib;
 using SpineSalary.BLL;
 using SpineSalary.BLL.ReportWriter;
-using FarPoint.Excel;
 using System.IO.Compression;
 
 namespace AlreRex.Areas.ReportWriter.Controllers

@@ -57,7 +57,7 @@ namespace AlreRex.Areas.TaxManager.Controllers
         }
 
 
-        [MenuWelvoVoterAttribute(UserAction.View,182)]
+        [MenuWelvoVoter(UserAction.View,182)]
         public ActionResult Index()
         {
             FilterAndFields filterAndFields = new FilterAndFields();
@@ -68,7 +68,7 @@ namespace AlreRex.Areas.TaxManager.Controllers
             return View(filterAndFields);
         }
 
-        [MenuWelvoVoterAttribute(UserAction.View, 182)]
+        [MenuWelvoVoter(UserAction.View, 182)]
         [HttpPost]
         public JsonResult GetESICDeclarationData(StandardFilters objStandardFilters, List<MacroTemplate> lstMacroName)
         {
@@ -100,7 +100,7 @@ namespace AlreRex.Areas.TaxManager.Controllers
             }
         }
 
-        [MenuWelvoVoterAttribute(UserAction.View, 182)]
+        [MenuWelvoVoter(UserAction.View, 182)]
         [HttpPost]
         public JsonResult GetEmployeeList(StandardFilters objStandardFilters)
         {
@@ -126,7 +126,7 @@ namespace AlreRex.Areas.TaxManager.Controllers
             return Json(new { success = objpayslipFilterList != null && objpayslipFilterList.Count != 0 ? true : false, response = Message, employeeList = objpayslipFilterList }, JsonRequestBehavior.AllowGet);
         }
 
-        [MenuWelvoVoterAttribute(UserAction.View, 182)]
+        [MenuWelvoVoter(UserAction.View, 182)]
         [ValidateInput(false)]
         [HttpPost]
         public ActionResult DownloadESICDeclaration(string htmlData, string templateName, string emp_T_code, int empcode, bool addPass, bool downloadSingle)
@@ -163,7 +163,7 @@ namespace AlreRex.Areas.TaxManager.Controllers
             }
         }
 
-        [MenuWelvoVoterAttribute(UserAction.View, 182)]
+        [MenuWelvoVoter(UserAction.View, 182)]
         [HttpPost]
         public JsonResult GenratePDFFile(string htmlData, string templateName, int empcode, string emptcode)
         {

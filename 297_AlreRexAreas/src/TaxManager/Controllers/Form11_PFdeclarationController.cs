@@ -241,7 +241,7 @@ namespace AlreRex.Areas.TaxManager.Controllers
             string savedFolderPath = PFDeclarationGenratePath;
             savedFolderPath = string.Format("{0}", savedFolderPath);
 
-            if (File.Exists(CommonController.GetServerMapPath(string.Format("{0}{1}_{2}_{3}.pdf", savedFolderPath, mDbName, emp_T_code, "PFForm11"))))
+            if (System.IO.File.Exists(CommonController.GetServerMapPath(string.Format("{0}{1}_{2}_{3}.pdf", savedFolderPath, mDbName, emp_T_code, "PFForm11"))))
             {
                 objFileUploader.userFileName = string.Format("{0}_{1}_{2}.pdf", mDbName, emp_T_code, "PFForm11");
                 objFileUploader.savedFileName = string.Format("{0}_{1}_{2}.pdf", mDbName, emp_T_code, "PFForm11");

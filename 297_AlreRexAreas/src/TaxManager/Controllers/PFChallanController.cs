@@ -15,7 +15,6 @@ using SoldaFen.BLL;
 using DraroTro.BO;
 using DraroTro.BO.Tax;
 using DraroTro.BLL;
-using DraroTro.BLL.Tax;
 
 using SpineSalary.BLL;
 using SpineSalary.BLL.Tax;

@@ -7,7 +7,6 @@ using AlreRex.Models;
 using System;
 using System.Collections.Generic;
 using FarPoint.Mvc.Spread;
-using FarPoint.Excel;
 using Newtonsoft.Json;
 using SpineSalary.BLL;
 using DraroTro.BO.Salary;
