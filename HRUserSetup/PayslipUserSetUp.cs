@@ -71,7 +71,7 @@ namespace HRUserSetup
         /// <summary>Loads the attendance switches.</summary>
         public void GetAttenSett()
         {
-            Load("FutureDateSwipeReqAllow", "MaxPaidHolidays", "AllowImportfromExistingfile", "ShiftFilterAsAttenGroupShift", "AltSwipeDate");
+            Load("FutureDateSwipeReqAllow", "MaxPaidHolidays", "AllowImportfromExistingfile", "ShiftFilterAsAttenGroupShift", "AltSwipeDate", "DoNotAllowAprToMarkFutureAtten");
         }
         #endregion
 

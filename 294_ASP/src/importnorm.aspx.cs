@@ -120,7 +120,7 @@ public partial class PMS_ImportNorm : System.Web.UI.Page
                     // The name check covers the full stored name, including the prefix, so the
                     // 100-character limit applies to "Norm_<code>_<stamp>_" plus the user's file
                     // name.
-                    if (General.ValidateUploadDocument(FileUpload1, hdnUploadedFile.Value, new DocOption() { DocSize = DocOption.Size._2MB, DocExtensions = General.ImportExtensions1, DocLength = 100 }, ref msg) == false )
+                    if (General.ValidateUploadDocument(FileUpload1, hdnUploadedFile.Value, new DocOption() { DocSize = DocOption.Size.MB2, DocExtensions = General.ImportExtensions1, DocLength = 100 }, ref msg) == false )
                     {
                         hdnUploadedFile.Value = string.Empty;
                         Message.ShowError_UP(this, msg, "Error");

@@ -1,6 +1,5 @@
 // Control fields of Reim_FlexiBasketSett, declared from the runat="server" ids of the plain markup written for it (web/Reim/FlexiBasketSett.aspx).
 public partial class Reim_FlexiBasketSett {
-    protected global::System.Web.UI.WebControls.Content BodyContent;
     protected global::System.Web.UI.WebControls.Label Label1;
     protected global::System.Web.UI.WebControls.Label lblMsg;
     protected global::System.Web.UI.WebControls.Label lblErrMsg;

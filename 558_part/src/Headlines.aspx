@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="Headlines.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     Inherits="HeadLines" MaintainScrollPositionOnPostback="True" ValidateRequest="false" EnableViewStateMac="true"
     ViewStateEncryptionMode="Always" ClientIDMode="AutoID"%>
 

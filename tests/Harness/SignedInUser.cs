@@ -39,6 +39,8 @@ namespace Tests.Harness
             session["EmpName"] = user;
             session["Username"] = user;
             session["UserType"] = "1";
+            session["UserKey"] = "";
+            session["OldBrowserView"] = "0";
             session["LoginDateTime"] = System.DateTime.Now.ToString("dd-MMM-yyyy hh:mm tt");
         }
     }

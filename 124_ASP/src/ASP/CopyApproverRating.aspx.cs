@@ -7,7 +7,7 @@ namespace ASP {
     /// pms_copyapproverrating_aspx
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class pms_copyapproverrating_aspx : global::CopyApproverRating, System.Web.IHttpHandler {
+    public class pms_copyapproverrating_aspx : global::CopyApproverRating, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// Guards the one-time work in the constructor so the dependency list is wrapped once per

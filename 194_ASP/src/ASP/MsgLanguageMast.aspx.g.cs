@@ -7,7 +7,7 @@ namespace ASP {
     /// spineloc_msglanguagemast_aspx
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class spineloc_msglanguagemast_aspx : global::MsgLanguageMast, System.Web.IHttpHandler {
+    public class spineloc_msglanguagemast_aspx : global::MsgLanguageMast, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool __initialized;
         

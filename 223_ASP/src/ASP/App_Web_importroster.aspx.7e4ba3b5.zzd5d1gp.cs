@@ -2817,4 +2817,98 @@ namespace ASP {
     }
 }
 
-
+#if false // repeats the fields that Atten_ImportRoster.aspx.cs declares: one copy is built
+[System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+public partial class Atten_ImportRoster : global::System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState {
+    #region "Field Declarations"
+    
+    protected global::System.Web.UI.WebControls.Label Label1;
+    
+    protected global::System.Web.UI.WebControls.HyperLink lnkSampleData;
+    
+    protected global::System.Web.UI.WebControls.Label lblErrMsg;
+    
+    protected global::System.Web.UI.WebControls.Label lblMsg;
+    
+    protected global::System.Web.UI.WebControls.Panel pnlNote;
+    
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    
+    protected global::System.Web.UI.WebControls.FileUpload FileUpload1;
+    
+    protected global::System.Web.UI.WebControls.Button btnUploadFile;
+    
+    protected global::System.Web.UI.WebControls.CheckBox chkOverrideFile;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow trOR;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlTableRow trExistingfile;
+    
+    protected global::System.Web.UI.WebControls.DropDownList ddlFiles;
+    
+    protected global::System.Web.UI.WebControls.LinkButton btnImpfile;
+    
+    protected global::System.Web.UI.WebControls.CheckBox chkUpdate;
+    
+    protected global::System.Web.UI.WebControls.CheckBox chkAllowRecalc;
+    
+    protected global::System.Web.UI.WebControls.HyperLink lnkFile;
+    
+    protected global::System.Web.UI.WebControls.ImageButton imgDelFile;
+    
+    protected global::System.Web.UI.WebControls.HyperLink lnkLog;
+    
+    protected global::System.Web.UI.WebControls.ImageButton imgDelLog;
+    
+    protected global::System.Web.UI.WebControls.Panel pnlDocumentViewDelete;
+    
+    protected global::System.Web.UI.WebControls.Button btnImport;
+    
+    protected global::System.Web.UI.WebControls.Button btnReset;
+    
+    protected global::System.Web.UI.WebControls.Label lblTotFile;
+    
+    protected global::System.Web.UI.WebControls.ImageButton imgClose;
+    
+    protected global::System.Web.UI.WebControls.Menu Menu1;
+    
+    protected global::System.Web.UI.WebControls.MultiView MultiView1;
+    
+    protected global::System.Web.UI.WebControls.View View1;
+    
+    protected global::System.Web.UI.WebControls.GridView GridView1;
+    
+    protected global::System.Web.UI.WebControls.DropDownList cboFields;
+    
+    protected global::System.Web.UI.WebControls.Label Label3;
+    
+    protected global::System.Web.UI.WebControls.TextBox txtSearch;
+    
+    protected global::System.Web.UI.WebControls.ImageButton ImageButton1;
+    
+    protected global::System.Web.UI.WebControls.Label Label4;
+    
+    protected global::System.Web.UI.UpdatePanel UpdatePanel1;
+    
+    protected global::System.Web.UI.WebControls.Label lbl1;
+    
+    protected global::System.Web.UI.UpdateProgress UpdateProgress1;
+    
+    protected global::System.Web.UI.WebControls.HiddenField hdnFile;
+    
+    protected global::System.Web.UI.WebControls.HiddenField hdnLogFile;
+    
+    protected global::System.Web.UI.WebControls.HiddenField hdnFilePath;
+    
+    protected global::System.Web.UI.WebControls.HiddenField hdnLogPath;
+    
+    protected global::System.Web.UI.WebControls.HiddenField hdnEmpTCode;
+    
+    protected global::System.Web.UI.WebControls.HiddenField hdnCallFrom;
+    
+    protected global::System.Web.UI.WebControls.Button hiddenTargetControlForModalPopup;
+    
+    protected global::AjaxControlToolkit.ModalPopupExtender ModalPopupExtender1;
+    #endregion
+}
+#endif

@@ -11,7 +11,7 @@ namespace ASP {
 
 
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class pms_importnorm_aspx : global::PMS_ImportNorm, System.Web.IHttpHandler {
+    public class pms_importnorm_aspx : global::PMS_ImportNorm, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
 
         static bool __initialized;
 
@@ -1988,7 +1988,7 @@ namespace ASP {
             // Request validation is turned off for this page. Posted values, including the search
             // box and hidden fields, reach handlers without the ASP.NET check for markup-like
             // input.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

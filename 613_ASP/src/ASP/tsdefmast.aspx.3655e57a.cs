@@ -8,7 +8,7 @@ namespace ASP {
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class atten_timesheet_tsdefmast_aspx : global::TSDefMast, System.Web.IHttpHandler {
+    public class atten_timesheet_tsdefmast_aspx : global::TSDefMast, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         

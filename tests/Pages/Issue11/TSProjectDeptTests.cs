@@ -49,10 +49,11 @@ namespace Tests.Pages
         {
             using (var client = host.Client("asha"))
             {
+                int before = host.SqlLogText.Length;
                 var answer = Save(client, "", "no name");
                 Assert.True(answer.Status == 200, answer.ToString());
                 Assert.Contains("* Name can not be blank.", answer.Body);
-                Assert.DoesNotContain("INSERT INTO TSProjectDept", host.SqlLogText);
+                Assert.DoesNotContain("INSERT INTO TSProjectDept", host.SqlLogText.Substring(before));
             }
         }
     }

@@ -40,7 +40,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
                 ViewBag.Title = PageHead;
             }                        
         }
-        [MenuWelvoVoterAttribute(UserAction.View, 121)]
+        [MenuWelvoVoter(UserAction.View, 121)]
         public ActionResult Index()
         {
             FillDropDown();
@@ -48,7 +48,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             GetAccessRights();
             return View(std);
         }
-        [MenuWelvoVoterAttribute(UserAction.View, 121)]
+        [MenuWelvoVoter(UserAction.View, 121)]
         public JsonResult EmpCountReport(StandardFilters objStandardFilters, string VerticalColumn, string HorizontalColumn, string GroupByColumn, string BasedOn, string AsOnDate, int MnthYear, bool PrintRowTotal, bool PrintPercentage)
         {
             try
@@ -69,7 +69,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             }
             catch (Exception ex) { return Json(new { success = false, message = ex.Message }, JsonRequestBehavior.AllowGet); }
         }
-        [MenuWelvoVoterAttribute(UserAction.View, 121)]
+        [MenuWelvoVoter(UserAction.View, 121)]
         public JsonResult GetEmpCountReport_TableDef(StandardFilters objStandardFilters, string VerticalColumn, string HorizontalColumn, string GroupByColumn, string BasedOn, bool PrintRowTotal, bool PrintPercentage)
         {
             try

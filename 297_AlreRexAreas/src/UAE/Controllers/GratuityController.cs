@@ -23,15 +23,15 @@ namespace AlreRex.Areas.UAE.Controllers
         string tabName = string.Empty;
         public GratuityController()
         {
-            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)] != null)
+            if (System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                this.objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                this.objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[string.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
                 UserPageManager objPage = new UserPageManager(objDalriTra);
-                if (HttpContext.Current.Request.RequestContext.RouteData.Route != null)
+                if (System.Web.HttpContext.Current.Request.RequestContext.RouteData.Route != null)
                 {
 
                     string Header = "";
-                    string action = HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action");
+                    string action = System.Web.HttpContext.Current.Request.RequestContext.RouteData.GetRequiredString("action");
                     if (action.ToLower() == "list" || action.ToLower() == "index")
                     {
                         Header = objPage.GetPageHeader("GratuitySlab_UAE");
@@ -348,7 +348,7 @@ namespace AlreRex.Areas.UAE.Controllers
             List<int> l = new List<int>();
             l.Add(gradeId);
             lstgradeId = l;
-            return objBLL.GetList(lstgradeId);
+            return objBLL.GetList(lstgradeId[0]);
         }
 
         private void CommomMethods(GratuitySlab_UAE obj)
