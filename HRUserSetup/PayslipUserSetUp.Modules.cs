@@ -132,7 +132,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void GetVisitorHRSett()
         {
-            LoadWithSender("CaptureTemp", "FinalExitReq", "SendEmailToSelfSupAdd", "SendEmailToSupAdd", "SendEmailToSupExit", "SendEmailTovisitor", "SendSMSToSupAdd", "SendSMSToSupExit", "VisitorEmailOnArrival", "VisitorEmailOnLeave", "VisitorSmsOnArrival", "VisitorSmsOnLeave");
+            LoadWithSender("CaptureTemp", "FinalExitReq", "SendEmailToSelfSupAdd", "SendEmailToSupAdd", "SendEmailToSupExit", "SendEmailTovisitor", "SendSMSToSupAdd", "SendSMSToSupExit", "VisitorEmailOnArrival", "VisitorEmailOnLeave", "VisitorSmsOnArrival", "VisitorSmsOnLeave", "DisplayReqPrefix");
         }
         #endregion
 

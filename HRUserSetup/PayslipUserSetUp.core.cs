@@ -20,6 +20,7 @@ namespace HRUserSetup
         public void GetPMSLblSett()
         {
             Load("lblGoalDefinition", "lblGoalDesc", "GoalBasedTask", "AllowEmpSelGoalFrmLib");
+            LoadPMSAchieveLabels();
         }
     }
 }

@@ -80,7 +80,7 @@ namespace HRUserSetup
         {
             try
             {
-                SetupReader.ReadSetupRows(objDB, "WebSetUp", this, new string[] { "BranchTransNoti", "CategoryTransNoti", "DeptTransNoti", "DesigTransNoti", "DivisionTransNoti", "GradeTransNoti", "GroupTransNoti", "UnitTransNoti", "EmpStatusNoti", "HideQueryCountToHR" });
+                SetupReader.ReadSetupRows(objDB, "WebSetUp", this, new string[] { "BranchTransNoti", "CategoryTransNoti", "DeptTransNoti", "DesigTransNoti", "DivisionTransNoti", "GradeTransNoti", "GroupTransNoti", "UnitTransNoti", "EmpStatusNoti", "HideQueryCountToHR", "AllowNoOfDigitforMobile" });
             }
             catch (Exception ex)
             {

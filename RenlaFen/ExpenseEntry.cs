@@ -9,7 +9,7 @@ using WebConnection;
 
 namespace RenlaFen
 {
-    public class ExpenseEntry
+    public partial class ExpenseEntry
     {
         private readonly string mProvider = "";
         private IDatabase objDB = null;

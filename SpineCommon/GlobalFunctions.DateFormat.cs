@@ -7,7 +7,10 @@ namespace SpineCommon
         {
             MM_DD_YYYY = 101,
             DDMMMYYYY = 106,
-            DDMMMYY = 6
+            DDMMMYY = 6,
+            /// <summary>The date as pages show it ("dd MMM yyyy") and the 12-hour time ("hh:mm AM/PM").</summary>
+            DisplayFormat = 106,
+            TimeFormat = 100
         }
 
         public static string FormatDate(object date, DateFormat format)

@@ -11,8 +11,11 @@ public class DocOption
         MB = 1,
         Mb = 1,
         MB2 = 2,
+        MB_2 = 2,
         MB5 = 5,
-        FiveMB = 5
+        FiveMB = 5,
+        /// <summary>An imported document (5 MB).</summary>
+        Document = 5
     }
 
     public DocOption()

@@ -1,6 +1,6 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="ConfirmationSettings.aspx.cs" Inherits="MISHR_ConfirmationSettings"
-    ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+    Inherits="MISHR_ConfirmationSettings"
+    ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

@@ -1,5 +1,4 @@
 using SpineCommon;
-using SpineCommon.DAL;
 using System;
 using System.Data;
 using System.Web.UI;

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="VisitorRegistration.aspx.cs" Inherits="MISHR_VisitorRegistration" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="MISHR_VisitorRegistration" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
     <meta http-equiv='Page-Enter' content='blendTrans(Duration=0.5)' />

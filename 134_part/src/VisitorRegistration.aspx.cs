@@ -1,6 +1,5 @@
 using SpineCommon;
 using BrasaRo;
-using SpineUserSetup;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" CodeFile="TeamMemberAppr.aspx.cs" Inherits="Leave_TeamMemberAppr" MaintainScrollPositionOnPostback="true" ValidateRequest="false" ViewStateEncryptionMode="Always" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" Inherits="Leave_TeamMemberAppr" MaintainScrollPositionOnPostback="true" ValidateRequest="false" ViewStateEncryptionMode="Always" %>
 
 <%@ Register Src="~/UserControls/PrivacyPolicy.ascx" TagName="PP" TagPrefix="ucPP" %>
 <%@ Register Src="~/UserControls/Disclaimer.ascx" TagName="DC" TagPrefix="ucDC" %>

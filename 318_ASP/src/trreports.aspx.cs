@@ -9,7 +9,6 @@ using System.Web.UI.HtmlControls;
 using RenlaFen;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
-using GlobalSettings;
 using SpineCommon;
 using Microsoft.Reporting.WebForms;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="LeaveIncrmUtility.aspx.cs" Inherits="Leave_LeaveIncrmUtility" ViewStateEncryptionMode="Always"
+    Inherits="Leave_LeaveIncrmUtility" ViewStateEncryptionMode="Always"
     MaintainScrollPositionOnPostBack="true" ValidateRequest="false" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">

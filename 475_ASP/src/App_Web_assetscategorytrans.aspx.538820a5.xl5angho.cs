@@ -118,6 +118,7 @@ public class Booking_AssetsCategoryTrans : System.Web.UI.Page
             return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
         }
     }
+#if false // ASP.global_asax (App_global) is not in the build
     protected ASP.global_asax ApplicationInstance
     {
         get
@@ -125,6 +126,7 @@ public class Booking_AssetsCategoryTrans : System.Web.UI.Page
             return ((ASP.global_asax)(this.Context.ApplicationInstance));
         }
     }
+#endif
 
     #endregion
 

@@ -36,11 +36,11 @@ public partial class TravelDesk_TravelTypeMaster : System.Web.UI.Page
             String menuId = Convert.ToString(Request["mnusr"] ?? "");
             menuId = menuId.Replace("menu__", "");
             // The menu the page was opened from decides which roles may use it.
-            if (General.getMenuOrderId(715) == menuId)
+            if (Convert.ToString(General.getMenuOrderId(715)) == menuId)
             {
                 General.ValidateRoleEmp("3,7");
             }
-            else if (General.getMenuOrderId(699) == menuId)
+            else if (Convert.ToString(General.getMenuOrderId(699)) == menuId)
             {
                 General.ValidateRoleEmp("3,17");
             }

@@ -39,5 +39,6 @@
     <asp:Label ID="lblMsgFileErrMsg" runat="server" />
     <asp:Label ID="lblHeader" runat="server" />
     <asp:HiddenField ID="HdnPeriod" runat="server" OnValueChanged="HdnPeriod_ValueChanged" />
+    <asp:HiddenField ID="hdnFilterCond" runat="server" />
 </div>
 </asp:Content>

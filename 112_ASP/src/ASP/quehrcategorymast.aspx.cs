@@ -14,7 +14,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScope()]
-    public class quehrcategorymast_aspx : global::QueHRCategoryMast, System.Web.IHttpHandler {
+    public class quehrcategorymast_aspx : global::QueHRCategoryMast, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// Static, so the dependency list is built once per AppDomain and shared by every later

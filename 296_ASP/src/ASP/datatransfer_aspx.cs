@@ -32,7 +32,7 @@ namespace ASP {
     /// such as btnTransfer_Click come from the base class.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class datatransfer_aspx : global::DataTransfer, global::System.Web.IHttpHandler {
+    public class datatransfer_aspx : global::DataTransfer, global::System.Web.IHttpHandler, global::System.Web.SessionState.IRequiresSessionState {
         
         #line 1 "..\..\UserControls\UserAgreement.ascx"
         

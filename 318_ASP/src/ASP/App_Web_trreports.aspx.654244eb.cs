@@ -7,7 +7,7 @@ namespace ASP {
     ///traveldesk_trreports_aspx class
     ///</summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class traveldesk_trreports_aspx : global::ReportPage, global::System.Web.IHttpHandler {
+    public class traveldesk_trreports_aspx : global::ReportPage, global::System.Web.IHttpHandler, global::System.Web.SessionState.IRequiresSessionState {
 
         private static bool @__initialized;
 

@@ -5,7 +5,7 @@ namespace ASP {
     ///booking_assetscategorytrans_aspx 的派生类
     ///</summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class booking_assetscategorytrans_aspx : global::Booking_AssetsCategoryTrans, System.Web.IHttpHandler {
+    public class booking_assetscategorytrans_aspx : global::Booking_AssetsCategoryTrans, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -3335,7 +3335,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(global::ASP.booking_assetscategorytrans_aspx.@__fileDependencies);
             // Request validation is turned off for this page after the tree is built. Any text
             // posted back, such as the search boxes, reaches the handlers as typed.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // not in Mono's System.Web: this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

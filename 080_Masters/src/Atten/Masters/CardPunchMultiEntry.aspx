@@ -1,8 +1,8 @@
 <%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="CardPunchMultiEntry.aspx.cs" Inherits="Atten_CardPunchMultiEntry" Culture="auto"
+    Inherits="Atten_CardPunchMultiEntry" Culture="auto"
     UICulture="auto" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequest="false" %>
 
-<%@ Register Assembly="Microsoft.ReportViewer.WebForms" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
+<%@ Register Assembly="Web" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
 
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

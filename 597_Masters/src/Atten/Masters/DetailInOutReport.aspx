@@ -1,7 +1,7 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="DetailInOutReport.aspx.cs"
-    Inherits="Atten_DetailInOutReport" EnableViewState="true" ValidateRequest="False" ValidateRequestMode="Disabled"
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="Atten_DetailInOutReport" EnableViewState="true" ValidateRequest="False"
     ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 <%@ Register Src="~/UserControls/PrivacyPolicy.ascx" TagName="UCPrivacyPolicy" TagPrefix="uc1" %>
 <%@ Register Src="~/UserControls/UserAgreement.ascx" TagName="UCUserAgreement" TagPrefix="uc2" %>
 <%@ Register Src="~/UserControls/Disclaimer.ascx" TagName="UCDisclaimer" TagPrefix="uc3" %>
