@@ -11,7 +11,6 @@ public class DocOption
         MB = 1,
         Mb = 1,
         MB2 = 2,
-        MB_2 = 2,
         MB5 = 5,
         FiveMB = 5,
         /// <summary>An imported document (5 MB).</summary>

@@ -782,7 +782,7 @@ public class QueHRCategoryMast : System.Web.UI.Page
                         // Uploads are limited to HTML extensions, 2 MB, and a 100-character name.
                         if (!General.ValidateUploadDocument(FileUpload2, FileUpload2.FileName, 
                             new DocOption() { 
-                                DocSize = DocOption.Size.MB_2 ,
+                                DocSize = DocOption.Size.MB2 ,
                                 DocLength = 100,
                                 DocExtensions = General.HTMLExtensions 
                             }, ref strMessage))
