@@ -88,11 +88,13 @@ namespace HRUserSetup
 
         #region GetConfirmationSett
         public string SendMailToAllMngrOnConfimation { get; set; }
+        /// <summary>The employee details (ADMEmpDetails values, comma separated) hidden from the confirmation approver.</summary>
+        public string ShowConfEmpInfotoApprover { get; set; } = "";
 
-        /// <summary>Loads these settings.</summary>
-        public void GetConfirmationSett()
+        /// <summary>Loads these settings; returns the setting rows read.</summary>
+        public DataTable GetConfirmationSett()
         {
-            LoadWithSender("SendMailToAllMngrOnConfimation");
+            return LoadWithSender("SendMailToAllMngrOnConfimation", "ShowConfEmpInfotoApprover");
         }
         #endregion
 
@@ -154,7 +156,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void GetRecrSett()
         {
-            LoadWithSender("CTCVariableOldEmpRecr", "EmailCanReject", "EmailCanSelect", "EmailToCandidate", "EmailToHODRecr", "SMSCanReject", "SMSCanSelect", "SMSToHODRecr", "SendInterviewScheduleMail", "VacEmailAppr", "VacEmailEmp", "VacSMSAppr", "VacSMSEmp");
+            LoadWithSender("CTCVariableOldEmpRecr", "EmailCanReject", "EmailCanSelect", "EmailToCandidate", "EmailToHODRecr", "SMSCanReject", "SMSCanSelect", "SMSToHODRecr", "SendInterviewScheduleMail", "VacEmailAppr", "VacEmailEmp", "VacSMSAppr", "VacSMSEmp", "ShowratingInterviewQAS");
         }
         #endregion
 
@@ -170,7 +172,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void GetPMSSettings()
         {
-            LoadWithSender("DefaultWtgValue", "EmailToHODPMS", "EmailToHRPMS", "EmailToNextHODPMS", "SMSToHODPMS", "SMSToHRPMS", "SMSToNextHODPMS", "AllowPastDaysEntry", "ScoreWithoutDeci", "DecimalValue", "CalCorrFactorforKRA", "CalCorrFactorforGoal", "ShowCorrFactorforKRA", "ShowCorrFactorforGoal");
+            LoadWithSender("DefaultWtgValue", "EmailToHODPMS", "EmailToHRPMS", "EmailToNextHODPMS", "SMSToHODPMS", "SMSToHRPMS", "SMSToNextHODPMS", "AllowPastDaysEntry", "ScoreWithoutDeci", "DecimalValue", "CalCorrFactorforKRA", "CalCorrFactorforGoal", "ShowCorrFactorforKRA", "ShowCorrFactorforGoal", "PMSNormForm", "PMSCalcHRRating");
         }
         #endregion
 
@@ -245,12 +247,12 @@ namespace HRUserSetup
         private static readonly string[] LeaveMailSettings = new string[] { "AllowLeaveType_Notice", "EmailSameStgAppr_Leave", "HalfDayOnAlternateShift", "LeaveAppOnWeekOff_PaidHoliday", "LeaveEmailApprove", "LeaveFuturedaysValidationBasedOn", "LeaveIncrementDate", "LeaveIntimationBasedOn", "LeaveRevokeMail", "MailApproverLeave", "MailEmployeeLeave", "PrintAprNameforODReq", "PrintEmpDeptforODReq", "ProcessDtForPastDays", "RestrictleavemusterasmarkDP", "RevokeEmailLeaveAdj", "RevokeEmailLeaveEnch", "SMSApproverLeave", "SMSEmployeeLeave", "SendEmailToEmpOnLeaveRejByTeam", "SendEmailToTeamMemOnLeaveReq", "SendLeaveBalanceToApprover" };
         #endregion
 
-        private void LoadWithSender(params string[] setupTypes)
+        private DataTable LoadWithSender(params string[] setupTypes)
         {
             string[] all = new string[setupTypes.Length + 6];
             setupTypes.CopyTo(all, 0);
             new string[] { "AdminEmailAdd", "MailUrl", "SMSUrl", "SMSSender", "SMSUserId", "SMSPassword" }.CopyTo(all, setupTypes.Length);
-            Load(all);
+            return Load(all);
         }
 
         /// <summary>

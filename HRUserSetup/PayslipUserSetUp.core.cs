@@ -19,7 +19,7 @@ namespace HRUserSetup
         /// <summary>Loads the PMS captions and the goal library switches above from the user settings (UserSetup).</summary>
         public void GetPMSLblSett()
         {
-            Load("lblGoalDefinition", "lblGoalDesc", "GoalBasedTask", "AllowEmpSelGoalFrmLib");
+            Load("lblGoalDefinition", "lblGoalDesc", "GoalBasedTask", "AllowEmpSelGoalFrmLib", "lblTargetValue", "lblHODValue", "lblWtgValue", "lblApproverfeedback", "lblTargetDate", "lblIsProper", "lblMeasurementScale");
             LoadPMSAchieveLabels();
         }
     }

@@ -113,15 +113,16 @@ namespace HRUserSetup
         }
         #endregion
 
-        private void Load(params string[] setupTypes)
+        private System.Data.DataTable Load(params string[] setupTypes)
         {
             try
             {
-                SetupReader.ReadSetupRows(objDB, "UserSetup", this, setupTypes);
+                return SetupReader.ReadSetupRows(objDB, "UserSetup", this, setupTypes);
             }
             catch (Exception ex)
             {
                 this.ex = ex;
+                return null;
             }
         }
     }

@@ -13,7 +13,7 @@ namespace HRUserSetup
     internal static class SetupReader
     {
         /// <summary>Reads SetupType/SetupValue rows of the table for the named settings into the target's properties.</summary>
-        public static void ReadSetupRows(IDatabase objDB, string tableName, object target, params string[] setupTypes)
+        public static DataTable ReadSetupRows(IDatabase objDB, string tableName, object target, params string[] setupTypes)
         {
             OleDbCommand mCmd1 = null;
             WebConnection.SpineGlobal.GetCommand(ref mCmd1);
@@ -28,9 +28,10 @@ namespace HRUserSetup
             sb.Append(") ");
             mCmd1.CommandText = sb.ToString();
             DataSet ds = objDB.ExecDataSet(mCmd1.CommandText, mCmd1.Parameters);
-            if (ds == null || ds.Tables.Count == 0) return;
+            if (ds == null || ds.Tables.Count == 0) return null;
             foreach (DataRow dr in ds.Tables[0].Rows)
                 SetValue(target, Convert.ToString(dr["SetupType"]).Trim(), dr["SetupValue"]);
+            return ds.Tables[0];
         }
 
         /// <summary>Copies each column of the row into the target's property of the same name.</summary>

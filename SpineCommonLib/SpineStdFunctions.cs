@@ -33,7 +33,9 @@ namespace SpineCommonLib
             Spaned = Apr_Mar,
             Calendar = Jan_Dec,
             Normal = Jan_Dec,
-            YearNovtoOct = Nov_Oct
+            YearNovtoOct = Nov_Oct,
+            /// <summary>The dashboard's year-wise (calendar year) pattern.</summary>
+            YearWise = Jan_Dec
         }
 
         /// <summary>The value rounded to the given number of decimals (halves away from zero).</summary>

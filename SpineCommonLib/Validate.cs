@@ -16,7 +16,7 @@ namespace SpineCommonLib
     /// objects are kept in session (JSON, AES encrypted with a random IV under the application's key).
     /// Not static, so that other namespaces can name the same class by deriving from it.
     /// </summary>
-    public class Validate
+    public partial class Validate
     {
         /// <summary>The special characters a text field allows (see AllowedSpecialChars); None/EnableAll and the like put no limit.</summary>
         public enum SpecialChar

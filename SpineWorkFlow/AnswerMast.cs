@@ -7,7 +7,7 @@ using SpineDBCommon.Interface;
 
 namespace SpineWorkFlow
 {
-    public class AnswerMast
+    public partial class AnswerMast
     {
         private OleDbCommand mCmd1 = null;
         private StringBuilder sb;

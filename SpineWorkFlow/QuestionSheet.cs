@@ -7,7 +7,7 @@ using SpineDBCommon.Interface;
 
 namespace SpineWorkFlow
 {
-    public class QuestionSheet
+    public partial class QuestionSheet
     {
         private OleDbCommand mCmd1 = null;
         private StringBuilder sb;

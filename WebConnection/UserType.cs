@@ -7,6 +7,7 @@ namespace WebConnection
         Normal = 2,
         Employee = 2,
         EmployeeDirect = 2,
-        EmployeeEnd = 2
+        EmployeeEnd = 2,
+        SelfService = 2
     }
 }

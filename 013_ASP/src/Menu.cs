@@ -1,4 +1,4 @@
-public class Menu : System.Web.UI.UserControl
+public class UserControls_Menu : System.Web.UI.UserControl // named Menu in the web site build (own assembly); renamed here: a global Menu hides System.Web.UI.WebControls.Menu from every page
 {
   /// <summary>
   /// This field is assigned while the control tree is built, so it is null until

@@ -7,14 +7,12 @@ using System.Web.UI.WebControls;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.IO;
-using QueryString;
 using BridaFen;
 using SpineCommon;
 using System.Data;
 using System.Data.SqlClient;
 using HRUserSetup;
 using DraroTro;
-using SpineUserSetup;
 using Microsoft.VisualBasic;
 using SpineCommonLib;
 public partial class Atten_TimeSheet_TSProjectImport : System.Web.UI.Page
@@ -94,6 +92,7 @@ public partial class Atten_TimeSheet_TSProjectImport : System.Web.UI.Page
 
 
     // Auto-generated field to support the ApplicationInstance property
+#if false // ASP.global_asax: no such class in the build (the site's Global.asax class is AlreRex.MvcApplication)
     protected new ASP.global_asax ApplicationInstance
     {
         get
@@ -101,6 +100,7 @@ public partial class Atten_TimeSheet_TSProjectImport : System.Web.UI.Page
             return ((ASP.global_asax)(this.Context.ApplicationInstance));
         }
     }
+#endif
 
     #endregion  //"Generated Desinger Code"
 

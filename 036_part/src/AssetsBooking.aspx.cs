@@ -12,8 +12,6 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using System.Configuration;
 using Microsoft.VisualBasic;
-using SpineCommon.FrameWork.Utilities;
-using SpinePageAccessControl;
 using SpineWorkFlow;
 
 public partial class Booking_AssetsBooking : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState

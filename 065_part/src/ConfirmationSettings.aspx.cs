@@ -304,7 +304,7 @@ public partial class MISHR_ConfirmationSettings : System.Web.UI.Page
                         com.TopMenuName = Convert.ToString(rows[i]["TopMenuName"]);
                         com.ModuleName = Convert.ToString(rows[i]["ModuleName"]);
                         com.Emp_code = General.GetCurrentEmp();
-                        com.UserType = UserType.SelfService;
+                        com.UserType = (int)WebConnection.UserType.SelfService;
                         com.LogDate = General.getDateTimeNow();
                         // Val reads any leading number and returns 0 for text that is not numeric,
                         // so ActionId never throws on a bad value.

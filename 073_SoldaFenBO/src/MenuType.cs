@@ -546,6 +546,8 @@ namespace SoldaFen.BO
             Delete = DELETE, delete = DELETE, Deleted = DELETE, DeleteMode = DELETE, _Delete = DELETE, DeleteRow = DELETE, Delet = DELETE, DELETED = DELETE, Removed = DELETE,
             View = VIEW, Viewed = VIEW, ViewMode = VIEW, ViewDetails = VIEW, Display = VIEW, AccessMode = VIEW,
             Report = PRINT,
+            // A generated bank statement or payment file is logged as an output, like a report.
+            Generated = PRINT,
             Clone = COPY, Copy = COPY, Copied = COPY,
             Import = IMPORT, _ImportFile = IMPORT, ImportFromExcel = IMPORT, IMPORTED = IMPORT, ImportUpdate = IMPORT, Bulk = IMPORT, Add_Bulk = IMPORT,
             // Sign-in and sign-out entries, which the user log report leaves out of its action filter; no stored value was given, so they take new values.

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Web.Services;
 using AjaxControlToolkit;
 using System.Web.Security;
-using SpineUSMS;
 
 public partial class Atten_AttrDashBoard : System.Web.UI.Page
 {

@@ -6,7 +6,7 @@ using SoldaFen.DAL;
 namespace SoldaFen.BLL
 {
     /// <summary>The salary column setups (retirement age and the like) of the signed-in user's company.</summary>
-    public class ColumnSetupManager
+    public partial class ColumnSetupManager
     {
         private const string MYNAMESPACE = "SoldaFen.BLL.ColumnSetupManager";
         private readonly ColumnSetupDB objColumnSetupDB;

@@ -13,9 +13,9 @@ using System.Text;
 
 using Microsoft.VisualBasic;
 using SpineCommon;
-using SpineCommon.HR;
+//using SpineCommon.HR; // no file holds this namespace
 using BridaFen;
-using SpineUserSetup;
+//using SpineUserSetup; // no file holds this namespace
 using System.IO;
 using SpineEssData;
 
@@ -545,7 +545,7 @@ public partial class InvestmentEntries : System.Web.UI.Page, System.Web.SessionS
 
                 DocOption objOptions;
                 objOptions = new DocOption();
-                objOptions.DocSize = DocOption.Size.OneMB;
+                objOptions.DocSize = DocOption.Size.MB;
                 objOptions.DocLength = 100;
                 objOptions.DocExtensions = General.DocExtensions3;
 

@@ -81,7 +81,7 @@ public partial class ADM_UserQuickLinks : System.Web.UI.Page
         try
         {
             objHRMenu = new HRLeave.HRMenu();
-            string EmpCode = General.GetCurrentEmp();
+            int EmpCode = General.GetCurrentEmp();
             objHRMenu.Emp_Code = EmpCode;
 
             objHRMenu.FillUserQuickLinks(ref SqlDataSource1);
@@ -152,7 +152,7 @@ public partial class ADM_UserQuickLinks : System.Web.UI.Page
                 objHRMenu = new HRLeave.HRMenu();
 
                 objHRMenu.QuickLnk_Id = Convert.ToInt32(hdnQuickLnk_Id.Value);
-                string EmpCode = General.GetCurrentEmp();
+                int EmpCode = General.GetCurrentEmp();
                 objHRMenu.Emp_Code = EmpCode;
 
                 if (drpLinkType.SelectedValue == "M")

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="MyApprover.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     Inherits="MyApprover" ViewStateEncryptionMode="Always"
     MaintainScrollPositionOnPostBack="true" ValidateRequest="false"%>
 

@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using BridaFen;
-using TorriTix;
+using SpineCommon;
 
 public partial class COCInfoBottom : System.Web.UI.Page
 {

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    CodeFile="atten_swipecategory.aspx.cs" Inherits="SwipeCategory" ValidateRequest="false"
+    Inherits="SwipeCategory" ValidateRequest="false"
     ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="True" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />

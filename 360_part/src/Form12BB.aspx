@@ -1,5 +1,5 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeBehind="Form12BB.aspx.cs" Inherits="Form12BB" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
-<%@ Register Assembly="Microsoft.ReportViewer.WebForms" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeBehind="Form12BB.aspx.cs" Inherits="Form12BB" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
+<%@ Register Assembly="Web" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
     <script src="navbar_files/SpineLapp.js" type="text/javascript"></script>
 </asp:Content>

@@ -1,11 +1,7 @@
 using System;
 using Microsoft.VisualBasic;
-using SpineHRBAL;
 using System.Security.Cryptography;
 using System.Web.UI.HtmlControls;
-using HRDashboard;
-using HRBAL;
-using SpineBAL;
 using System.Data;
 using BridaFen;
 using System.Web.UI;

@@ -353,7 +353,7 @@ public partial class YearlyPayslip : System.Web.UI.Page
             if (objsetup.DojPrint == "1")
             {
                 sb.Append("<TD colspan=1 align='Left' width='10%' ><b>Joining Dt:</b></td>");
-                sb.Append("<TD colspan=2 align='Left' width='25%' >" + GlobalFunctions.FormatDate(Convert.ToDateTime(obj.DoJoin).ToShortDateString(),Convert.ToInt32(DateFormat.dd_MMMM_yyyy)) + "</td>");
+                sb.Append("<TD colspan=2 align='Left' width='25%' >" + GlobalFunctions.FormatDate(Convert.ToDateTime(obj.DoJoin).ToShortDateString(),Convert.ToInt32(GlobalFunctions.DateFormat.DDMMMYYYY)) + "</td>");
             }
             else
             {

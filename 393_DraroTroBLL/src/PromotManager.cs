@@ -25,7 +25,7 @@ namespace DraroTro.BLL
     /// <remarks>
     /// Possible BLL exceptions are logged in this file.
     /// </remarks>
-    public class PromotManager
+    public partial class PromotManager
     {
         #region Constructor and Declaration
 

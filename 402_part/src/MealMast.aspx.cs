@@ -9,7 +9,7 @@ using System.Collections;
 using SpineCommon;
 using BridaFen;
 using HRUserSetup;
-using SpineUserSetup;
+
 
 using System.Collections.Generic;
 

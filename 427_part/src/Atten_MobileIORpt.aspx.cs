@@ -16,7 +16,6 @@ using SpineEssData;
 using System.Security.Cryptography;
 using System.Web.Services;
 using HRUserSetup;
-using SpineUserSetup;
 using System.Drawing;
 using Microsoft.VisualBasic;
 
@@ -62,7 +61,7 @@ public partial class Atten_MobileIORpt : System.Web.UI.Page
 
     private string Attendance_ImgDocPath = "EmpMobImg";
 
-    protected void page_Load(object sender, EventArgs e)
+    protected void Page_Load(object sender, EventArgs e)
     {
         lblErrMsg.Text = "";
         lblMsg.Text = "";

@@ -11,6 +11,7 @@ using System.Data;
 using System.Data.OleDb;
 using HRUserSetup;
 using SpineAttendance;
+using Common;
 
 public partial class Atten_EmployeeWiseCalender : System.Web.UI.Page
 {

@@ -15,8 +15,8 @@ public partial class TERptViewer : System.Web.UI.Page
     private DataSet ds = null;
     private DataTable dt = null;
 
-    private TeldaDorEss.Payslip objPayslip = null;
-    private TeldaDorEss.EmpInfo objEmpInfo = null;
+    private BridaFen.Payslip objPayslip = null;
+    private BridaFen.EmpInfo objEmpInfo = null;
     private HRUserSetup.PayslipUserSetUp objUserSetUp = null;
     private ExpenseEntry objExp;
 
@@ -336,9 +336,9 @@ public partial class TERptViewer : System.Web.UI.Page
                         ReportParameter[] RptParameters = null;
                         RptParameters = new ReportParameter[26];
 
-                        objEmpInfo = new TeldaDorEss.EmpInfo(Convert.ToString(Session["Provider"]));
+                        objEmpInfo = new BridaFen.EmpInfo(Convert.ToString(Session["Provider"]));
                         objEmpInfo.CallFill_EmpInfo(Convert.ToInt32(Conversion.Val(mEmp_Code)));
-                        objPayslip = new TeldaDorEss.Payslip(Convert.ToString(Session["Provider"]));
+                        objPayslip = new BridaFen.Payslip(Convert.ToString(Session["Provider"]));
                         objPayslip.CompId = objEmpInfo.CompId;
                         objPayslip.GetCompanyInfo(false);
 

@@ -727,7 +727,7 @@ public class Atten_SwipeReport : System.Web.UI.Page
 
             }
 
-           DataSet ds = objSwipe.SwipeRequestReport(SpineCommon.General.GetCurrentEmp(), mFilter, mFromDate, mToDate, appFromDt, appToDt, appStatus,
+           DataSet ds = objSwipe.SwipeRequestReport(General.GetCurrentEmp(), mFilter, mFromDate, mToDate, appFromDt, appToDt, appStatus,
                strOrderBy, sFromDate, sToDate, inOutTyp, mIsHOD, mAppEmployee,
                mSwipeType, mSwipeCat, chkShowfeedback.Checked, hdnEmpStatus.Value);
 
@@ -827,7 +827,7 @@ public class Atten_SwipeReport : System.Web.UI.Page
                 else
                     parameters = new ReportParameter[11];
 
-                parameters[0] = new ReportParameter("CompanyName", Convert.ToString(SpineCommon.General.SetCompanyNameForReport(txtCompanyName.Text.Trim()) ?? ""));
+                parameters[0] = new ReportParameter("CompanyName", Convert.ToString(General.SetCompanyNameForReport(txtCompanyName.Text.Trim()) ?? ""));
                 parameters[1] = new ReportParameter("ReportTitle", "Swipe Request Report");
                 parameters[2] = new ReportParameter("RequestFor", "Swipe");
                 parameters[3] = new ReportParameter("ShowGrade", chkGrade.Checked ? "Y" : "N");
@@ -846,7 +846,7 @@ public class Atten_SwipeReport : System.Web.UI.Page
             {
                 parameters = new ReportParameter[3];
 
-                parameters[0] = new ReportParameter("CompanyName", Convert.ToString(SpineCommon.General.SetCompanyNameForReport(txtCompanyName.Text.Trim()) ?? ""));
+                parameters[0] = new ReportParameter("CompanyName", Convert.ToString(General.SetCompanyNameForReport(txtCompanyName.Text.Trim()) ?? ""));
                 parameters[1] = new ReportParameter("ReportTitle", "Shift Change Request Report");
                 parameters[2] = new ReportParameter("RequestFor", "ShiftChange");
             }

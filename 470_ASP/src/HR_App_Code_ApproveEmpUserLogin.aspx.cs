@@ -12,8 +12,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Data;
 using SpineCommon;
-using General = SpineCommon.GlobalFunctions;
-using Message = SpineCommon.MessageBox;
+
+
 using HRUserSetup;
 using BridaFen;
 using Microsoft.VisualBasic;

@@ -72,7 +72,7 @@ public partial class CopyInvestmentEntries : System.Web.UI.Page
             {
                 Label2.Text = General.GetMenuTitle(Convert.ToString(Request["mnusr"] ?? ""), "- Copy");
 
-                string    emp_code = General.GetCurrentEmp();
+                string    emp_code = Convert.ToString(General.GetCurrentEmp());
                 hdnFromDate.Value = "";
                 hdnToDate.Value = "";
                 hdnfromPeriod.Value = "";
@@ -896,13 +896,13 @@ public partial class CopyInvestmentEntries : System.Web.UI.Page
                     DocOption docOption =
                         new DocOption
                         {
-                            DocSize = DocOption.Size.Mbs5,
+                            DocSize = DocOption.Size.MB5,
                             DocLength = 100,
-                            DocExtensions = DocOption.DefaultDocExtensions3
+                            DocExtensions = General.DocExtensions3
                         };
                     string message = "";
                     /// Validate upload document
-                    if (!General.ValidateUploadDocument(FileUpload1, fname, docOption, out message))
+                    if (!General.ValidateUploadDocument(FileUpload1, fname, docOption, ref message))
                     {
                         Message.ShowInfo_UP(this.Page, message, "Info"); return;
                     }

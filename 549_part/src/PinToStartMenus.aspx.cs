@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using SpineCommon;
 using HRLeave;
-using SpineUserSetup;
+
 
 public partial class PinToStartMenus : System.Web.UI.Page
 {

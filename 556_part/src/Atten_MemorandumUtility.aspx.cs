@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Configuration;
 
-using ZedGraph;
 using System.Drawing.Imaging;
 
 using Microsoft.VisualBasic;

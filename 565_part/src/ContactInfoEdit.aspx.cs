@@ -9,7 +9,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Text.RegularExpressions;
 using BridaFen;
 using WebComp;
-using SpineUserSetup;
+
 using SpineCommon;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;

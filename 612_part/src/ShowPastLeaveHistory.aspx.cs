@@ -1,4 +1,3 @@
-using Leave;
 using Microsoft.VisualBasic;
 using System;
 using System.Data;

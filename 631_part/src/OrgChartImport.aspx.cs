@@ -67,7 +67,7 @@ public partial class ADM_OrgChartImport : System.Web.UI.Page
             {
                 DocExtensions = General.ImportExtensions1,
                 DocLength = Convert.ToInt32(100),
-                DocSize = DocOption.Size.KbytesSize
+                DocSize = DocOption.Size.MB // DocOption (047_AppCodes) counts sizes in MB and has no KbytesSize: its smallest, 1 MB
             };
 
             if (!General.ValidateUploadDocument(FileUploadOrgChart, FileName, docOption, ref msg))

@@ -7,7 +7,7 @@ using SpineSalary.DAL;
 namespace SpineSalary.BLL
 {
     /// <summary>The salary batches (BatchMast) of the salary screens, read through BatchMastDB.</summary>
-    public class BatchMastManager
+    public partial class BatchMastManager
     {
         private const string MYNAMESPACE = "SpineSalary.BLL.BatchMastManager";
         private readonly DalriTra objDalriTra;

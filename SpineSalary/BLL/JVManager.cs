@@ -18,7 +18,7 @@ namespace SpineSalary.BLL
     /// one line per employee and head, anything else one line per head. SaveJVSql writes the lines to
     /// the JVData table of another database.
     /// </summary>
-    public class JVManager
+    public partial class JVManager
     {
         private const string MYNAMESPACE = "SpineSalary.BLL.JVManager";
         private readonly DalriTra objDalriTra;

@@ -19,7 +19,7 @@ namespace SpineSalary.BLL
     /// PF column; the employer's pension share is 8.33% of pension wages and the rest of the employer's
     /// 12% goes to PF.
     /// </summary>
-    public class SalarySlipManager
+    public partial class SalarySlipManager
     {
         private const string MYNAMESPACE = "SpineSalary.BLL.SalarySlipManager";
         private const double PensionWageCeiling = 15000;

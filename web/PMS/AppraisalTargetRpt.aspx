@@ -4,6 +4,7 @@
 <%-- Plainest markup for PMS_AppraisalTargetRpt, written for the build from the controls its code uses (no markup shipped). --%>
 <asp:Content ID="Content1" ContentPlaceHolderID="BodyContentPlaceHolder" runat="Server">
 <div class="PMS_AppraisalTargetRpt">
+    <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <asp:Label ID="lDivision" runat="server" />
     <asp:Label ID="lGroup" runat="server" />
     <asp:Label ID="lCategory" runat="server" />
@@ -26,7 +27,7 @@
     <asp:HiddenField ID="HdnEmp" runat="server" OnValueChanged="HdnEmp_ValueChanged" />
     <asp:RadioButtonList ID="rdoEmp" runat="server" OnSelectedIndexChanged="rdoEmp_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value="1">Current</asp:ListItem><asp:ListItem Value="2">Left</asp:ListItem><asp:ListItem Value="">All</asp:ListItem></asp:RadioButtonList>
     <asp:HiddenField ID="hdnEmpStatus" runat="server" />
-    <asp:DropDownList ID="drpStatus" runat="server" />
+    <asp:DropDownList ID="drpStatus" runat="server"><asp:ListItem Value="Approved">Approved</asp:ListItem><asp:ListItem Value="AddedButNotSubmitted">Added but not submitted</asp:ListItem><asp:ListItem Value="SubmittedButNotYetApproved">Submitted but not yet approved</asp:ListItem><asp:ListItem Value="Not Started">Not started</asp:ListItem><asp:ListItem Value="Goal Not Defined">Goal not defined</asp:ListItem></asp:DropDownList>
     <asp:HiddenField ID="HdnPeriod" runat="server" OnValueChanged="HdnPeriod_ValueChanged" />
     <asp:HiddenField ID="HdnPMSCategory" runat="server" OnValueChanged="HdnPMSCategory_ValueChanged" />
     <asp:HiddenField ID="HdnCompany" runat="server" OnValueChanged="HdnCompany_ValueChanged" />
@@ -47,5 +48,8 @@
     <asp:CheckBox ID="chkCategory" runat="server" />
     <asp:CheckBox ID="chkGroup" runat="server" />
     <asp:CheckBox ID="chkDesig" runat="server" />
+    <asp:Button ID="btnView" runat="server" Text="View" OnClick="btnView_Click" />
+    <asp:Button ID="btnClear" runat="server" Text="Clear" OnClick="btnClear_Click" />
+    <asp:Button ID="btnBack" runat="server" Text="Back" OnClick="btnBack_Click" />
 </div>
 </asp:Content>

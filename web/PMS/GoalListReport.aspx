@@ -4,6 +4,7 @@
 <%-- Plainest markup for PMS_GoalListReport, written for the build from the controls its code uses (no markup shipped). --%>
 <asp:Content ID="Content1" ContentPlaceHolderID="BodyContentPlaceHolder" runat="Server">
 <div class="PMS_GoalListReport">
+    <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <uc1:ExtraGroupFilter ID="ExtraGroupFilter1" runat="server" />
     <asp:HiddenField ID="hdnEmpStatus" runat="server" />
     <asp:DropDownList ID="drpGoalHeadCategory" runat="server" OnSelectedIndexChanged="drpGoalHeadCategory_SelectedIndexChanged" AutoPostBack="true" />
@@ -46,5 +47,8 @@
     <asp:HiddenField ID="HdnEmp" runat="server" OnValueChanged="HdnEmp_ValueChanged" />
     <asp:RadioButtonList ID="rdoEmp" runat="server" OnSelectedIndexChanged="rdoEmp_SelectedIndexChanged" AutoPostBack="true"><asp:ListItem Value="1">Current</asp:ListItem><asp:ListItem Value="2">Left</asp:ListItem><asp:ListItem Value="">All</asp:ListItem></asp:RadioButtonList>
     <asp:HiddenField ID="HdnCompany" runat="server" OnValueChanged="HdnCompany_ValueChanged" />
+    <asp:Button ID="btnView" runat="server" Text="View" OnClick="btnView_Click" />
+    <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />
+    <asp:Button ID="btnBack" runat="server" Text="Back" OnClick="btnBack_Click" />
 </div>
 </asp:Content>

@@ -69,7 +69,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class usercontrols_menu_ascx : global::Menu {
+    public class usercontrols_menu_ascx : global::UserControls_Menu {
         
         private static bool @__initialized;
         

@@ -33,7 +33,7 @@ namespace ASP {
             base.FrameworkInitialize();
             @__BuildControlTree(this);
             this.AddWrappedFileDependencies(global::ASP.reim_reimvoucherreport_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled; // not in Mono's System.Web
         }
         
         private System.Web.UI.LiteralControl @__BuildControl__control2() {
@@ -1478,9 +1478,9 @@ namespace ASP {
             return @__ctrl;
         }
         
-        private global::usercontrols_extragroupfilter_ascx @__BuildControlExtraGroupFilter1() {
-            global::usercontrols_extragroupfilter_ascx @__ctrl;
-            @__ctrl = new global::usercontrols_extragroupfilter_ascx();
+        private global::ASP.usercontrols_extragroupfilter_ascx @__BuildControlExtraGroupFilter1() {
+            global::ASP.usercontrols_extragroupfilter_ascx @__ctrl;
+            @__ctrl = new global::ASP.usercontrols_extragroupfilter_ascx();
             this.ExtraGroupFilter1 = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ExtraGroupFilter1";
@@ -1501,7 +1501,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl1 = @__BuildControl__control66();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::usercontrols_extragroupfilter_ascx @__ctrl2 = @__BuildControlExtraGroupFilter1();
+            global::ASP.usercontrols_extragroupfilter_ascx @__ctrl2 = @__BuildControlExtraGroupFilter1();
             @__parser.AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3 = @__BuildControl__control67();
             @__parser.AddParsedSubObject(@__ctrl3);

@@ -101,6 +101,14 @@ namespace DraroTro.BO.Salary
             Tax = 21,
             [StrEnum.StringValue("NR")]
             NonReimbursement = 22,
+            // The branch master's column-code list offers the generic and net salary columns; no stored code was given, so these codes are new and unique.
+            [StrEnum.StringValue("G")]
+            generic = 23,
+            [StrEnum.StringValue("N")]
+            net = 24,
+            // The TDS adjustment screen lists the normal salary columns by this type; no stored code was given, so this value and code are new and unique (s4m5).
+            [StrEnum.StringValue("NC")]
+            NormalColumn = 25,
         }
 
 

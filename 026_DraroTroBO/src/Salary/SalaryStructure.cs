@@ -115,6 +115,10 @@ namespace DraroTro.BO.Salary
 			Monthly = SalaryStructure,
 			Regular = SalaryPay,
 			Final = SalaryPay,
+			// The at-pay salary values are kept in the attendance basket.
+			AtPay = Atten_Basket,
+			// The priority deduction report's rows; no value was given, so it takes a new one.
+			CORP = 10,
 		}
 
 		/// <summary>

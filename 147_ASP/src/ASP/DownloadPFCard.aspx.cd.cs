@@ -8,7 +8,7 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class downloadpfcard_aspx : global::DownloadPFCard, global::System.Web.IHttpHandler {
+    public class downloadpfcard_aspx : global::DownloadPFCard, global::System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
 

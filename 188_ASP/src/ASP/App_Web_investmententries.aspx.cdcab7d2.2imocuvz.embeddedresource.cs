@@ -13,7 +13,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class investmententries_aspx : global::InvestmentEntries, System.Web.IHttpHandler {
+    public class investmententries_aspx : global::InvestmentEntries, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// Set once the dependency list below has been built. Being static, it is shared by every
@@ -52,7 +52,7 @@ namespace ASP {
                 // The wrapped result is what FrameworkInitialize hands to
                 // AddWrappedFileDependencies. If this field stays null, no file dependencies are
                 // registered for the page.
-                global::ASP.investmententries_aspx.@__fileDependencies = global::ASP.investmententries_aspx.GetWrappedFileDependencies(dependencies);
+                global::ASP.investmententries_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.investmententries_aspx.@__initialized = true;
             }
             // Raises the script timeout for every request to this page. Setting it in the
@@ -464,9 +464,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlIframe @__BuildControldivNotes() {
-            global::System.Web.UI.HtmlControls.HtmlIframe @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlIframe();
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldivNotes() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl; // an iframe (HtmlIframe is not in Mono's System.Web)
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlGenericControl("iframe");
             this.divNotes = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "divNotes";
@@ -3681,7 +3681,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl14;
             @__ctrl14 = this.@__BuildControl__control12();
             @__parser.AddParsedSubObject(@__ctrl14);
-            global::System.Web.UI.HtmlControls.HtmlIframe @__ctrl15;
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl15;
             @__ctrl15 = this.@__BuildControldivNotes();
             @__parser.AddParsedSubObject(@__ctrl15);
             global::System.Web.UI.LiteralControl @__ctrl16;

@@ -6,7 +6,7 @@ namespace ASP {
     /// Represents a ASP perklist_aspx.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class perklist_aspx : global::PerkList, System.Web.IHttpHandler {
+    public class perklist_aspx : global::PerkList, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         

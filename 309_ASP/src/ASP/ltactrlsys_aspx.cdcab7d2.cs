@@ -73,7 +73,7 @@ namespace ASP {
     #line default
     #line hidden
     
-    public class ltactrlsys_aspx : global::LTACtrlSys, System.Web.IHttpHandler {
+    public class ltactrlsys_aspx : global::LTACtrlSys, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// Shared by every instance of the page, so the dependency list below is built only once
@@ -164,9 +164,9 @@ namespace ASP {
         /// Every control builder calls this. When the helper is missing, the null check skips the
         /// reflective Invoke, and building the page does not depend on tracing.
         /// </summary>
-        private void @__PageInspector_SetTraceData(object[] parameters) {
+        private void @__PageInspector_SetTraceData(object parameters) {
             if ((global::ASP.ltactrlsys_aspx.@__PageInspector_SetTraceDataMethod != null)) {
-                global::ASP.ltactrlsys_aspx.@__PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+                global::ASP.ltactrlsys_aspx.@__PageInspector_SetTraceDataMethod.Invoke(null, (object[])parameters);
             }
         }
         

@@ -1058,7 +1058,7 @@ namespace ASP {
             // constructor always runs before FrameworkInitialize, so the static field is set by
             // the time it is read.
             this.AddWrappedFileDependencies(global::ASP.adm_onboarddashboard_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -15,7 +15,7 @@ namespace ASP {
     /// yearlypayslip_aspx 的ASP.NET 应用程序核心。
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class yearlypayslip_aspx : global::YearlyPayslip, System.Web.IHttpHandler {
+    public class yearlypayslip_aspx : global::YearlyPayslip, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         /// <summary>
         /// Set once per type so the dependency list below is built only by the first instance.
@@ -789,7 +789,7 @@ namespace ASP {
             this.AddWrappedFileDependencies(yearlypayslip_aspx.@__fileDependencies);
             // Request validation is turned off for the whole page, so posted values reach the
             // handlers unchecked by the framework.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled; // not in Mono's System.Web
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -13,7 +13,7 @@ using System.Linq;
 
 namespace DraroTro.BLL.EmployeeInfo
 {
-    public class NomineeInfoManager
+    public partial class NomineeInfoManager
     {
 
         #region "Global Variable declaration"

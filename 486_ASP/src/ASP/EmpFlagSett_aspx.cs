@@ -25,7 +25,7 @@ namespace ASP {
     /// class, which holds the event handlers wired up below.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class empflagsett_aspx : global::EmpFlagSett, System.Web.IHttpHandler {
+    public class empflagsett_aspx : global::EmpFlagSett, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -3760,7 +3760,7 @@ namespace ASP {
             // Request validation is switched off for this page, so posted text reaches the
             // handlers without ASP.NET's built-in markup check. Any screening of posted text has
             // to happen in the handlers.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled; // not in Mono's System.Web
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

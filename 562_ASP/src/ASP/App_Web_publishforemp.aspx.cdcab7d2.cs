@@ -13,7 +13,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class adm_publishforemp_aspx : global::ADM_PublishForEmp, System.Web.IHttpHandler {
+    public class adm_publishforemp_aspx : global::ADM_PublishForEmp, System.Web.IHttpHandler, System.Web.SessionState.IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -1642,7 +1642,7 @@ namespace ASP {
             this.@__BuildControlTree(this);
             this.AddWrappedFileDependencies(global::ASP.adm_publishforemp_aspx.@__fileDependencies);
             // Posted values on this page are not checked by ASP.NET request validation.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // this.ValidateRequestMode = Disabled: not in Mono's System.Web; <pages validateRequest="false"> in Web.config turns request validation off.
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

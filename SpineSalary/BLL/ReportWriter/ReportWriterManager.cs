@@ -11,7 +11,7 @@ namespace SpineSalary.BLL.ReportWriter
     /// The report writer on the payroll side: one row per employee with the requested master and
     /// summed monthly salary columns, read through ReportWriterDB.
     /// </summary>
-    public class ReportWriterManager
+    public partial class ReportWriterManager
     {
         private const string MYNAMESPACE = "SpineSalary.BLL.ReportWriter.ReportWriterManager";
         private readonly DalriTra objDalriTra;

@@ -16,7 +16,7 @@ namespace SpineSalary.BLL.Tax
     /// year and investment type code, with the declared and the made amounts) and the investment types
     /// (TaxInvestmentMaster): the investment report and the declared-versus-made variance report.
     /// </summary>
-    public class ExpenseManager
+    public partial class ExpenseManager
     {
         private const string MYNAMESPACE = "SpineSalary.BLL.Tax.ExpenseManager";
         private readonly DalriTra objDalriTra;

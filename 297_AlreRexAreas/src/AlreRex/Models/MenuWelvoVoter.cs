@@ -8,7 +8,7 @@ using SpineCommonLib;
 
 namespace AlreRex.Models
 {
-    public class MenuWelvoVoter : ActionFilterAttribute
+    public partial class MenuWelvoVoter : ActionFilterAttribute
     {
         private int _MenuId = 0;
         /// <summary>

@@ -103,7 +103,7 @@ namespace AlreRex.Areas.Dashboard.Controllers
                     lastProcSal = columnName;
                 }
 
-                objDashboardManager.GetLastMonthSalary(objStandardFilters, category, subCategory, lastProcSal, out grossSal, out netSal, out banikProcMonth);
+                objDashboardManager.GetLastMonthSalary(objStandardFilters, category, subCategory, lastProcSal, ref grossSal, ref netSal, ref banikProcMonth);
                 return Json(new
                 {
                     status = true,
@@ -130,7 +130,7 @@ namespace AlreRex.Areas.Dashboard.Controllers
                 string processedDate = string.Empty;
                 objStandardFilters = new StandardFilters();
                 objDashboardManager = new DashboardManager(objDalriTra);
-                double totalLishTax = objDashboardManager.GetLastMonthTDS(objStandardFilters, category, subCategory, lastProcTdsCol, out processedDate);
+                double totalLishTax = objDashboardManager.GetLastMonthTDS(objStandardFilters, category, subCategory, lastProcTdsCol, ref processedDate);
                 return Json(new { status = true, totalLishTax = string.Format("{0:0}", totalLishTax), processedDate = processedDate });
             }
             catch (Exception ex)
@@ -153,7 +153,7 @@ namespace AlreRex.Areas.Dashboard.Controllers
 
                 objStandardFilters = new StandardFilters();
                 objDashboardManager = new DashboardManager(objDalriTra);
-                objDashboardManager.GetESIC_PF_ProfessionalGraphData(objStandardFilters, category, subCategory, out esicCount, out pfCount, out professionalTaxCount, out muster_present, out muster_absent);
+                objDashboardManager.GetESIC_PF_ProfessionalGraphData(objStandardFilters, category, subCategory, ref esicCount, ref pfCount, ref professionalTaxCount, ref muster_present, ref muster_absent);
                 return Json(new { status = true, esicCount = esicCount, pfCount = pfCount, professionalTaxCount = professionalTaxCount, muster_present = muster_present, muster_absent = muster_absent });
             }
             catch (Exception ex)
@@ -170,7 +170,7 @@ namespace AlreRex.Areas.Dashboard.Controllers
                 objStandardFilters = new StandardFilters();
                 objDashboardManager = new DashboardManager(objDalriTra);
 
-                objDashboardManager.GetSrCitizenGraphData(objStandardFilters, category, subCategory, out employeeSrCount, out retiredEmployee);
+                objDashboardManager.GetSrCitizenGraphData(objStandardFilters, category, subCategory, ref employeeSrCount, ref retiredEmployee);
 
                 return Json(new { status = true, employeeSrCount = employeeSrCount, retiredEmployee = retiredEmployee });
             }
@@ -189,7 +189,7 @@ namespace AlreRex.Areas.Dashboard.Controllers
                 objStandardFilters = new StandardFilters();
                 objDashboardManager = new DashboardManager(objDalriTra);
 
-                objDashboardManager.GetPTax_TaxableGraphData(objStandardFilters, out assementCount, out regAssementCount, out noAssementCount);
+                objDashboardManager.GetPTax_TaxableGraphData(objStandardFilters, ref assementCount, ref regAssementCount, ref noAssementCount);
 
                 return Json(new { status = true, assementCount = assementCount, regAssementCount = regAssementCount, noAssementCount = noAssementCount });
             }
@@ -256,7 +256,7 @@ namespace AlreRex.Areas.Dashboard.Controllers
 
                 objStandardFilters = new StandardFilters();
                 objDashboardManager = new DashboardManager(objDalriTra);
-                DataTable resign_enable_list_dt = objDashboardManager.GetLeaving_RetiringEmp(objStandardFilters, category, subCategory, out cl_left_cnt, out res_left_cnt);
+                DataTable resign_enable_list_dt = objDashboardManager.GetLeaving_RetiringEmp(objStandardFilters, category, subCategory, ref cl_left_cnt, ref res_left_cnt);
                 if (resign_enable_list_dt != null)
                 {
                     return Json(new { status = true, res_left_cnt = res_left_cnt, cl_left_cnt = cl_left_cnt, resign_enable_list = GetTableRows(resign_enable_list_dt) });
@@ -281,7 +281,7 @@ namespace AlreRex.Areas.Dashboard.Controllers
                 objStandardFilters = new StandardFilters();
                 objDashboardManager = new DashboardManager(objDalriTra);
 
-                objDashboardManager.GetEmpCountAsPerLastProcess(objStandardFilters, category, subCategory, out empCountAsPerLastProcess, out empCountAddedInLastProcess, out empCountDeductedInLastProcess, out totalEmpCount, out fnfEmpCount);
+                objDashboardManager.GetEmpCountAsPerLastProcess(objStandardFilters, category, subCategory, ref empCountAsPerLastProcess, ref empCountAddedInLastProcess, ref empCountDeductedInLastProcess, ref totalEmpCount, ref fnfEmpCount);
 
                 return Json(new { status = true, empCountAsPerLastProcess = empCountAsPerLastProcess, empCountAddedInLastProcess = empCountAddedInLastProcess, empCountDeductedInLastProcess = empCountDeductedInLastProcess, totalEmpCount = totalEmpCount, fnfEmpCount = fnfEmpCount });
             }

@@ -151,7 +151,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         {
 
             BudgetManager objBudgetMgr = new BudgetManager(objDalriTra);
-            bool IsBudgetFieldsExists = objBudgetMgr.IsFieldExists("divisionid");
+            bool IsBudgetFieldsExists = objBudgetMgr.IsFieldExists("divisionid", 0);
 
 
             AppSetUpManager objAppSetUpManager = new AppSetUpManager(objDalriTra);

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Reflection;
-using SpineCommonLib.Helpers;
 
 using SoldaFen.BO;
 using DraroTro.BO;
@@ -13,11 +12,8 @@ using DraroTro.BO.EmployeeInfo;
 using AlreRex.Models;
 using AlreRex.Areas.GeneralUtility.Controllers;
 using DraroTro.BLL.EmployeeInfo;
-using SpineCommonLib.EncryptDecrypt;
 using SpineSalary.BLL;
 using DraroTro.BO.Salary;
-using Excel = FarPoint.Excel;
-using SpineSalary.BLL.ReportBO;
 using System.Web.Profile;
 using Newtonsoft.Json;
 using System.Security.Policy;
@@ -43,12 +39,12 @@ namespace AlreRex.Areas.PayMaster.Controllers
             {
                 SelectList cSelLst = new SelectList(lstSalaryCol, "col_code", "col_name");
                 ViewBag.Col_code = cSelLst;
-                if (lstSalaryCol.Any(x=>x.loan_part==SalaryColumn.AttachAs.MediClaim))
+                if (lstSalaryCol.Any(x=>x.loan_part==SalaryColumn.AttachAs.Mediclaim))
                 {
                     // The codes of the medical-claim columns are trimmed and joined with commas.
                     // For example, "MC1 " and "MC2" give "MC1,MC2". A null code adds an empty
                     // entry between the commas.
-                    ViewBag.MediClaimCode = string.Join(",", lstSalaryCol.Where(x => x.loan_part == SalaryColumn.AttachAs.MediClaim).Select(x => x.col_code?.Trim())?.ToArray());
+                    ViewBag.MediClaimCode = string.Join(",", lstSalaryCol.Where(x => x.loan_part == SalaryColumn.AttachAs.Mediclaim).Select(x => x.col_code?.Trim())?.ToArray());
                 }
             }
             else
@@ -66,7 +62,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         private List<SalaryColumn> GetSalaryColumnList(int gradeId)
         {
             var manager = new SalaryColumnManager(objDalriTra);
-            List<object> listParts = new List<object>() { SalaryColumn.AttachAs.PfLoan, SalaryColumn.AttachAs.MediClaim };
+            List<object> listParts = new List<object>() { SalaryColumn.AttachAs.LICPremium, SalaryColumn.AttachAs.Mediclaim };
             List<SalaryColumn> lstSalaryColumn = null;
             lstSalaryColumn = manager.GetList(gradeId, listParts);
             return lstSalaryColumn;

@@ -1,5 +1,4 @@
 using SpineCommonLib;
-using SpineCommonLib.TextLog;
 using SoldaFen.BO;
 using DraroTro.BO;
 using DraroTro.BLL;
@@ -63,7 +62,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         public ActionResult Add(Employee obj, SingleSelection objSingleSelection, HttpPostedFileBase BrowsePhoto)
         { 
             bool isSaved = false;
-            obj = SaveEmployeeDetails(obj, objSingleSelection, BrowsePhoto, out isSaved);
+            obj = SaveEmployeeDetails(obj, objSingleSelection, BrowsePhoto, ref isSaved);
             if (!isSaved)
             {
                 return View(obj);
@@ -82,7 +81,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         {
             obj.MakerCheckerType = "M";
             bool isSaved = false;
-            obj = SaveEmployeeDetails(obj, objSingleSelection, BrowsePhoto, out isSaved);
+            obj = SaveEmployeeDetails(obj, objSingleSelection, BrowsePhoto, ref isSaved);
 
             if (!isSaved)
             {
@@ -100,7 +99,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         {
             obj.MakerCheckerType = "C";
             bool isSaved = false;
-            obj = SaveEmployeeDetails(obj, objSingleSelection, BrowsePhoto, out isSaved);
+            obj = SaveEmployeeDetails(obj, objSingleSelection, BrowsePhoto, ref isSaved);
             if (!isSaved)
             {
                 return View("Add", obj);
@@ -125,7 +124,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             objEmployee = GetDetails(Emp_code);
 
             errMsg = string.Empty;
-            if (GroupEntityDataFilterManager.ValidateGRBR_All(objDalriTra, objEmployee, out errMsg))
+            if (GroupEntityDataFilterManager.ValidateGRBR_All(objDalriTra, objEmployee, ref errMsg))
             {
                 TempData["Employee"] = objEmployee;
                 FillDropDown_List(objEmployee);
@@ -187,7 +186,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             objEmployee = GetDetails(Emp_code);
 
             errMsg = string.Empty;
-            if (GroupEntityDataFilterManager.ValidateGRBR_All(objDalriTra, objEmployee, out errMsg))
+            if (GroupEntityDataFilterManager.ValidateGRBR_All(objDalriTra, objEmployee, ref errMsg))
             {
                 TempData["Employee"] = objEmployee;
                 FillDropDown_List(objEmployee);
@@ -248,7 +247,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             objEmployee = GetDetails(Emp_code);
 
             errMsg = string.Empty;
-            if (GroupEntityDataFilterManager.ValidateGRBR_All(objDalriTra, objEmployee, out errMsg))
+            if (GroupEntityDataFilterManager.ValidateGRBR_All(objDalriTra, objEmployee, ref errMsg))
             {
                 TempData["Employee"] = objEmployee;
                 FillDropDown_List(objEmployee);
@@ -301,7 +300,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         {
             bool isSaved = false;
             bool empCnt = false;
-            obj = EditEmployeeData(obj, objSingleSelection, BrowsePhoto, CustomFieldAttachement, out isSaved, out empCnt);
+            obj = EditEmployeeData(obj, objSingleSelection, BrowsePhoto, CustomFieldAttachement, ref isSaved, ref empCnt);
             FillDropDown_List(obj);
             TempData["Employee"] = obj;
             return RedirectToAction("Edit", new { id = GlobalFunctions.SpineEncryptURL(Convert.ToString(obj.emp_code))});
@@ -317,7 +316,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             FillDropDown_List(obj);
             bool isSaved = false;
             bool empCnt = false;
-            obj = EditEmployeeData(obj, objSingleSelection, BrowsePhoto, CustomFieldAttachement, out isSaved, out empCnt);
+            obj = EditEmployeeData(obj, objSingleSelection, BrowsePhoto, CustomFieldAttachement, ref isSaved, ref empCnt);
             TempData["EmployeeData"] = obj;
             return RedirectToAction("MakerEdit", new { id = GlobalFunctions.SpineEncryptURL(Convert.ToString(obj.emp_code)) });
 
@@ -331,7 +330,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             FillDropDown_List(obj);
             bool isSaved = false;
             bool empCnt = false;
-            obj = EditEmployeeData(obj, objSingleSelection, BrowsePhoto, CustomFieldAttachement, out isSaved, out empCnt);
+            obj = EditEmployeeData(obj, objSingleSelection, BrowsePhoto, CustomFieldAttachement, ref isSaved, ref empCnt);
             TempData["EmployeeData"] = obj;
             return RedirectToAction("CheckerEdit", new { id = GlobalFunctions.SpineEncryptURL(Convert.ToString(obj.emp_code)) });
         }
@@ -463,7 +462,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
                 string toaddress = string.Empty;
                 objEmployeeManager = new EmployeeManager(objDalriTra);
                 objEmployeeManager.fromAddress = System.Configuration.ConfigurationManager.AppSettings["FromAddress"];
-                bool budg = objEmployeeManager.ValidateBudget(obj,out toaddress);
+                bool budg = objEmployeeManager.ValidateBudget(obj,ref toaddress);
 
                 return Json(new { success = true, result=budg,toaddress=toaddress }, JsonRequestBehavior.AllowGet);
             }

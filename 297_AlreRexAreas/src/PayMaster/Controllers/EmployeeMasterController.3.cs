@@ -1,7 +1,6 @@
 #region
 
 using DocumentFormat.OpenXml.Spreadsheet;
-using FarPoint.Excel;
 using FarPoint.Web.Spread;
 using Microsoft.VisualBasic;
 using SpineCommonLib;
@@ -22,9 +21,9 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Web.Mvc;
-using EmpInfo_Ext = DraroTro.BO.EmployeeInfo.EmpInfo_Ext;
 using EmpInfo_Int = DraroTro.BO.EmployeeInfo.EmpInfo_Int;
-using Qualification = SoldaFen.BO.Qualification;
+using Qualification = DraroTro.BO.EmployeeInfo.Qualification;
+using CanEmpInfo = DraroTro.BO.Recruitment.CanEmpInfo;
 
 #endregion
 

@@ -25,6 +25,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
 {
     public partial class EmployeeMasterController : Controller
     {
+#if false // these fields repeat the ones EmployeeMasterController.cs declares
         public static List<ValidateFields> lstSessFields = null;
         private Employee objEmployee;
         private EmployeeManager objEmployeeManager;
@@ -35,6 +36,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         private PoliciesManager objPoliciesManager = null;
         private SkillInfoManager objSkillInfoManager = null;
         List<PageField> lstPageField;
+#endif
 
         #region Method for the fill DropDown.
         [NonAction]
@@ -340,7 +342,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
                     {
                         // The duplicate warning is shown in addition to the success message, not
                         // in place of it.
-                        this.AddToastMessage("Message", CsharpHelper.ConvertToSingleQuoteString(lstduplicateMsg) + " already exists", ToastType.Warning);
+                        this.AddToastMessage("Message", SpineCommonLib.CsharpHelper.ConvertToSingleQuoteString(lstduplicateMsg) + " already exists", ToastType.Warning);
                     }
                     this.AddToastMessage("Message", Resources.SaveSuccess, ToastType.Success);
 

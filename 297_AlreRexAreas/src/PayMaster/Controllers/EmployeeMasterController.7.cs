@@ -11,7 +11,6 @@ using DraroTro.BO;
 using DraroTro.BLL;
 using DraroTro.BO.EmployeeInfo;
 using DraroTro.BLL.EmployeeInfo;
-using SpineCommonLib.DataFetchSave;
 using SpineCommonLib.Properties;
 using SoldaFen.BLL;
 

@@ -21,12 +21,7 @@ using FarPoint.Web.Spread;
 using SpineCommon;
 using System.Drawing.Imaging;
 using System.Data;
-using SpineEssData.BO;
 
-using SpineEssData.BO.ExlReject;
-using SpineEssData.BO.UploadExcel;
-using SpineEssData.BLL;
-using SpineEssData.BO.Qrwill;
 
 namespace AlreRex.Areas.PayMaster.Controllers
 {

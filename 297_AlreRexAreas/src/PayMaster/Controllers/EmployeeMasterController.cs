@@ -20,17 +20,14 @@ namespace AlreRex.Areas.PayMaster.Controllers
     using DraroTro.BLL.EmployeeInfo;
     using SpineSalary.BLL;
     using AlreRex.Areas.GeneralUtility.Controllers;
-    using AlreRex.Areas.Payroll;
-    using AlreRex.Areas.Salary.Controllers;
     using AlreRex.Models;
     using System.Data.SqlClient;
     using SpineDBHelper;
-    using SpineDBHelper.SpinePayFilters;
     using DraroTro.BLL.Recruitment;
     using HiQPdf;
     using System.Net.Mail;
 
-    public partial class EmployeeMasterController : Controller
+    public partial class EmployeeMasterController : AlreRex.Controller
     {
         private DraroTro.BO.Employee objEmployee = null;
         private EmployeeManager objEmployeeManager = null;
@@ -86,7 +83,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
 
         public static string DuplicateLogfileName;
         private CanEmpInfoManager objCandidateManager = null;
-        public static List<ValidateFields> lstSessFields;
+        public static List<ValidateFields> lstSessFields = new List<ValidateFields>();
         private string MilestoneDocUploadPath = CommonController.MileStonePath;
         private string EmpPhotoUploadPath = CommonController.EmployeePhotoUploadPath;
         private string SamplePhoto = CommonController.EmployeePhotoUploadPath + "Sample.jpg";
@@ -290,7 +287,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
 
         public JsonResult CalculateServiceInMonths(DateTime DateOfJoin, DateTime? DateOfResign)
         {
-            int months = SpineStdFunctions.CalculateServiceMonth(DateOfJoin, DateOfResign);
+            int months = (int)SpineStdFunctions.CalculateServiceMonth(DateOfJoin, DateOfResign);
 
             return Json(months, JsonRequestBehavior.AllowGet);
         }

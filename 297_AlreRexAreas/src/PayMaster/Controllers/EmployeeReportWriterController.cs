@@ -102,7 +102,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
 
             int total = 0;
             EmployeeReportWriterManager bll = new EmployeeReportWriterManager(objDalriTra);
-            SpineEssData objEss = CommonController.ReturnEssData();
+            SpineEssData.SpineEssData objEss = CommonController.ReturnEssData();
             bll.objEssData = new SpineDBHelper.SpinePayFilters.EssData();
             bll.objEssData.International_version = objEss.International_version;
             bll.objEssData.UAE_version = objEss.UAE_version;

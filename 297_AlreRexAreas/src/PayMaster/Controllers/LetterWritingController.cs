@@ -59,7 +59,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
         {
             if (System.Web.HttpContext.Current.Session[String.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)] != null)
             {
-                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(HttpContext.Current.Session[String.Format("DalriTra{0}", HttpContext.Current.Session.SessionID)]);
+                objDalriTra = Validate.Decrypt_Deserialize_Object<DalriTra>(System.Web.HttpContext.Current.Session[String.Format("DalriTra{0}", System.Web.HttpContext.Current.Session.SessionID)]);
 
                 UserPageManager objUserPageManager = new UserPageManager(objDalriTra);
                 ViewBag.Title = objUserPageManager.GetPageHeader("LetterWriting");

@@ -211,8 +211,8 @@ namespace AlreRex.Areas.PayMaster.Controllers
             SalaryColumnManager objSalaryColumn = new SalaryColumnManager(objDalriTra);
 
             List<object> filterAttachAs = new List<object>();
-            filterAttachAs.Add(SalaryColumn.AttachAs.DA);
-            filterAttachAs.Add(SalaryColumn.AttachAs.HRA);
+            filterAttachAs.Add(SalaryColumn.AttachAs.LICPremium);
+            filterAttachAs.Add(SalaryColumn.AttachAs.Mediclaim);
             List<SalaryColumn> lstAllowDeds = objSalaryColumn.GetList<object>(null, null,
                  null, 0, filterAttachAs, "");
 

@@ -746,7 +746,7 @@ namespace AlreRex.Areas.PayMaster.Controllers
             filters.searchOption = searchOption;
             int totalCount = 0;
 
-            var newList = objPromotManager.GetTransferDataForJqueryDataTable(filters, lstPageField, out totalCount, forStandardFilter);
+            var newList = objPromotManager.GetTransferDataForJqueryDataTable(filters, lstPageField, ref totalCount, forStandardFilter);
 
             return Json(new { draw = totalCount, recordsFiltered = totalCount, data = newList, ViewName = "_Lst_" + System.Guid.NewGuid().ToString() }, JsonRequestBehavior.AllowGet);
         }

@@ -8,7 +8,6 @@ using SoldaFen.BLL;
 using System.Data;
 using SoldaFen.BO;
 using AlreRex.Models;
-using AlreRex.SignalRHub;
 using System.Web.Hosting;
 using System.Runtime.InteropServices;
 using HiQPdf;

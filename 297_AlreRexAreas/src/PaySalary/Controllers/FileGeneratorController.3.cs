@@ -4,7 +4,6 @@ using Newtonsoft.Json.Linq;
 using SpineCommonLib;
 using SpineSalary.BLL.ReportWriter;
 using AlreRex.Areas.GeneralUtility.Controllers;
-using AlreRex.Areas.SalaryProcess.Models;
 using AlreRex.Models;
 using System;
 using System.Collections.Generic;
@@ -371,9 +370,9 @@ namespace AlreRex.Areas.PaySalary.Controllers
                 if (!Directory.Exists(filePath)) Directory.CreateDirectory(filePath);
 
                 string sourcepath = string.Empty;
-                if (File.Exists(filePath + filename) && !isHDFCFormate)
+                if (System.IO.File.Exists(filePath + filename) && !isHDFCFormate)
                 {
-                    File.Delete(filePath + filename);
+                    System.IO.File.Delete(filePath + filename);
                 }
                 sourcepath = Path.Combine(filePath, filename);
 

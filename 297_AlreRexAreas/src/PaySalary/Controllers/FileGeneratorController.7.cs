@@ -17,14 +17,11 @@ using DraroTro.BO.Salary;
 using HiQPdf;
 
 using SoldaFen.BLL;
-using AlreRex.Areas.ReportWriter.BLL;
 using System.Security.Cryptography;
 using AlreRex.Models;
 
 using System.Data.SqlClient;
 
-using AlreRex.Areas.PaySalary.BLL;
-using DraroTro.BLL.Salary;
 using AlreRex.Areas.ReportWriter.Models;
 using DraroTro.BLL;
 

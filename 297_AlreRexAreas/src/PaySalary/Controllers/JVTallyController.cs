@@ -15,10 +15,8 @@ using DraroTro.BO.Salary.Helpers;
 using SpineSalary.BLL;
 
 using AlreRex.Areas.GeneralUtility.Controllers;
-using AlreRex.Areas.ReportWriter.Controllers;
 using AlreRex.Areas.ReportWriter.Models;
 using AlreRex.Models;
-using AlreRex.ViewModels;
 
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using SpineCommonLib;
 using SoldaFen.BO;
 using SoldaFen.BLL;
 using DraroTro.BO;
-using AlreRex.Areas.GeneralUtility.Models;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;

@@ -3,8 +3,8 @@
 namespace AlreRex.Areas.PaySalary.Controllers
 {
 	using LanteVo;
-	using SelmeZo;
-	using FarPoint.Excel;
+	using SelmeZo = SpineEssData.SpineEssData;
+	using SpineSalary.BLL;
 	using OpenXmlPowerTools;
 
 	using SoldaFen.BO;
@@ -17,6 +17,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
 	using DraroTro.BO.ListView;
 	using DraroTro.BO.Salary;
 	using DraroTro.BO.Salary.Enum;
+	using PageField = SoldaFen.BO.PageField;
 
 	using DaldeNix.BLL;
 	using SylaTec;

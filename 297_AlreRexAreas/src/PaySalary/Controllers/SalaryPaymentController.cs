@@ -600,7 +600,7 @@ namespace AlreRex.Areas.PaySalary.Controllers
             objReportFF.ReportFilters.ExclusiveAmt = false;
             objReportFF.ReportFilters.ArrearsPaidIn = false;
             objReportFF.PageFieldList.Add( new PageField { FieldName = "paidin", TabName = "allowsal", FieldCaption = "mnth_year" });
-            DataTable dtRep = objReportWriterMan.GetReportWriterData(objReportFF, out msg);
+            DataTable dtRep = objReportWriterMan.GetReportWriterData(objReportFF, ref msg);
             return dtRep;
         }
 

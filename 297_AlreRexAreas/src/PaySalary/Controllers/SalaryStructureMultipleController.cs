@@ -18,7 +18,7 @@ using System.IO;
 using FarPoint.Web.Spread;
 using AlreRex.Models;
 using FarPoint.Mvc.Spread;
-using DraroTro.BO.Salary.SalaryStructure;
+using static DraroTro.BO.Salary.SalaryStructure;
 using AlreRex.Areas.PaySalary.Models;
 using FpSpread = FarPoint.Mvc.Spread.FpSpread;
 

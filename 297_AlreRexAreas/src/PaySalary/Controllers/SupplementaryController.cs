@@ -18,7 +18,6 @@ using DraroTro.BO.Salary.ListView;
 using System.IO;
 using System.Data;
 using AlreRex.Areas.GeneralUtility.Controllers;
-using DraroTro.BLL.EPaySalary;
 
 namespace AlreRex.Areas.PaySalary.Controllers
 {

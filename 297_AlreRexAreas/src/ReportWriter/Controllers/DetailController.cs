@@ -128,7 +128,7 @@ namespace AlreRex.Areas.ReportWriter.Controllers
             objPageFieldManager.objEssData.UAE_version = essData.UAE_version;
             objPageFieldManager.objEssData.MultiGroup = essData.MultiGroup;
             objPageFieldManager.objEssData.MakerChecker = essData.MakerChecker;
-            var lstFields = objPageFieldManager.GetDetailReportWriterFields(mReportType, lsttablefields, out recordsTotal, "", false, gradeid);
+            var lstFields = objPageFieldManager.GetDetailReportWriterFields(mReportType, lsttablefields, ref recordsTotal, "", false, gradeid);
 
                 return Json(new
                 {
@@ -630,7 +630,7 @@ namespace AlreRex.Areas.ReportWriter.Controllers
                 obj.PageFieldList.Where(x => x.FieldName.ToUpper() == "COMESIC").Select(x => { x.FieldName = "esic_no"; return x; }).ToList();
                 obj.PageFieldList.Where(x => x.FieldName.ToUpper() == "COMPF").Select(x => { x.FieldName = "pf_no"; return x; }).ToList();
 
-                DataTable dt = mngr.GetReportWriterData(obj, out calcMsg);
+                DataTable dt = mngr.GetReportWriterData(obj, ref calcMsg);
                 if (calcMsg!="")
                 {
                     

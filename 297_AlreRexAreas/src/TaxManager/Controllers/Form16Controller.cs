@@ -1,4 +1,5 @@
 using DocxToHtml;
+using FarPoint.Mvc.Spread;
 using RestSharp;
 using SpineCommonLib;
 using SoldaFen.BLL;

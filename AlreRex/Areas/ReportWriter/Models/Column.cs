@@ -5,7 +5,7 @@ namespace AlreRex.Areas.ReportWriter.Models
     /// orderable, render), plus the header row it is shown on (atrow, from 1) for reports whose
     /// header spans several rows.
     /// </summary>
-    public class Column
+    public partial class Column
     {
         public string data { get; set; }
         public string name { get; set; }
