@@ -43,7 +43,7 @@ namespace HRUserSetup
         /// <summary>Loads these settings.</summary>
         public void GetReimWebSettings()
         {
-            LoadWithSender("EmailSameStgAppr_Remi", "EmailToApprReim", "EmailToEmpReim", "RevokeEmailReim", "SMSToApprReim", "SMSToEmpReim");
+            LoadWithSender("EmailSameStgAppr_Remi", "EmailToApprReim", "EmailToEmpReim", "RevokeEmailReim", "SMSToApprReim", "SMSToEmpReim", "AttachmentMandatoryReim", "DisplayReimQAS", "ReimCapNowClaiming", "ReimCapRemarks", "ReimCapYearlyTotal", "ReimCapAvlbltoClaimAmt", "ReimCapAlreadyClaimed", "ReimCapBalAmt", "ReimCapReimbursementHead", "ReimCapClaimedAmt", "ReimCapApprovedAmt", "ReimCapNonApprovedAmt", "ReimFooterNote");
         }
         #endregion
 

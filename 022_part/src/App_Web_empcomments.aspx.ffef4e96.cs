@@ -195,7 +195,7 @@ public class MISHR_EmpComments : System.Web.UI.Page, System.Web.SessionState.IRe
             }
             if (hdnCallFrom.Value != "emp")
             {
-                if ((!(txtDate.Text == "")) && ((objUserSetUp.AllowPastDaysEntry != null) && (Convert.ToDateTime(txtDate.Text) < objUserSetUp.AllowPastDaysEntry.GetValueOrDefault())))
+                if ((!(txtDate.Text == "")) && ((objUserSetUp.AllowPastDaysEntry != null) && (Convert.ToDateTime(txtDate.Text) < Convert.ToDateTime(objUserSetUp.AllowPastDaysEntry))))
                 {
                     Message.ShowError(this, "* Comments is not allow before " + SpineCommon.GlobalFunctions.FormatDate(Convert.ToString(objUserSetUp.AllowPastDaysEntry), 6), "Error");
                     return;

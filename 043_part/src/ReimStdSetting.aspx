@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="ReimStdSetting" ViewStateEncryptionMode="Always" ValidateRequestMode="Disabled" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="ReimStdSetting" ViewStateEncryptionMode="Always" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
@@ -274,7 +274,7 @@
             <td style="height: 20px">
                 <asp:HiddenField ID="txtHFld" runat="server" OnValueChanged="txtHFld_ValueChanged" />
                 <asp:HiddenField ID="HdnGrade" runat="server" OnValueChanged="HdnGrade_ValueChanged" />
-                <asp:SqlDataSource ID="SqlDataSource1" runat="server"></asp:SqlDataSource>
+                <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:C001 %>" ProviderName="<%$ ConnectionStrings:C001.ProviderName %>"></asp:SqlDataSource>
             </td>
         </tr>
     </table>

@@ -113,9 +113,9 @@ public partial class ReimStdSetting : System.Web.UI.Page, IRequiresSessionState
                 objReimSetup.SaveReimStdSetting(ref GridView1);
                 // A failure in SaveReimStdSetting is reported through ex, not thrown, so it has to
                 // be checked here.
-                if (objReimSetup.ex != null)
+                if (objReimSetup.LastException != null)
                 {
-                    GlobalFunctions.gException = objReimSetup.ex;
+                    GlobalFunctions.gException = objReimSetup.LastException;
                     Response.Redirect("~/ErrorPage.aspx");
                     // Redirect normally ends the response. The return also stops the success
                     // message and audit logging from running after a failed save.

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using SpineCommon;
-using SpineUserSetup;
 using SpineAttendance;
 using SpineWorkFlow;
 using Microsoft.VisualBasic;

@@ -553,6 +553,8 @@ namespace SoldaFen.BO
             // Sign-in and sign-out entries, which the user log report leaves out of its action filter; no stored value was given, so they take new values.
             Login = 8,
             Logout = 9,
+            // The import logs the rows it could not import under this action; no stored value was given, so it takes a new value (s4m5).
+            ImportError = 10,
         }
         public int LogId { get; set; } = 0;
         /// <summary>

@@ -34,6 +34,9 @@ namespace SoldaFen.BO
         [StringValue("CTC Tabular")]
         TabularEmpCTC,
         [StringValue("Letter Writing (Doc)")]
-        DocxBuilder
+        DocxBuilder,
+        // The template settings name a Form 12BA template; no stored value was given, so it takes the next value (s4m5).
+        [StringValue("Form 12BA")]
+        Form12BA
     }
 }

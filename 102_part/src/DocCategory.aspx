@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="DocCategory.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
     Inherits="DocCategory" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true"
     %>
 

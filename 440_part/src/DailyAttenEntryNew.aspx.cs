@@ -10,7 +10,6 @@ using System.Web.UI.HtmlControls;
 using SpineCommon;
 using System.Net;
 using HRUserSetup;
-using SpineUserSetup;
 using SpineAttendance;
 using BridaFen;
 using SpineEssData;

@@ -145,10 +145,12 @@ public class Atten_OTApr_OTApprovalHR : System.Web.UI.Page, IRequiresSessionStat
     {
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
     }
+#if false // ASP.global_asax: no such class in the build (the site's Global.asax class is AlreRex.MvcApplication)
     protected ASP.global_asax ApplicationInstance
     {
         get { return (ASP.global_asax)Context.ApplicationInstance; }
     }
+#endif
 
     #endregion
 

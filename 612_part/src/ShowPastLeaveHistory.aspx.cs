@@ -44,7 +44,7 @@ public partial class Leave_ShowPastLeaveHistory : System.Web.UI.Page
                  mLeaveAppType = Convert.ToString(Request["paralist"] ?? ""); 
                 if (mLeaveAppType == "LEncash")
                 {
-                    Emp_Code = Convert.ToInt32(Conversion.Val(HRLeave.General.DecodeData(Request["app"]) ?? ""));
+                    Emp_Code = Convert.ToInt32(Conversion.Val(General.DecodeData(Request["app"]) ?? ""));
                     lblTitle.Text = "Past Leave Encashment History";
                     objLeaveAdjustment = new HRLeave.LeaveAdjustment(Convert.ToString(Session["Provider"]));
                     objLeaveAdjustment.GetEmpSql( ref SqlDataSource1, "History", Emp_Code, "1", false);
@@ -53,7 +53,7 @@ public partial class Leave_ShowPastLeaveHistory : System.Web.UI.Page
                 {
                     lblTitle.Text = "Past Leave History";
                     obj = new HRLeave.EmpLeaveApp(Convert.ToString(Session["Provider"]));
-                    Emp_Code = Convert.ToInt32(Conversion.Val( HRLeave.General.DecodeData(Request["app"]) ?? ""));
+                    Emp_Code = Convert.ToInt32(Conversion.Val( General.DecodeData(Request["app"]) ?? ""));
                     obj.EmpCode = Emp_Code;
                     
                     obj.GetEmpSql(ref SqlDataSource1, "History", mLeaveAppType == "L" ? "---" : "O", "", false);
@@ -64,7 +64,7 @@ public partial class Leave_ShowPastLeaveHistory : System.Web.UI.Page
     }
     private void Page_PreInit(object sender, EventArgs e)
     {
-        this.Page.Theme = HRLeave.General.LoadTheme();
+        this.Page.Theme = General.LoadTheme();
     }
  
     protected void GridView1_DataBound(object sender, EventArgs e)

@@ -4,7 +4,7 @@ namespace SpineCommonLib.Properties
     /// The messages shared by the libraries and the site (the callers return them or put them after a field caption).
     /// Not static, so that other namespaces can name the same class by deriving from it.
     /// </summary>
-    public class Resources
+    public partial class Resources
     {
         protected Resources()
         {

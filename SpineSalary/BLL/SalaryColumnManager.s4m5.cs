@@ -25,5 +25,14 @@ namespace SpineSalary.BLL
             lst = string.Equals(orderBy, "d", StringComparison.OrdinalIgnoreCase) ? lst.OrderByDescending(key).ToList() : lst.OrderBy(key).ToList();
             return lst.Skip(Math.Max(0, startRowIndex)).ToList();
         }
+
+        /// <summary>
+        /// The salary columns of all grades whose type or attachment is one of parameter (null or empty: any). The
+        /// mode ("v": view) is passed by the callers without a rule that reads it here.
+        /// </summary>
+        public List<SalaryColumn> GetList<T>(List<T> parameter = null, string updateOrViewMode = "")
+        {
+            return objSalaryColumnDB.GetList(null, null, null, 0, parameter);
+        }
     }
 }

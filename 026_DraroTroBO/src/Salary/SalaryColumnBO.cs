@@ -109,6 +109,16 @@ namespace DraroTro.BO.Salary
             // The TDS adjustment screen lists the normal salary columns by this type; no stored code was given, so this value and code are new and unique (s4m5).
             [StrEnum.StringValue("NC")]
             NormalColumn = 25,
+            // The LTA exemption screen lists the LTA and HRA columns by these types; no stored code was given, so these values and codes are new and unique (s4m5).
+            [StrEnum.StringValue("LT")]
+            LTA = 26,
+            [StrEnum.StringValue("HR")]
+            HRA = 27,
+            // The branch export shows the number columns (flag values) by these types; no stored code was given, so these values and codes are new and unique (s4m5).
+            [StrEnum.StringValue("NU")]
+            Number = 28,
+            [StrEnum.StringValue("NO")]
+            NumberOther = 29,
         }
 
 

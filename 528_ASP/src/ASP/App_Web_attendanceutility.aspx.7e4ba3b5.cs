@@ -8,7 +8,7 @@ namespace ASP {
     /// child controls.
     /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class atten_attendanceutility_aspx : global::Atten_AttendanceUtility, System.Web.IHttpHandler {
+    public partial class atten_attendanceutility_aspx : global::Atten_AttendanceUtility, System.Web.IHttpHandler {
         
         private static bool @__initialized;
         

@@ -15,6 +15,7 @@ namespace Tests.Pages
         {
             using (var client = host.Client("asha"))
             {
+                client.Get("/ErrorPage.aspx"); // shows and clears an error an earlier page left (GlobalFunctions.gException)
                 var page = client.Get("/traininghistory.aspx");
                 Assert.True(page.Status == 200, page.ToString());
                 Assert.Contains("page_TrainingHistory", page.Body);

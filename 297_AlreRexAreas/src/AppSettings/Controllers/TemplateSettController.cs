@@ -310,7 +310,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                 // GetMacroMaster, and only some document modules set it.
                 if (type == "D")
                 {
-                    if (forModule == ((int)TemplateModules.PaySlip) || forModule == ((int)TemplateModules.SupPaySlip) || forModule == ((int)TemplateModules.YearlyPaySlip))
+                    if (forModule == ((int)TemplateModules.MnthPayslip) || forModule == ((int)TemplateModules.SuppPayslip) || forModule == ((int)TemplateModules.YrlyPayslip))
                     {
                         strMacroModules = "PaySlip";
                         strMacroModules2 = "PaySlip";
@@ -337,7 +337,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         strMacroModules = "XLBuilder";
                         strMacroModules2 = "XLBuilder";
                     }
-                    else if ((forModule == ((int)TemplateModules.EmpCTCTabular)))
+                    else if ((forModule == ((int)TemplateModules.TabularEmpCTC)))
                     {
                         strMacroModules = "EmpCTC";
                     }
@@ -349,15 +349,15 @@ namespace AlreRex.Areas.AppSettings.Controllers
                 }
                 else if (type == "E")
                 {
-                    if (forModule == ((int)TemplateModules.PaySlip))
+                    if (forModule == ((int)TemplateModules.MnthPayslip))
                     {
                         strMacroModules = "Email_MnthPayslip";
                     }
-                    else if (forModule == ((int)TemplateModules.SupPaySlip))
+                    else if (forModule == ((int)TemplateModules.SuppPayslip))
                     {
                         strMacroModules = "Email_SuppPayslip";
                     }
-                    else if (forModule == ((int)TemplateModules.YearlyPaySlip))
+                    else if (forModule == ((int)TemplateModules.YrlyPayslip))
                     {
                         strMacroModules = "Email_YrlyPayslip";
                     }
@@ -419,12 +419,12 @@ namespace AlreRex.Areas.AppSettings.Controllers
 
                 // These filters run in sequence on the same list, so one macro may be removed by
                 // more than one rule. The null-conditional calls leave a null list as null.
-                if (type == "D" && (forModule == ((int)TemplateModules.SupPaySlip) || forModule == ((int)TemplateModules.YearlyPaySlip) || forModule == ((int)TemplateModules.ArrearsPayslip)))
+                if (type == "D" && (forModule == ((int)TemplateModules.SuppPayslip) || forModule == ((int)TemplateModules.YrlyPayslip) || forModule == ((int)TemplateModules.ArrearsPayslip)))
                 {
                     objMacroMasterlst = objMacroMasterlst?.Where(x => x.MacroName.ToLower() != "@@LoanDetailsTab".ToLower() && x.MacroName.ToLower() != "@@emp_code")?.ToList();
                     // Inside this branch the module is never PaySlip, so the gross and cumulative
                     // table macros are always removed here.
-                    if (type == "D" && forModule != ((int)TemplateModules.PaySlip))
+                    if (type == "D" && forModule != ((int)TemplateModules.MnthPayslip))
                     {
                         objMacroMasterlst = objMacroMasterlst
                                           .Where(x => (x.MacroName.ToLower() != "@@allowtabwithgross" && x.MacroName.ToLower() != "@@dedtabwithgross" && x.MacroName.ToLower() != "@@vartabwithgross"
@@ -433,12 +433,12 @@ namespace AlreRex.Areas.AppSettings.Controllers
                                             && x.MacroName.ToLower() != "@@allearningswithgross" && x.MacroName.ToLower() != "@@allearningswithcumu" && x.MacroName.ToLower() != "@@allearningswithgross_cumu")).ToList();
                     }
                 }
-                else if (type == "D" && forModule == ((int)TemplateModules.PaySlip))
+                else if (type == "D" && forModule == ((int)TemplateModules.MnthPayslip))
                 {
                     objMacroMasterlst = objMacroMasterlst?.Where(x => x.MacroName.ToLower() != "@@emp_code")?.ToList();
                 }
 
-                if (forModule == ((int)TemplateModules.EmpCTC) || forModule == ((int)TemplateModules.EmpCTCTabular))
+                if (forModule == ((int)TemplateModules.EmpCTC) || forModule == ((int)TemplateModules.TabularEmpCTC))
                 {
                     objMacroMasterlst = objMacroMasterlst?.Where(x => x.MacroName.ToLower() != "@@emp_t_code".ToLower())?.ToList();
                 }
@@ -453,14 +453,14 @@ namespace AlreRex.Areas.AppSettings.Controllers
 
                 // Supplementary, yearly and arrears payslips never get the tax projection,
                 // reimbursement or tax regime macros.
-                if (forModule == ((int)TemplateModules.SupPaySlip) || forModule == ((int)TemplateModules.YearlyPaySlip) || forModule == ((int)TemplateModules.ArrearsPayslip))
+                if (forModule == ((int)TemplateModules.SuppPayslip) || forModule == ((int)TemplateModules.YrlyPayslip) || forModule == ((int)TemplateModules.ArrearsPayslip))
                 {
                     objMacroMasterlst = objMacroMasterlst?.Where(x => (x.MacroName.ToLower() != "@@taxproj" && x.MacroName.ToLower() != "@@reimbursementdetail"
                                                                 && x.MacroName.ToLower() != "@@taxregime")).ToList();
                 }
                 // The remark macro is removed for monthly, yearly and arrears payslips, but kept
                 // for supplementary ones.
-                if (forModule == ((int)TemplateModules.PaySlip) || forModule == ((int)TemplateModules.YearlyPaySlip) || forModule == ((int)TemplateModules.ArrearsPayslip))
+                if (forModule == ((int)TemplateModules.MnthPayslip) || forModule == ((int)TemplateModules.YrlyPayslip) || forModule == ((int)TemplateModules.ArrearsPayslip))
                 {
                     objMacroMasterlst = objMacroMasterlst?.Where(x => x.MacroName.ToLower() != "@@remark")?.ToList();
 
@@ -506,9 +506,9 @@ namespace AlreRex.Areas.AppSettings.Controllers
             objTemplateMaster.lstPasswordPattern = getPasswordOption(objTemplateMaster.PassPatt);
 
             List<SelectListItem> legends = new List<SelectListItem>();
-            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.PaySlip), Value = Convert.ToString((int)TemplateModules.PaySlip) });
-            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.SupPaySlip), Value = Convert.ToString((int)TemplateModules.SupPaySlip) });
-            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.YearlyPaySlip), Value = Convert.ToString((int)TemplateModules.YearlyPaySlip) });
+            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.MnthPayslip), Value = Convert.ToString((int)TemplateModules.MnthPayslip) });
+            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.SuppPayslip), Value = Convert.ToString((int)TemplateModules.SuppPayslip) });
+            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.YrlyPayslip), Value = Convert.ToString((int)TemplateModules.YrlyPayslip) });
             legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.EmpCTC), Value = Convert.ToString((int)TemplateModules.EmpCTC) });
             // The Indian tax forms are offered only when neither the international nor the UAE
             // edition is active.
@@ -521,7 +521,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.LetterWriting), Value = Convert.ToString((int)TemplateModules.LetterWriting) });
             legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.ArrearsPayslip), Value = Convert.ToString((int)TemplateModules.ArrearsPayslip) });
             legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.XLBuilder), Value = Convert.ToString((int)TemplateModules.XLBuilder) });
-            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.EmpCTCTabular), Value = Convert.ToString((int)TemplateModules.EmpCTCTabular) });
+            legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.TabularEmpCTC), Value = Convert.ToString((int)TemplateModules.TabularEmpCTC) });
             legends.Add(new SelectListItem() { Text = StringValueAttribute.GetStringValue(TemplateModules.DocxBuilder), Value = Convert.ToString((int)TemplateModules.DocxBuilder) });
 
 
@@ -597,7 +597,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             // the path empty, and an empty list is returned.
             switch (templateModules)
             {
-                case TemplateModules.PaySlip:
+                case TemplateModules.MnthPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.GetServerMapPath(CommonController.paySlipTemplatePath);
@@ -607,7 +607,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         templatePath = CommonController.GetServerMapPath(CommonController.paySlipEmailTemplatePath);
                     }
                     break;
-                case TemplateModules.SupPaySlip:
+                case TemplateModules.SuppPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.GetServerMapPath(CommonController.suppaySlipTemplatePath);
@@ -617,7 +617,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         templatePath = CommonController.GetServerMapPath(CommonController.suppaySlipEmailTemplatePath);
                     }
                     break;
-                case TemplateModules.YearlyPaySlip:
+                case TemplateModules.YrlyPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.GetServerMapPath(CommonController.yearlypaySlipTemplatePath);
@@ -691,7 +691,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                     templatePath = CommonController.GetServerMapPath(CommonController.XLBuilderTemplatePath);
                     break;
 
-                case TemplateModules.EmpCTCTabular:
+                case TemplateModules.TabularEmpCTC:
                     templatePath = CommonController.GetServerMapPath(CommonController.empCTCTemplateTabularPath);
                     break;
                 case TemplateModules.DocxBuilder:
@@ -751,7 +751,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                     foreach (var file in files)
                     {
                         FileInfo fInfo = new FileInfo(file);
-                        var dateModified = File.GetLastWriteTime(fInfo.ToString());
+                        var dateModified = System.IO.File.GetLastWriteTime(fInfo.ToString());
                         string fileName = Path.GetFileName(fInfo.Name);
                         // The physical path is turned into an app-relative one by putting "~\"
                         // before the main directory name. For example, "D:\Site\Data\Pay\a.html"
@@ -900,7 +900,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                 objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
                 objUserLog.EntryTime = DateTime.Now;
                 objUserLog.ModuleId = forModule;
-                objUserLog.ActionId = (byte)PageMode.Add;
+                objUserLog.ActionId = (byte)UserLog.UserLogMode.ADD;
                 // With no earlier record, the template name and the password flag are always
                 // logged, with "blank" as the old value.
                 if (objOldTemplate == null || (objTemplateMaster.DataTemplateName != objOldTemplate.DataTemplateName))
@@ -1009,7 +1009,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = forModule;
-            objUserLog.ActionId = (byte)PageMode.Delete;
+            objUserLog.ActionId = (byte)UserLog.UserLogMode.DELETE;
             objUserLog.LogId = 0;
             string doctype = "";
             string name = "";
@@ -1049,7 +1049,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             switch (templateModules)
             {
 
-                case TemplateModules.PaySlip:
+                case TemplateModules.MnthPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.GetServerMapPath(CommonController.paySlipTemplatePath);
@@ -1059,7 +1059,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         templatePath = CommonController.GetServerMapPath(CommonController.paySlipEmailTemplatePath);
                     }
                     break;
-                case TemplateModules.SupPaySlip:
+                case TemplateModules.SuppPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.GetServerMapPath(CommonController.suppaySlipTemplatePath);
@@ -1069,7 +1069,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         templatePath = CommonController.GetServerMapPath(CommonController.suppaySlipEmailTemplatePath);
                     }
                     break;
-                case TemplateModules.YearlyPaySlip:
+                case TemplateModules.YrlyPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.GetServerMapPath(CommonController.yearlypaySlipTemplatePath);
@@ -1142,7 +1142,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                 case TemplateModules.XLBuilder:
                     templatePath = CommonController.GetServerMapPath(CommonController.XLBuilderTemplatePath);
                     break;
-                case TemplateModules.EmpCTCTabular:
+                case TemplateModules.TabularEmpCTC:
                     templatePath = CommonController.GetServerMapPath(CommonController.empCTCTemplateTabularPath);
                     break;
                 case TemplateModules.DocxBuilder:
@@ -1192,7 +1192,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         // sent by the client.
                         if (fileName == FileName)
                         {
-                            File.Delete(file);
+                            System.IO.File.Delete(file);
                             result = true;
                             if (objTemplateMaster != null)
                             {
@@ -1217,7 +1217,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             string templatePath = string.Empty;
             switch (templateModules)
             {
-                case TemplateModules.PaySlip:
+                case TemplateModules.MnthPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.paySlipTemplatePath;
@@ -1227,7 +1227,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         templatePath = CommonController.paySlipEmailTemplatePath;
                     }
                     break;
-                case TemplateModules.SupPaySlip:
+                case TemplateModules.SuppPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.suppaySlipTemplatePath;
@@ -1237,7 +1237,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                         templatePath = CommonController.suppaySlipEmailTemplatePath;
                     }
                     break;
-                case TemplateModules.YearlyPaySlip:
+                case TemplateModules.YrlyPayslip:
                     if (!forEmail)
                     {
                         templatePath = CommonController.yearlypaySlipTemplatePath;
@@ -1310,7 +1310,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                 case TemplateModules.XLBuilder:
                     templatePath = CommonController.XLBuilderTemplatePath;
                     break;
-                case TemplateModules.EmpCTCTabular:
+                case TemplateModules.TabularEmpCTC:
                     templatePath = CommonController.empCTCTemplateTabularPath;
                     break;
                 case TemplateModules.DocxBuilder:
@@ -1334,7 +1334,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
         private bool isDeletable(TemplateModules templateModules, bool forEmail, string name)
         {
             bool canDelete = true;
-            if (templateModules == TemplateModules.PaySlip)
+            if (templateModules == TemplateModules.MnthPayslip)
             {
                 if (!forEmail)
                 {
@@ -1351,7 +1351,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
                     }
                 }
             }
-            else if (templateModules == TemplateModules.SupPaySlip)
+            else if (templateModules == TemplateModules.SuppPayslip)
             {
                 if (!forEmail)
                 {
@@ -1444,7 +1444,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = forModule;
-            objUserLog.ActionId = (byte)PageMode.Add;
+            objUserLog.ActionId = (byte)UserLog.UserLogMode.ADD;
             objUserLog.LogId = 0;
             objUserLog.Remarks = string.Format("For {0},{1} {2} is set as default for {3}", objUserLog.ModuleId, name, FileName, doctype);
             objUserLogManager.Save(objUserLog);
@@ -1463,7 +1463,7 @@ namespace AlreRex.Areas.AppSettings.Controllers
             objUserLog.UserId = Convert.ToByte(objDalriTra.UserId);
             objUserLog.EntryTime = DateTime.Now;
             objUserLog.ModuleId = forModule;
-            objUserLog.ActionId = (byte)PageMode.Add;
+            objUserLog.ActionId = (byte)UserLog.UserLogMode.ADD;
             if (objOldTemplate != null)
             {
                 if (objOldTemplate.IsPassReq != IsPassReq)

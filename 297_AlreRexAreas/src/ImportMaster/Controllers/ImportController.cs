@@ -161,7 +161,7 @@ namespace AlreRex.Areas.ImportMaster.Controllers
       {
         objImportMasterBO.ImportBo = (Import)TempData["ImportBO"];
         GetSelectedValueofModuleName(objImportMasterBO.ImportBo.ModuleName);
-        List<EntityConstant> IstSalaryCategoryConstant = objExpenseManager.GetImportFields(objImportMasterBO.ImportBo.ModuleName, Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(objImportMasterBO.ImportBo.impParameter ?? "")));
+        List<PageField> IstSalaryCategoryConstant = objExpenseManager.GetImportFields(objImportMasterBO.ImportBo.ModuleName, Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(objImportMasterBO.ImportBo.impParameter ?? "")));
 
         PageFieldList = objImportManager.GetPageFieldList(objImportMasterBO, IstSalaryCategoryConstant);
         if (objImportMasterBO.ImportBo.ModuleName.ToLower() == "empinfo")
