@@ -12,7 +12,7 @@ using SpineDBCommon.Interface;
 
 namespace Common
 {
-    public class Holidays
+    public partial class Holidays
     {
         private OleDbCommand mCmd1 = null;
         private StringBuilder sb;

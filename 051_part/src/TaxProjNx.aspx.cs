@@ -300,7 +300,7 @@ public partial class TaxProjNx : System.Web.UI.Page
         }
     }
 
-    private string PrintTaxProjectionData(string id, string name, TaxProjection objTaxProjection, int FromPeriod, string MadeOrDec, bool NegativeTax)
+    private string PrintTaxProjectionData(string id, string name, DraroTro.BO.Tax.TaxProjection objTaxProjection, int FromPeriod, string MadeOrDec, bool NegativeTax)
     {
         StringBuilder sb = new StringBuilder();
 

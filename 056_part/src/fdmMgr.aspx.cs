@@ -142,7 +142,7 @@ public class fdmMgr : System.Web.UI.Page, System.Web.SessionState.IRequiresSessi
                 }
                 else if (mPageType == "mydochr")
                 {
-                    if (General.ValidateRoleEmp("3,18") == 0)
+                    if (General.ValidateRoleEmp("3,18") == true)
                     {
                         mAuthorisedToView = true;
                     }

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using BridaFen;
-using MyPortal.HelperClasses;
 
 public partial class driveLicInfo : System.Web.UI.Page
 {

@@ -550,7 +550,7 @@ using System.Web.UI.WebControls;
         /// </remarks>
         protected global::System.Web.UI.UpdatePanel UpdatePanel1;
         
-        private global::SpineAttendance.Holidays objHolidays = null;
+        private global::Common.Holidays objHolidays = null;
         
         public PayMast_HolidayListReport() {
         }
@@ -599,7 +599,7 @@ using System.Web.UI.WebControls;
         /// </summary>
         protected void getEmpCalender() {
             try {
-                objHolidays = new global::SpineAttendance.Holidays(Convert.ToString(Session["Provider"]));
+                objHolidays = new global::Common.Holidays(Convert.ToString(Session["Provider"]));
                 DataTable calendars = objHolidays.GetDistinctEmpCalender("");
                 calendars = calendars.DefaultView.ToTable(true, new string[0]);
                 ddlEmpCalender.DataSource = calendars;
@@ -626,7 +626,7 @@ using System.Web.UI.WebControls;
                 string reportTitle = "";
                 if (validateData()) {
                     reportData = new DataSet();
-                    objHolidays = new global::SpineAttendance.Holidays(Convert.ToString(Session["Provider"]));
+                    objHolidays = new global::Common.Holidays(Convert.ToString(Session["Provider"]));
                     // These conversions use the current culture, while validateData checks the
                     // invariant "dd-MMM-yy" pattern.
                     DateTime fromDate = Convert.ToDateTime(txtFromDate.Text);

@@ -1,6 +1,6 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" CodeFile="ReportViewerAtten.aspx.cs" Inherits="ReportViewerAtten" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
+<%@ Page Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true" Inherits="ReportViewerAtten" ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
-<%@ Register Assembly="Microsoft.ReportViewer.WebForms" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
+<%@ Register Assembly="Web" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="HeadContentPlaceHolder" runat="server">
     <meta http-equiv="Page-Enter" content="blendTrans(Duration=0.5)" />
     <meta http-equiv="Page-Exit" content="blendTrans(Duration=0.5)" />

@@ -1,8 +1,8 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPg.master" AutoEventWireup="true"
-    Debug="true" CodeFile="WFReportViewer.aspx.cs" Inherits="WF_WFReportViewer"
-    ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" ValidateRequestMode="Disabled" %>
+    Debug="true" Inherits="WF_WFReportViewer"
+    ViewStateEncryptionMode="Always" MaintainScrollPositionOnPostBack="true" %>
 
-<%@ Register Assembly="Microsoft.ReportViewer.WebForms" Namespace="Microsoft.Reporting.WebForms"
+<%@ Register Assembly="Web" Namespace="Microsoft.Reporting.WebForms"
     TagPrefix="rsweb" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="HeadContentPlaceHolder" runat="Server">
 

@@ -6,9 +6,7 @@ using System.Web.UI.WebControls;
 
 using System.Data;
 using System.Data.SqlClient;
-using SpinehrSetup;
 using SpineCommon;
-using SpinHrClass;
 using BrasaRo;
 using System.Data.Common;
 

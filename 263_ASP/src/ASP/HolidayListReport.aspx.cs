@@ -17,8 +17,6 @@ namespace ASP
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Microsoft.Reporting.WebForms;
-    using SpineLapp;
-    using MicrosoftReportViewer;
 
     /// <summary>
     /// The page class served for HolidayListReport.aspx. It inherits the event handlers and control
