@@ -18,6 +18,7 @@ namespace Tests.Areas
             {
                 var page = client.Get("/PaySalary/LockUnlock/Index?LockMonth=N");
                 Assert.Equal(200, page.Status);
+                int before = host.SqlLogText.Length;
 
                 var answer = client.PostBack("/PaySalary/LockUnlock/Index?LockMonth=N", page, new Dictionary<string, string>
                 {
@@ -26,7 +27,7 @@ namespace Tests.Areas
                 });
 
                 Assert.True(answer.Status == 200, answer.ToString());
-                var sql = host.SqlLogText;
+                var sql = host.SqlLogText.Substring(before);
                 Assert.Contains("UPDATE Month SET lock_st = ? WHERE year = ? AND mnth = ?", sql);
                 Assert.Contains("@lock_st = 'N'", sql);
                 Assert.Contains("@year = '2024'", sql);
