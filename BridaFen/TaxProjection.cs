@@ -671,25 +671,8 @@ namespace BridaFen
             try
             {
                 objDB.BeginTrans();
-                OleDbCommand cmd = new OleDbCommand();
-                cmd.CommandText = " DELETE FROM EmpLTA WHERE emp_code = ? AND col_code = ? AND LtaYear >= ? AND LtaYear <= ? ";
-                cmd.Parameters.Add("@emp_code", OleDbType.Integer).Value = pEmpCode;
-                cmd.Parameters.Add("@col_code", OleDbType.VarChar).Value = Convert.ToString(pColumn ?? "");
-                cmd.Parameters.Add("@Year1", OleDbType.Integer).Value = pYear1;
-                cmd.Parameters.Add("@Year2", OleDbType.Integer).Value = pYear2;
-                objDB.ExecTrans(cmd.CommandText, cmd.Parameters);
-                if (pYears != null)
-                {
-                    foreach (string year in pYears)
-                    {
-                        cmd = new OleDbCommand();
-                        cmd.CommandText = " INSERT INTO EmpLTA (emp_code, col_code, LtaYear) VALUES (?, ?, ?) ";
-                        cmd.Parameters.Add("@emp_code", OleDbType.Integer).Value = pEmpCode;
-                        cmd.Parameters.Add("@col_code", OleDbType.VarChar).Value = Convert.ToString(pColumn ?? "");
-                        cmd.Parameters.Add("@LtaYear", OleDbType.Integer).Value = Convert.ToInt32(year);
-                        objDB.ExecTrans(cmd.CommandText, cmd.Parameters);
-                    }
-                }
+                ReplaceLTAYears(objDB, pEmpCode, Convert.ToString(pColumn ?? ""), pYear1, pYear2,
+                    pYears == null ? new List<int>() : pYears.ConvertAll(Convert.ToInt32));
                 objDB.CommitTrans();
                 return true;
             }
@@ -697,6 +680,30 @@ namespace BridaFen
             {
                 objDB.RollbackTrans();
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// Inside the open transaction of pDB: deletes the employee's LTA claim years of column pColumn within
+        /// pYear1..pYear2 and inserts pYears (also the LTA exemption of the payroll area, EmpLTAManager).
+        /// </summary>
+        public static void ReplaceLTAYears(SpineDBCommon.Interface.IDatabase pDB, int pEmpCode, string pColumn, int pYear1, int pYear2, IEnumerable<int> pYears)
+        {
+            OleDbCommand cmd = new OleDbCommand();
+            cmd.CommandText = " DELETE FROM EmpLTA WHERE emp_code = ? AND col_code = ? AND LtaYear >= ? AND LtaYear <= ? ";
+            cmd.Parameters.Add("@emp_code", OleDbType.Integer).Value = pEmpCode;
+            cmd.Parameters.Add("@col_code", OleDbType.VarChar).Value = pColumn;
+            cmd.Parameters.Add("@Year1", OleDbType.Integer).Value = pYear1;
+            cmd.Parameters.Add("@Year4", OleDbType.Integer).Value = pYear2;
+            pDB.ExecTrans(cmd.CommandText, cmd.Parameters);
+            foreach (int year in pYears)
+            {
+                cmd = new OleDbCommand();
+                cmd.CommandText = " INSERT INTO EmpLTA (emp_code, col_code, LtaYear) VALUES (?, ?, ?) ";
+                cmd.Parameters.Add("@emp_code", OleDbType.Integer).Value = pEmpCode;
+                cmd.Parameters.Add("@col_code", OleDbType.VarChar).Value = pColumn;
+                cmd.Parameters.Add("@LtaYear", OleDbType.Integer).Value = year;
+                pDB.ExecTrans(cmd.CommandText, cmd.Parameters);
             }
         }
 

@@ -159,6 +159,12 @@ namespace SpineSalary.BLL
             return dr.Table.Columns.Contains(column) ? dr[column] : null;
         }
 
+        // A salary column code goes into the SQL as a name: letters, digits and '_' only.
+        public static bool IsColumnName(string col)
+        {
+            return !string.IsNullOrEmpty(col) && System.Linq.Enumerable.All(col, c => char.IsLetterOrDigit(c) || c == '_');
+        }
+
         public static int ToInt(object value)
         {
             return value == null || value == DBNull.Value ? 0 : Convert.ToInt32(Microsoft.VisualBasic.Conversion.Val(Convert.ToString(value)));

@@ -59,7 +59,7 @@ namespace SpineSalary.BLL.Tax
         /// </summary>
         public List<EmpLTA> GetList(EmpLTA obj)
         {
-            if (!IsColumnName(obj.Col_code))
+            if (!PayrollQuery.IsColumnName(obj.Col_code))
                 return null;
             int[] years = Years(obj);
             OleDbCommand cmd = new OleDbCommand();
@@ -131,7 +131,7 @@ namespace SpineSalary.BLL.Tax
         {
             if (objLst == null || objLst.Count == 0)
                 return SpineCommonLib.Properties.Resources.NoRecordToSave;
-            if (objLst.Any(x => x != null && !IsColumnName(x.Col_code)))
+            if (objLst.Any(x => x != null && !PayrollQuery.IsColumnName(x.Col_code)))
                 return "Please select the LTA column.";
             try
             {
@@ -142,22 +142,7 @@ namespace SpineSalary.BLL.Tax
                     List<int> exempted = ExemptedYears(obj, years);
                     if (exempted.Count > MAXEXEMPTIONS)
                         continue;
-                    OleDbCommand cmd = new OleDbCommand();
-                    cmd.CommandText = " DELETE FROM EmpLTA WHERE emp_code = ? AND col_code = ? AND LtaYear >= ? AND LtaYear <= ? ";
-                    cmd.Parameters.Add("@emp_code", OleDbType.Integer).Value = obj.objEmployee.emp_code;
-                    cmd.Parameters.Add("@col_code", OleDbType.VarChar).Value = obj.Col_code;
-                    cmd.Parameters.Add("@Year1", OleDbType.Integer).Value = years[0];
-                    cmd.Parameters.Add("@Year4", OleDbType.Integer).Value = years[3];
-                    objDB.ExecTrans(cmd.CommandText, cmd.Parameters);
-                    foreach (int year in exempted)
-                    {
-                        cmd = new OleDbCommand();
-                        cmd.CommandText = " INSERT INTO EmpLTA (emp_code, col_code, LtaYear) VALUES (?, ?, ?) ";
-                        cmd.Parameters.Add("@emp_code", OleDbType.Integer).Value = obj.objEmployee.emp_code;
-                        cmd.Parameters.Add("@col_code", OleDbType.VarChar).Value = obj.Col_code;
-                        cmd.Parameters.Add("@LtaYear", OleDbType.Integer).Value = year;
-                        objDB.ExecTrans(cmd.CommandText, cmd.Parameters);
-                    }
+                    BridaFen.TaxProjection.ReplaceLTAYears(objDB, obj.objEmployee.emp_code, obj.Col_code, years[0], years[3], exempted);
                 }
                 objDB.CommitTrans();
                 return string.Empty;
@@ -253,11 +238,6 @@ namespace SpineSalary.BLL.Tax
             return value ? "Y" : "N";
         }
 
-        // A salary column code goes into the SQL as a name: letters, digits and '_' only.
-        private static bool IsColumnName(string col)
-        {
-            return !string.IsNullOrEmpty(col) && col.All(c => char.IsLetterOrDigit(c) || c == '_');
-        }
 
         // The cell texts of the first sheet of an .xlsx file, row by row (empty cells as "").
         private static List<List<string>> ReadSheet(string path)

@@ -35,7 +35,7 @@ namespace SpineSalary.BLL.Tax
         /// </summary>
         public List<TDSAdjustment> GetTdsAdjList(string emp_code, string TDSAdjCol, string FromFy, string ToFy, string tdsCol)
         {
-            if (!IsColumnName(tdsCol) || !IsColumnName(TDSAdjCol))
+            if (!PayrollQuery.IsColumnName(tdsCol) || !PayrollQuery.IsColumnName(TDSAdjCol))
                 return null;
             OleDbCommand cmd = new OleDbCommand();
             cmd.CommandText = " SELECT DAYSSAL.mnth_year, DAYSSAL." + tdsCol + " AS TDSAmt, DAYSSAL." + TDSAdjCol + " AS TDSAdj FROM DAYSSAL "
@@ -72,7 +72,7 @@ namespace SpineSalary.BLL.Tax
         {
             if (string.IsNullOrEmpty(emp_code) || PayrollQuery.ToInt(emp_code) == 0)
                 return "Please select an employee.";
-            if (!IsColumnName(TDSAdjCol))
+            if (!PayrollQuery.IsColumnName(TDSAdjCol))
                 return "Please select the adjustment column.";
             if (lstTDSAdjustment == null || lstTDSAdjustment.Count == 0)
                 return SpineCommonLib.Properties.Resources.NoDetails;
@@ -101,10 +101,5 @@ namespace SpineSalary.BLL.Tax
             }
         }
 
-        // A salary column code goes into the SQL as a name: letters, digits and '_' only.
-        private static bool IsColumnName(string col)
-        {
-            return !string.IsNullOrEmpty(col) && col.All(c => char.IsLetterOrDigit(c) || c == '_');
-        }
     }
 }
